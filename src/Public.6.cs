@@ -6,7 +6,7 @@ using System.IO;
 
 namespace Income
 {
-    class Public
+    partial class Public
     {
         private static string KeyFieldValue = "";
 
@@ -17,11 +17,6 @@ namespace Income
                                   "NSPG_B_B100002","NSPG_B_B100006","NSPG_B_B100022","NSPG_B_B100023","NSPG_B_B100024","NSPG_B_B100025",
                                   "NSPG_B_B100026","NSPG_B_B100073","NSPG_B_B100074","NSPG_B_B100075","NSPG_B_B100076",
                                   "NSPG_C_C100003","NSPG_C_C100004","NSPG_C_C100007"};
-
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
 
         private static void InitSpecialTableData(string tableName, string sNSRSBH, string sSbqq, string sSbqz, string sNiandu,string sPID)
         {

@@ -9,8 +9,6 @@ namespace Income
 {
     public partial class ReportToCtais
     {
-        private static string ver;
-        private static string flag;
 
         /// <summary>
         /// Doubles every single quote so the value can sit inside a quoted SQL literal. For

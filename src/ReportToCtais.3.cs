@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Data;
-using WindowsApplication15.CreateReport;
 
 namespace Income
 {

@@ -11,8 +11,6 @@ namespace Income
         /// Static fields are read once, when the type is first used. A later change to the
         /// session's VER or Flag is not seen by these fields.
         /// </summary>
-        private static string ver = AutoUpdater.GetSessionName().VER;
-        private static string flag = AutoUpdater.GetSessionName().Flag;
 
         /// <summary>
         /// Doubling single quotes keeps a value inside a SQL string literal. Use it only for values

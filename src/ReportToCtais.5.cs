@@ -1,4 +1,3 @@
-using ActiveReports;
 using System;
 using System.Linq;
 
@@ -1080,15 +1079,5 @@ namespace Income
                     return string.Format("表{1}生成出现问题，可能是未填报。", exp.Message, name);
                 }
        }
-
-        /// <summary>
-        /// This quotes a value for use inside a SQL string literal by doubling single quotes, so
-        /// O'Neil becomes O''Neil. A null converts to an empty string. PID is inserted into the
-        /// queries without this quoting.
-        /// </summary>
-        private static string SqlText(object value)
-        {
-            return Convert.ToString(value).Replace("'", "''");
-        }
     }
 }

@@ -7,8 +7,6 @@ namespace Income
 {
     public partial class ReportToCtais
     {
-        private static string ver; //报表版本
-        private static string flag;//电子报表数据校验
         public static string ReportF(string fullFilePath)
         {
             string bbmc = "非货币性资产投资递延纳税调整明细表";
@@ -184,15 +182,6 @@ namespace Income
                 // unused because the format only references index 1.
                 return string.Format("表{1}生成出现问题，可能是未填报。", ex.Message, bbmc);
             }
-        }
-
-        /// <summary>
-        /// Doubles single quotes so a value can sit inside a quoted SQL literal; null stays null,
-        /// which string.Format renders as an empty string.
-        /// </summary>
-        private static string EscapeSql(object value)
-        {
-            return value == null ? null : value.ToString().Replace("'", "''");
         }
 
         /// <summary>

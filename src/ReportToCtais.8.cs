@@ -9,17 +9,8 @@ namespace Income
 {
     public partial class ReportToCtais
     {
-        private static string ver;
-        private static string flag;
 
         //转义SQL字符串中的单引号
-        private static string SqlText(object value)
-        {
-            // Doubling each single quote lets the value sit inside a '...' SQL literal without
-            // ending it early. Convert.ToString gives an empty string for null, so a missing
-            // session value turns into an empty literal.
-            return Convert.ToString(value).Replace("'", "''");
-        }
 
         //事业单位年报
         private static void WriteC31(string subNodeName1, string subNodeName2, string fullFileName)

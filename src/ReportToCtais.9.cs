@@ -8,8 +8,6 @@ namespace Income
 {
     public partial class ReportToCtais
     {
-        private static string ver;
-        private static string flag;
 
 
         /// <summary>
@@ -493,15 +491,6 @@ namespace Income
 
 
 
-        }
-
-        /// <summary>
-        /// Returns an empty string for null and doubles every single quote so the value can sit
-        /// inside a quoted SQL literal. For example, O'Neil becomes O''Neil.
-        /// </summary>
-        private static string SqlText(object value)
-        {
-            return value == null ? "" : value.ToString().Replace("'", "''");
         }
     }
 }

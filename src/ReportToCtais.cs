@@ -7,7 +7,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Security.Cryptography;
-using SzCtais;
 namespace Income
 {
     public partial class ReportToCtais

@@ -1,6 +1,5 @@
 namespace Income.ReportA
 {
-    using AutoUpdater;
     using Income;
     using System;
     using System.ComponentModel;

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Income
+{
+    public class F_Main : Form
+    {
+    }
+}
