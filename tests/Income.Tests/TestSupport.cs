@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Income.Tests
+{
+    /// <summary>
+    /// Test helpers: the session a test works in, and the message boxes a form shows
+    /// (answered with their default button and recorded, so a test never blocks on one).
+    /// </summary>
+    public static class TestSupport
+    {
+        public static readonly List<string> Messages = new List<string>();
+        private static Timer timer;
+
+        /// <summary>Closes every message box as soon as it opens and keeps its text.</summary>
+        public static void AnswerMessageBoxes()
+        {
+            if (timer != null) return;
+            timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        // Mono's message box draws its text itself and keeps it in a private field.
+                        Messages.Add(string.Join(" ", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
+                        f.Close();
+                    }
+            };
+            timer.Start();
+        }
+
+        public static IEnumerable<Control> AllControls(Control c)
+        {
+            foreach (Control child in c.Controls)
+            {
+                yield return child;
+                foreach (Control d in AllControls(child)) yield return d;
+            }
+        }
+
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).First();
+        }
+
+        /// <summary>Sets the session to a taxpayer's period as choosing it in the main window does.</summary>
+        public static void UseSession(string nsrsbh, int pid, string niandu = "2015")
+        {
+            SessionName.Nsrsbh = nsrsbh;
+            SessionName.Nsrmc = "测试企业" + nsrsbh;
+            SessionName.PID = pid;
+            SessionName.Sbnd = niandu;
+            SessionName.Sbqq = niandu + "-01-01";
+            SessionName.Sbqz = niandu + "-12-31";
+            SessionName.Fzjg = "否";
+            SessionName.Czfs = "查账征收";
+        }
+    }
+}
