@@ -2,7 +2,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using myABF = Income.AcctForm;
 #endregion
 namespace Income.ReportA {
 public partial class F_A105081 : System.Windows.Forms.Form {

@@ -1,4 +1,3 @@
-using Income.Properties;
 using System;
 using System.ComponentModel;
 using System.Drawing;
