@@ -32,7 +32,7 @@ namespace Income.ReportA
         {
             // The taxpayer number is quoted by doubling single quotes before being placed into the
             // SQL text; PID is inserted as is.
-            Public.SetControlValue("NSRSBH", "select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh + "").Replace("'", "''") + "' and PID=" + SessionName.PID, this);
+            Public.SetControlValue("NSRSBH", "select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh + "").Replace("'", "''") + "' and NIANDU='" + (SessionName.Sbnd + "").Replace("'", "''") + "' and PID=" + SessionName.PID, this);
         }
 
         //绑定其它控件

@@ -29,7 +29,7 @@ namespace Income.ReportA
             // Single quotes in the taxpayer number are doubled so the value stays inside its SQL
             // string literal; a null number becomes an empty string. PID is concatenated without
             // quoting, so it must be numeric.
-            dt = Public.SetControlValue("select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID + " order by xh", this.PanelCenter);
+            dt = Public.SetControlValue("select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and NIANDU='" + (SessionName.Sbnd ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID + " order by xh", this.PanelCenter);
         }
 
         private void BindOther()
@@ -62,7 +62,13 @@ namespace Income.ReportA
                 {
                     if (dt != null)
                     {
-                        dt = Public.SavePageControlValue(this.PanelCenter, dt, sTableName);
+                        // SavePageControlValue returns null when the write fails; that is reported, not "保存成功！".
+                        System.Data.DataTable dtSaved = Public.SavePageControlValue(this.PanelCenter, dt, sTableName);
+                        if (dtSaved == null)
+                        {
+                            throw new Exception("保存失败！");
+                        }
+                        dt = dtSaved;
 
                         // The schedule formulas are recalculated only after the page values have
                         // been written back to the table.
