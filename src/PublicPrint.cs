@@ -15,10 +15,6 @@ namespace Income
 }
 namespace Income
 {
-    partial class Public
-    {
-        public static void UpdateData() { }
-    }
     public partial class ReportToCtais
     {
         public static string ReportA(string fullFilePath) { throw new System.NotImplementedException(fullFilePath); }

@@ -219,6 +219,7 @@ namespace Income.ReportA
             this.edtNSRSBH.Name = "edtNSRSBH";
             this.edtNSRSBH.Size = new Size(0xf8, 0x15);
             this.edtNSRSBH.TabIndex = 0x1e3;
+            base.Shown += new EventHandler(this.F_USER_Shown);
             this.edtNSRSBH.Click += new EventHandler(this.edtNSRSBH_Click);
             this.edtNSRSBH.Leave += new EventHandler(this.edtNSRSBH_Leave);
             this.edtNSRSBH.KeyPress += new KeyPressEventHandler(this.x_edtNSRSBH_KeyPress);

@@ -6,11 +6,13 @@ namespace Income.Tests
 {
     /// <summary>
     /// Test helpers: the session a test works in, and the message boxes a form shows
-    /// (answered with their default button and recorded, so a test never blocks on one).
+    /// (answered with Answer, or their first button and recorded, so a test never blocks on one).
     /// </summary>
     public static class TestSupport
     {
         public static readonly List<string> Messages = new List<string>();
+        /// <summary>The button a question box is answered with ("Yes", "No", "OK"…).</summary>
+        public static string Answer = "Yes";
         private static Timer timer;
 
         /// <summary>Closes every message box as soon as it opens and keeps its text.</summary>
@@ -26,7 +28,8 @@ namespace Income.Tests
                         // Mono's message box draws its text itself and keeps it in a private field.
                         Messages.Add(string.Join(" ", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                             .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
-                        f.Close();
+                        Button b = AllControls(f).OfType<Button>().FirstOrDefault(x => x.Text == Answer) ?? AllControls(f).OfType<Button>().FirstOrDefault();
+                        if (b != null) b.PerformClick(); else f.Close();
                     }
             };
             timer.Start();
