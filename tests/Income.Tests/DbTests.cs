@@ -1,5 +1,4 @@
 using System;
-using WindowsApplication15;
 using Xunit;
 
 namespace Income.Tests
