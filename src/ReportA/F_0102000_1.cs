@@ -143,7 +143,7 @@ namespace Income.ReportA
                         //只在增加事做，表结构
                         InitTableData(x_edtNSRSBH.Text, x_edtPID.Text);
                         string sCondition = " where A.NSRSBH='" + SqlText(SessionName.Nsrsbh) + "' AND A.NIANDU='"
-                            + SqlText(x_cbxNIANDU.Text) + "' AND A.PID=" + SqlNumber(x_edtPID.Text) + " AND A.NSRLSH=B.NSRLSH AND A.NIANDU=B.NIANDU AND A.PID=B.PID";
+                            + SqlText(x_cbxNIANDU.Text) + "' AND A.PID=" + SqlNumber(x_edtPID.Text) + " AND A.NSRSBH=B.NSRSBH AND A.NIANDU=B.NIANDU AND A.PID=B.PID";
                         string sSQLCmd = "UPDATE NSPG_A_A000000 A,SYS_PERIOD B  SET A.D201=B.D201 " + sCondition;
                         DataBaseCmd.ExecSQL(sSQLCmd);
                     }

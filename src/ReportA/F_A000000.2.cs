@@ -155,6 +155,7 @@ namespace Income.ReportA
                     // Declining here cancels the whole save.
                     if (MessageBox.Show("变更“适用的会计准则或会计制度”将会删除该纳税人所填的部分数据，确定继续吗？", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     {
+                        sw.CloseMsg();
                         return;
                     }
                 }
@@ -163,14 +164,16 @@ namespace Income.ReportA
                 {
                     Public.SavePageControlValue(this, "NSRSBH", "Edit", sTableName);
 
-                    string sWhere = " where B.NSRSBH='" + SqlText(SessionName.Nsrsbh) + "' AND B.PID=" + SessionName.PID + " AND B.NSRLSH=A.NSRLSH AND B.NIANDU=A.NIANDU AND B.PID=A.PID";
+                    string sWhere = " where B.NSRSBH='" + SqlText(SessionName.Nsrsbh) + "' AND B.PID=" + SessionName.PID + " AND B.NSRSBH=A.NSRSBH AND B.NIANDU=A.NIANDU AND B.PID=A.PID";
 
                     // This multi-table update copies the just-saved D201 into the SYS_PERIOD row
-                    // with the same NSRLSH, NIANDU and PID. It must run after SavePageControlValue
+                    // with the same NSRSBH, NIANDU and PID. It must run after SavePageControlValue
                     // has written the form, or it would copy the old value.
                     string sql = "UPDATE NSPG_A_A000000 A,SYS_PERIOD B  SET B.D201=A.D201 " + sWhere;
 
                     DataBaseCmd.ExecSQL(sql);
+                    // The session values InitTableList reads (Cwbblx, Jglx, ...) follow the saved answers.
+                    Public.SetSessionNameNianDu(SessionName.PID.ToString());
                     Public.TableFormula(sTableName);
                     sw.CloseMsg();
                     MessageBox.Show("保存成功！");
@@ -383,10 +386,10 @@ namespace Income.ReportA
                     return false;
                 }
 
-                // 109 allows several choices, but "03:否" must be the only checked item.
+                // 109 allows several choices, but "3:否" must be the only checked item.
                 for (int j = 0; j < x_clbD109.CheckedItems.Count; j++)
                 {
-                    if (x_clbD109.CheckedItems[j].ToString() == "03:否" && x_clbD109.CheckedItems.Count > 1)
+                    if (x_clbD109.CheckedItems[j].ToString() == "3:否" && x_clbD109.CheckedItems.Count > 1)
                     {
                         MessageBox.Show("109上市公司,选择了03：否，就不能选择其他项", "提示信息");
                         return false;
@@ -945,6 +948,21 @@ namespace Income.ReportA
             ShowCTAISInfo();
         }
 
+        private void x_edtGA3_Leave(object sender, EventArgs e)
+        {
+            CheckIDCardNo(sender);
+        }
+
+        //导入的税务登记日期带到600税务登记日期
+        private void CTAIS_D600_TextChanged(object sender, EventArgs e)
+        {
+            DateTime d;
+            if (DateTime.TryParse(CTAIS_D600.Text, out d))
+            {
+                x_dtpD600.Value = d;
+            }
+        }
+
         private void x_edtD104_Leave(object sender, EventArgs e)
         {
             Public.FormatDigital(sender, e, 0);
@@ -953,7 +971,7 @@ namespace Income.ReportA
         /// <summary>
         ///附加身份证效验正则表达式
         /// </summary>
-        private bool ValidateIdenty(object sender)
+        private bool CheckIDCardNo(object sender)
         {
             TextBox  textbox = (TextBox )sender;
             if (textbox.Text.Trim() != "")

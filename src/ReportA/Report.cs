@@ -37,8 +37,8 @@ namespace Income.ReportA
         }
 
         /// <summary>
-        /// filePath is the target folder; fileType "A" builds the annual return packages and "B"
-        /// the related-party package.
+        /// filePath is the target folder; fileType "A" builds the annual return packages, "B"
+        /// the related-party package and "C" the financial statements package.
         /// </summary>
         public Report(string filePath, string fileType)
         {
@@ -205,6 +205,11 @@ namespace Income.ReportA
                         path = string.Format("taxML_QYSDSGLQYND_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
                         text2 = ReportToCtais.ReportB(FilePath + "\\" + path + ".xml");
                         text2 += string.Format("\n关联关系表数据包：{0}.xml", path);
+                    }
+                    else if (fileType == "C")
+                    {
+                        text2 = ReportToCtais.ReportC(FilePath, out text3);
+                        text2 += string.Format("\n财务报表数据包：{0}", text3);
                     }
                 }
                 this.IsReady = true;
