@@ -23,9 +23,9 @@ namespace Income.ReportA
             try
             {
                 // Single quotes in the taxpayer number are doubled so it stays one SQL string
-                // literal. PID is appended as is. The row loaded is the one matching both NSRSBH
+                // literal. PID is appended as is. The row loaded is the one matching NSRSBH, NIANDU
                 // and PID.
-                Public.SetControlValue("NSRSBH", "select * from " + this.sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and PID = " + SessionName.PID, this);
+                Public.SetControlValue("NSRSBH", "select * from " + this.sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and NIANDU='" + (SessionName.Sbnd ?? "").Replace("'", "''") + "' and PID = " + SessionName.PID, this);
             }
             catch (Exception Err)
             {

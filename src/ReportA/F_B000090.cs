@@ -396,7 +396,7 @@ namespace Income.ReportA
                 }
 
                 strInsert = "insert into {0}(NSRSBH,SBQQ,SBQZ,CZRQ,NIANDU,XH,PID,a,b,c,d)"
-                          + " values('{1}',#{2}#,#{3}#,#{4}#,'{5}',{6},{7},{8},{9},{10},{11})";
+                          + " values('{1}','{2}','{3}','{4}','{5}',{6},{7},{8},{9},{10},{11})";
 
                 string str = string.Format(strInsert
                     , "NSPG_B_B000091"
