@@ -114,6 +114,18 @@ namespace Income.Tests
             f.Close();
             Public.InitTableList();
             Assert.Equal("1", NeedFill(nsrsbh, "A109010"));
+
+            // declining the accounting-standard change saves nothing and leaves the form usable
+            f = new F_A000000();
+            f.Show();
+            TestSupport.Messages.Clear();
+            var d201 = TestSupport.Find<ComboBox>(f, "x_cbxD201");
+            d201.SelectedIndex = d201.FindString("20:");
+            TestSupport.Find<Button>(f, "btnSave").PerformClick();
+            Said("适用的会计准则或会计制度”将会删除");
+            Assert.True(f.Enabled);
+            Assert.DoesNotContain(TestSupport.Messages, m => m.Contains("保存成功"));
+            f.Close();
         }
 
         [Fact]
@@ -173,10 +185,14 @@ namespace Income.Tests
             Public.InitTableList();
             Assert.Equal("1", NeedFill(nsrsbh, "A100073"));
 
+            DataBaseCmd.ExecSQL("insert into NSPG_A_A000000B(NSRSBH,NIANDU,D102) values('" + nsrsbh + "','" + Year + "',123)");
+
             var f = new F_Z100000();
             f.Show();
-            TestSupport.Find<Button>(f, "btnAudit").PerformClick();
+            Call(f, "btnAudit_Click", null, EventArgs.Empty); // the button sits on a tab page not shown
             string err = TestSupport.Find<RichTextBox>(f, "rtbErr").Text;
+            Call(f, "tabPage6_Enter", null, EventArgs.Empty);
+            Assert.Equal("123.00", DataBaseCmd.GetFieldValue("select * from NSPG_A_A000000C where NSRSBH='" + nsrsbh + "' and FIELD='D102'", "OLDVALUES"));
             f.Close();
             Assert.Contains("权益表为必填", err);
             Assert.Contains("权益表为必填", DataBaseCmd.GetFieldValue("select * from SYS_PERIOD where NSRSBH='" + nsrsbh + "'", "S1"));
