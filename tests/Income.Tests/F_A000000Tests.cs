@@ -121,7 +121,9 @@ namespace Income.Tests
             TestSupport.Messages.Clear();
             var d201 = TestSupport.Find<ComboBox>(f, "x_cbxD201");
             d201.SelectedIndex = d201.FindString("20:");
+            TestSupport.Answer = "No";
             TestSupport.Find<Button>(f, "btnSave").PerformClick();
+            TestSupport.Answer = "Yes";
             Said("适用的会计准则或会计制度”将会删除");
             Assert.True(f.Enabled);
             Assert.DoesNotContain(TestSupport.Messages, m => m.Contains("保存成功"));
