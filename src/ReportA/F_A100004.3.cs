@@ -25,9 +25,9 @@ namespace Income.ReportA
         #region 界面显示
         private void InitPage()
         {
-            // Single quotes in the taxpayer number are doubled so the value stays inside the SQL
-            // string literal. PID is concatenated as it stands.
-            Public.SetControlValue("NSRSBH", "select * from " + sTableName + " where NSRSBH='" + ("" + SessionName.Nsrsbh).Replace("'", "''") + "' and PID=" + SessionName.PID, this);
+            // Single quotes in the taxpayer number and year are doubled so the values stay inside
+            // the SQL string literals. PID is concatenated as it stands.
+            Public.SetControlValue("NSRSBH", "select * from " + sTableName + " where NSRSBH='" + ("" + SessionName.Nsrsbh).Replace("'", "''") + "' and NIANDU='" + ("" + SessionName.Sbnd).Replace("'", "''") + "' and PID=" + SessionName.PID, this);
         }
 
         private void BindOther()

@@ -37,9 +37,9 @@ namespace Income.ReportA
         private void InitPage()
         {
             // Loads the saved row for the current taxpayer and period into the panel's controls.
-            // The taxpayer id has its quotes doubled before it is spliced into the SQL. PID is
-            // inserted as it stands.
-            dt = Public.SetControlValue("select * from " + sTableName + " where NSRSBH='" + Convert.ToString(SessionName.Nsrsbh).Replace("'", "''") + "' and PID=" + SessionName.PID, PanelCenter);
+            // The taxpayer id and year have their quotes doubled before they are spliced into the
+            // SQL. PID is inserted as it stands.
+            dt = Public.SetControlValue("select * from " + sTableName + " where NSRSBH='" + Convert.ToString(SessionName.Nsrsbh).Replace("'", "''") + "' and NIANDU='" + Convert.ToString(SessionName.Sbnd).Replace("'", "''") + "' and PID=" + SessionName.PID, PanelCenter);
         }
 
         private void BindOther()
@@ -65,8 +65,10 @@ namespace Income.ReportA
                     try
                     {
                         // The returned table replaces dt, so a later save works on what was just
-                        // written.
-                        dt = Public.SavePageControlValue(PanelCenter, dt, sTableName);
+                        // written. A failed save returns null: dt is kept and the failure shown.
+                        DataTable saved = Public.SavePageControlValue(PanelCenter, dt, sTableName);
+                        if (saved == null) throw new System.Exception("保存失败！");
+                        dt = saved;
                         // Runs after the row is saved, so it works on the stored figures rather
                         // than on the form.
                         Public.TableFormula(sTableName);
