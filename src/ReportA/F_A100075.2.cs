@@ -26,10 +26,10 @@ namespace Income.ReportA
         /// </summary>
         private void InitPage()
         {
-            // Doubling single quotes keeps a taxpayer ID containing an apostrophe inside the SQL
-            // string literal; a null ID becomes an empty string. PID is inserted without quotes,
+            // Doubling single quotes keeps a taxpayer ID or year containing an apostrophe inside the
+            // SQL string literal; a null becomes an empty string. PID is inserted without quotes,
             // so it must be numeric.
-            dt = Public.SetControlValue("select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID, PanelCenter);
+            dt = Public.SetControlValue("select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and NIANDU='" + (SessionName.Sbnd ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID, PanelCenter);
             
         }
         /// <summary>
@@ -87,8 +87,8 @@ namespace Income.ReportA
                 {
                     if (dt != null)
                     {
-                        //保存新建的记录
-                        dt = Public.SavePageControlValue(PanelCenter, dt, sTableName);
+                        //保存新建的记录（写入失败时返回 null：保留 dt 并报告失败）
+                        dt = Public.SavePageControlValue(PanelCenter, dt, sTableName) ?? throw new Exception("保存失败！");
                         //表间取数并计算逻辑
                         Public.TableFormula(sTableName);
                         s.CloseMsg();

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Data.OleDb;
-using System.Data.OracleClient;
 
 namespace Income.ReportA
 {

@@ -25,10 +25,10 @@ namespace Income.ReportA
 
         private void InitPage()
         {
-            // Single quotes in the taxpayer ID are doubled so the value stays inside its string
-            // literal; a null ID becomes an empty match. PID is concatenated unquoted, so it must
-            // be numeric.
-            string sSQL = "select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID;
+            // Single quotes in the taxpayer ID and year are doubled so the values stay inside their
+            // string literals; a null becomes an empty match. PID is concatenated unquoted, so it
+            // must be numeric.
+            string sSQL = "select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and NIANDU='" + (SessionName.Sbnd ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID;
             dt = Public.SetControlValue(sSQL, PanelCenter);
         }
 
@@ -60,7 +60,8 @@ namespace Income.ReportA
                     // If loading produced no table, Save does nothing and shows no message.
                     if (dt != null)
                     {
-                        dt = Public.SavePageControlValue(PanelCenter, dt, sTableName);
+                        // A failed write returns null: dt is kept and the failure is reported.
+                        dt = Public.SavePageControlValue(PanelCenter, dt, sTableName) ?? throw new Exception("保存失败！");
                         // Formulas are recalculated only after the saved values are written, so
                         // they work from the new figures.
                         Public.TableFormula(sTableName);

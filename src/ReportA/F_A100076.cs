@@ -1,4 +1,3 @@
-using AutoUpdater;
 using System.Windows.Forms;
 using WindowsApplication15;
 
