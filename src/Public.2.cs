@@ -38,7 +38,7 @@ namespace Income
 			});
 			text = "UPDATE NSPG_A_A000000 A,SYS_PERIOD B SET A.D201=B.D201 " + s;
 			DataBaseCmd.ExecSQL(text);
-			if (SourceTable == "NSPG_A_A100000)")
+			if (SourceTable == "NSPG_A_A100000")
 			{
 				Public.OtherUpdate();
 			}

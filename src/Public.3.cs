@@ -84,7 +84,7 @@ namespace Income
 
             str = "UPDATE NSPG_A_A100000 SET D23=0,D25=0 " + wheresql1 + " AND D23<0";
             DataBaseCmd.ExecSQL(str);
-            sqlStr="UPDATE NSPG_A_A100000 SET D25=FormAt(D23*D24,'####.##'),\r\n                    D28=round(D23*D24-D26-D27,2),\r\n                    D31=round(D23*D24-D26-D27+D29-D30,2)" + wheresql1 + " and D23>0";
+            sqlStr="UPDATE NSPG_A_A100000 SET D25=ROUND(D23*D24,2),\r\n                    D28=round(D23*D24-D26-D27,2),\r\n                    D31=round(D23*D24-D26-D27+D29-D30,2)" + wheresql1 + " and D23>0";
             DataBaseCmd.ExecSQL(sqlStr);
 
             str = "UPDATE NSPG_A_A100000 SET D33=D31-D32"+wheresql1;
@@ -104,7 +104,7 @@ namespace Income
                 str = "Update NSPG_A_A109000 set D13=D11*D12/100,D15=D11*D14/100,D17=D11*D16/100,D19=D2-D3,D20=D11*(D12+D14)/100+D18+D2-D3" + wheresql1;
                 DataBaseCmd.ExecSQL(str);
 
-                str = "UPDATE NSPG_A_A109010_2 A,NSPG_A_A109000 B SET A.D1=B.D11,A.D2=B.D11*D12/100,A.D3=B.D11*D14/100,A.D4=B.D11*D16/100" + wheresql + ";";
+                str = "UPDATE NSPG_A_A109010_2 A,NSPG_A_A109000 B SET A.D1=B.D11,A.D2=B.D11*B.D12/100,A.D3=B.D11*B.D14/100,A.D4=B.D11*B.D16/100" + wheresql + ";";
                 DataBaseCmd.ExecSQL(str);
             }
         }
