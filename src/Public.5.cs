@@ -38,7 +38,7 @@ namespace Income
                     if (ds.Tables[0].Rows.Count > 0)
                     {
                         DataRow r = ds.Tables[0].Rows[0];
-                        sXML = sXML + "<ROOT><NSRSBH>" + r["NSRSBH"].ToString() + "</NSRSBH><NSRMC>" + r["NSRMC"].ToString() + "</NSRMC><SBQQ>" + r["A.SBQQ"].ToString() + "</SBQQ><SBQZ>" + r["A.SBQZ"].ToString() + "</SBQZ>";
+                        sXML = sXML + "<ROOT><NSRSBH>" + r["NSRSBH"].ToString() + "</NSRSBH><NSRMC>" + r["NSRMC"].ToString() + "</NSRMC><SBQQ>" + r["SBQQ"].ToString() + "</SBQQ><SBQZ>" + r["SBQZ"].ToString() + "</SBQZ>";
                         for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                         {
                             r = ds.Tables[0].Rows[i];
@@ -211,7 +211,7 @@ namespace Income
                             }
                             // Every ROOT repeats the taxpayer header taken from the first row.
                             DataRow r = ds.Tables[0].Rows[0];
-                            sXML = sXML + "<ROOT><NSRSBH>" + r["NSRSBH"].ToString() + "</NSRSBH><NSRMC>" + r["NSRMC"].ToString() + "</NSRMC><SBQQ>" + r["A.SBQQ"].ToString() + "</SBQQ><SBQZ>" + r["A.SBQZ"].ToString() + "</SBQZ>";
+                            sXML = sXML + "<ROOT><NSRSBH>" + r["NSRSBH"].ToString() + "</NSRSBH><NSRMC>" + r["NSRMC"].ToString() + "</NSRMC><SBQQ>" + r["SBQQ"].ToString() + "</SBQQ><SBQZ>" + r["SBQZ"].ToString() + "</SBQZ>";
                             foreach (DataRowView dv in ds.Tables[0].DefaultView)
                             {
                                 sXML = sXML + "<ITEM>" + sItem + "</ITEM><XH>" + j.ToString() + "</XH><D" + dv["XH"].ToString() + ">" + dv["d" + j.ToString()].ToString() + "</D" + dv["XH"].ToString() + ">";

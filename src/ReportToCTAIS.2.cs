@@ -148,7 +148,7 @@ namespace Income
             var rtnDataSet = new DataSet();
             DataBaseCmd.OpenSQLds(rtnDataSet, strSQL);
             var i = 0;
-            // The line number i counts only the Double columns whose name contains a D, in the
+            // The line number i counts only the Double (MariaDB: decimal) columns whose name contains a D, in the
             // column order the query returns. Adding, removing or reordering such columns in the
             // table shifts every later fblc and changes which lines receive a relief code.
             for (var j = 0; j < rtnDataSet.Tables[0].Columns.Count; j++)
@@ -157,7 +157,7 @@ namespace Income
                 // still appended to body.
                 if (rtnDataSet.Tables[0].Rows.Count > 0)
                 {
-                    if (rtnDataSet.Tables[0].Columns[j].ColumnName.ToUpper().Contains("D") && rtnDataSet.Tables[0].Columns[j].DataType == typeof(Double))
+                    if (rtnDataSet.Tables[0].Columns[j].ColumnName.ToUpper().Contains("D") && (rtnDataSet.Tables[0].Columns[j].DataType == typeof(Double) || rtnDataSet.Tables[0].Columns[j].DataType == typeof(decimal)))
                     {
                         i++;
                         XmlElement element1 = doc.CreateElement(string.Format("Fb{0}MXxx", tabName));

@@ -51,15 +51,15 @@ namespace Income
                     {
                         fileName = string.Format("taxML_2015CWBBYBQYNB_20151231_{0}_V10.xml", SessionName.Nsrsbh);
                         sheetName = string.Format("A100021");
-                        WriteC21("cwbbybqysbxx", "YbqyCwbbxx", "NSPG_B_B100011", "NSPG_B_B100021", string.Format("{0}\\taxML_2013CWBBYBQYNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh), 20, 66);
+                        WriteC21("cwbbybqysbxx", "YbqyCwbbxx", "NSPG_B_B100011", "NSPG_B_B100021", filePath + "\\" + fileName, 20, 66);
                     }
                     #endregion
                     #region 小企业会计报表
                     if (row["tablename"].ToString().ToLower().Contains("b100012"))
                     {
-                        fileName = string.Format("taxML_2015CWBBYBQYNB_20151231_{0}_V10.xml", SessionName.Nsrsbh);
+                        fileName = string.Format("taxML_2015CWBBXQYNB_20151231_{0}_V10.xml", SessionName.Nsrsbh);
                         sheetName = string.Format("A100022");
-                        WriteC("slSbbtjCwbb2013XqynbRequest", "cwbbxqysbxx", "xqyCwbbnbxx", "NSPG_B_B100012", "NSPG_B_B100022", string.Format("{0}\\taxML_2013CWBBXQYNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh), 32, 53);
+                        WriteC("slSbbtjCwbb2013XqynbRequest", "cwbbxqysbxx", "xqyCwbbnbxx", "NSPG_B_B100012", "NSPG_B_B100022", filePath + "\\" + fileName, 32, 53);
                     }
                     #endregion
                     #region 金融企业会计报表
@@ -67,7 +67,7 @@ namespace Income
                     {
                         fileName = string.Format("taxML_2015CWBBJRQYYHLNB_20151231_{0}_V10.xml", SessionName.Nsrsbh);
                         sheetName = string.Format("A100023");
-                        WriteC("slSbbtjCwbb2013YhlRequest", "cwbbjrqyyhlsbxx", "jrqyyhlcwbbxx", "NSPG_B_B100013", "NSPG_B_B100023", string.Format("{0}\\taxML_2013CWBBJRQYYHLNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh), 33, 61);
+                        WriteC("slSbbtjCwbb2013YhlRequest", "cwbbjrqyyhlsbxx", "jrqyyhlcwbbxx", "NSPG_B_B100013", "NSPG_B_B100023", filePath + "\\" + fileName, 33, 61);
                     }
                     #endregion
                     #region 证券企业会计报表
@@ -75,7 +75,7 @@ namespace Income
                     {
                         fileName = string.Format("taxML_2015CWBBJRQYZQLNB_20151231_{0}_V10.xml", SessionName.Nsrsbh);
                         sheetName = string.Format("A100024");
-                        WriteC("slSbbtjCwbb2013JrqyZqlRequest", "cwbb2013JrqyZqlsbxx", "cwbb2013JrqyZqlxx", "NSPG_B_B100014", "NSPG_B_B100024", string.Format("{0}\\taxML_2013CWBBJRQYZQLNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh), 35, 63);
+                        WriteC("slSbbtjCwbb2013JrqyZqlRequest", "cwbb2013JrqyZqlsbxx", "cwbb2013JrqyZqlxx", "NSPG_B_B100014", "NSPG_B_B100024", filePath + "\\" + fileName, 35, 63);
                     }
                     #endregion
                     #region 保险企业会计报表
@@ -83,7 +83,7 @@ namespace Income
                     {
                         fileName = string.Format("taxML_2015CWBBJRQYBXLNB_20151231_{0}_V10.xml", SessionName.Nsrsbh);
                         sheetName = string.Format("A100025");
-                        WriteC("slSbbtjCwbb2013JrqyBxlRequest", "cwbbjrqybxl", "jrqybxlCwbbxx", "NSPG_B_B100015", "NSPG_B_B100025", string.Format("{0}\\taxML_2013CWBBJRQYBXLNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh), 41, 75);
+                        WriteC("slSbbtjCwbb2013JrqyBxlRequest", "cwbbjrqybxl", "jrqybxlCwbbxx", "NSPG_B_B100015", "NSPG_B_B100025", filePath + "\\" + fileName, 41, 75);
                     }
                     #endregion
                     #region 担保企业会计报表
@@ -91,7 +91,7 @@ namespace Income
                     {
                         fileName = string.Format("taxML_2015CWBBJRQYDBLNB_20151231_{0}_V10.xml", SessionName.Nsrsbh);
                         sheetName = string.Format("A100026");
-                        WriteC("slSbbtjCwbb2013JrqyDblRequest", "cwbb2013JrqyDblsbxx", "cwbb2013JrqyDblxx", "NSPG_B_B100016", "NSPG_B_B100026", string.Format("{0}\\taxML_2013CWBBJRQYDBLNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh), 53, 87);
+                        WriteC("slSbbtjCwbb2013JrqyDblRequest", "cwbb2013JrqyDblsbxx", "cwbb2013JrqyDblxx", "NSPG_B_B100016", "NSPG_B_B100026", filePath + "\\" + fileName, 53, 87);
                     }
                     #endregion
                     #region 事业单位
@@ -99,7 +99,7 @@ namespace Income
                     {
                         fileName = string.Format("taxML_2015CWBBSYDWNB_20151231_{0}_V10.xml", SessionName.Nsrsbh);
                         sheetName = string.Format("A100031");
-                        WriteC31("cwbbsydwsbxx", "SydwCwbbxx", string.Format("{0}\\taxML_2013CWBBSYDWNB_20141231_{1}_V10.xml", filePath, SessionName.Nsrsbh));
+                        WriteC31("cwbbsydwsbxx", "SydwCwbbxx", filePath + "\\" + fileName);
                     }
                     #endregion
                 }

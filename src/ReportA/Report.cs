@@ -155,8 +155,9 @@ namespace Income.ReportA
                         path3 = string.Format("taxML_SBBQYZCGQHZ_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
                         path4 = string.Format("taxML_QYCZCLBGB_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
                         path5 = string.Format("taxML_QYSDSFHBTZNSTZ_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
-                        text2 = ReportToCtais.ReportA(FilePath + "\\" + path + ".xml");
-                        text2 = ReportToCtais.ReportC(FilePath, out text3);
+                        // Assessed collection writes its return under the 2015 name that the message gives.
+                        text2 = ReportToCtais.ReportA(FilePath + "\\" + (SessionName.Czfs.Equals("核定征收") ? path2 : path) + ".xml");
+                        text2 += "\n" + ReportToCtais.ReportC(FilePath, out text3);
                         // flag is false only for a non-branch taxpayer ("否") under audit-based
                         // collection ("查账征收"). Only that case adds the special-treatment reports.
                         if (SessionName.Fzjg.Equals("否") && SessionName.Czfs.Equals("查账征收"))
