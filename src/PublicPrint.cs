@@ -31,10 +31,3 @@ namespace Income
         }
     }
 }
-namespace Income
-{
-    partial class Public
-    {
-        public static void UpdateData() { }
-    }
-}
