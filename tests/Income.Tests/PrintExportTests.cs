@@ -98,7 +98,7 @@ namespace Income.Tests
 
         private static string Export(string kind)
         {
-            string dir = Path.Combine(Path.GetTempPath(), "p910_" + SessionName.Nsrsbh);
+            string dir = Path.Combine(Path.GetTempPath(), "p910_" + SessionName.Nsrsbh + kind);
             Directory.CreateDirectory(dir);
             foreach (string file in Directory.GetFiles(dir)) File.Delete(file);
             Income.ReportA.Report report = new Income.ReportA.Report(dir, kind);
