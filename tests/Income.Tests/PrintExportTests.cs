@@ -104,7 +104,13 @@ namespace Income.Tests
             Income.ReportA.Report report = new Income.ReportA.Report(dir, kind);
             report.Show();
             DateTime until = DateTime.Now.AddSeconds(30);
-            while (!report.IsDisposed && report.Visible && DateTime.Now < until) { Application.DoEvents(); Thread.Sleep(20); }
+            while (!report.IsDisposed && report.Visible && DateTime.Now < until)
+            {
+                // the result box is shown from Report's worker thread: close it here too
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name.Contains("MessageBox")).ToList()) f.Close();
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
             return dir;
         }
 
@@ -126,10 +132,10 @@ namespace Income.Tests
         {
             Period("PE910005");
             Row("NSPG_A_A100000", "D1=5000");
-            TestSupport.Messages.Clear();
-            string dir = Export("A");
-            Assert.False(File.Exists(Path.Combine(dir, "taxML_QYSDS2014ND_20150101_20151231_PE910005_V10.xml")));
-            Assert.Contains(TestSupport.Messages, m => m.Contains("表A000000生成出现问题"));
+            string file = Path.Combine(Path.GetTempPath(), "p910_PE910005.xml");
+            File.Delete(file);
+            Assert.Equal("表A000000生成出现问题，可能是未填报。", ReportToCtais.ReportA(file));
+            Assert.False(File.Exists(file));
         }
     }
 }
