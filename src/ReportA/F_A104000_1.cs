@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using Income.Share;
 namespace Income.ReportA
 {
     /// <summary>
