@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using WindowsApplication15;
-using AutoUpdater;
 namespace Income.ReportA
 {
 	public class F_A107050 : Form
