@@ -287,7 +287,7 @@ namespace Income.ReportA
 		private void InitPage()
 		{
 			
-				Public.SetControlValue("NSRSBH","select * from "+sTableName+" where NSRSBH='"+(SessionName.Nsrsbh ?? "").Replace("'","''")+"' and PID="+SessionName.PID,this);
+				Public.SetControlValue("NSRSBH","select * from "+sTableName+" where NSRSBH='"+(SessionName.Nsrsbh ?? "").Replace("'","''")+"' and NIANDU='"+(SessionName.Sbnd ?? "").Replace("'","''")+"' and PID="+SessionName.PID,this);
 				
 
 		}

@@ -2915,7 +2915,7 @@ namespace Income.ReportA
 			// Loads this taxpayer's saved row for the current PID into controls matched by name.
 			// The taxpayer id has its single quotes doubled so it can sit inside the SQL literal;
 			// PID is concatenated as is.
-			Public.SetControlValue("NSRSBH","select * from "+sTableName+" where NSRSBH='"+(SessionName.Nsrsbh+"").Replace("'","''")+"' and PID="+SessionName.PID,this);
+			Public.SetControlValue("NSRSBH","select * from "+sTableName+" where NSRSBH='"+(SessionName.Nsrsbh+"").Replace("'","''")+"' and NIANDU='"+(SessionName.Sbnd+"").Replace("'","''")+"' and PID="+SessionName.PID,this);
 		}
 		private void BindOther()
 		{

@@ -144,7 +144,7 @@ namespace Income.ReportA
             string ControlBaseName = "NSRSBH";
             // The query text is built by concatenating the session values directly into the
             // string.
-            object[] objArray1 = new object[] { "select * from ", this.sTableName, " where NSRSBH='", SessionName.Nsrsbh, "' and PID=", SessionName.PID };
+            object[] objArray1 = new object[] { "select * from ", this.sTableName, " where NSRSBH='", SessionName.Nsrsbh, "' and NIANDU='", SessionName.Sbnd, "' and PID=", SessionName.PID };
             Public.SetControlValue(ControlBaseName, string.Concat(objArray1), this);
         }
 

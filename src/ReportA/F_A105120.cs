@@ -2742,7 +2742,7 @@ namespace Income.ReportA
             // Loads saved values for the current taxpayer and period into the boxes by matching
             // column names; the taxpayer id has single quotes doubled before it is placed in the
             // SQL text.
-            Public.SetControlValue("NSRSBH", "select * from " + this.sTableName + " where NSRSBH='" + ("" + SessionName.Nsrsbh).Replace("'", "''") + "' and PID=" + SessionName.PID, this);
+            Public.SetControlValue("NSRSBH", "select * from " + this.sTableName + " where NSRSBH='" + ("" + SessionName.Nsrsbh).Replace("'", "''") + "' and NIANDU='" + ("" + SessionName.Sbnd).Replace("'", "''") + "' and PID=" + SessionName.PID, this);
         }
 
         private void BindOther()

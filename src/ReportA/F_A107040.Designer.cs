@@ -229,7 +229,7 @@ namespace Income.ReportA
         /// </summary>
         private void InitPage()
         {
-            Public.SetControlValue("NSRSBH", "select * from " + sTableName + " where NSRSBH='" + SqlText(SessionName.Nsrsbh) + "' and PID=" + SessionName.PID + "", this);
+            Public.SetControlValue("NSRSBH", "select * from " + sTableName + " where NSRSBH='" + SqlText(SessionName.Nsrsbh) + "' and NIANDU='" + SqlText(SessionName.Sbnd) + "' and PID=" + SessionName.PID + "", this);
         }
 
         private void BindOther()

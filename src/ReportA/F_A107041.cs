@@ -168,7 +168,7 @@ namespace Income.ReportA
         {
             // Fills every control from the stored row for the current taxpayer and PID. Quotes are
             // doubled as in Update.
-            Public.SetControlValue("NSRSBH", "select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID + "", this);
+            Public.SetControlValue("NSRSBH", "select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and NIANDU='" + (SessionName.Sbnd ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID + "", this);
         }
 
         /// <summary>

@@ -220,7 +220,7 @@ namespace Income.ReportA
 
             // The taxpayer ID has its quotes doubled before it is put into the SQL text. PID comes
             // from the session. SetControlValue fills the form using "NSRSBH" as the key.
-            Public.SetControlValue("NSRSBH", "select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh + "").Replace("'", "''") + "' and PID=" + SessionName.PID, this);
+            Public.SetControlValue("NSRSBH", "select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh + "").Replace("'", "''") + "' and NIANDU='" + (SessionName.Sbnd + "").Replace("'", "''") + "' and PID=" + SessionName.PID, this);
 
             ShowCTAISInfo();//显示CTAIS申报信息
         }
