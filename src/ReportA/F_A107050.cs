@@ -250,7 +250,7 @@ namespace Income.ReportA
                         // positive ones are shown as 10% of the stored value. For example, 50000
                         // is shown as 5000. Other columns, and empty or non-positive values, are
                         // shown as stored.
-                        if (sName.Substring(0,3)=="d53" && sValue!="" && double.Parse(sValue)>0)
+                        if (sName.Substring(0,3).ToLower()=="d53" && sValue!="" && double.Parse(sValue)>0)
                         {
                             tb.Text = Convert.ToString(double.Parse(sValue) * 0.1);
                         }

@@ -82,6 +82,7 @@ namespace Income.ReportA
                 return;
             }
             string strNames = "";
+            strIds = strIds.TrimEnd(',');
             DataTable dt1 = DataBaseCmd.OpenSQLdt("select * from TechnologyType where ID in (" + strIds + ")");
             if (dt1.Rows.Count > 0)
             {
