@@ -165,6 +165,55 @@ namespace Income.Tests
             Assert.Equal("50.00", Get(f, "x_edtB12"));
             Assert.Equal("50.00", Get(f, "x_edtG2"));
             SaveAndReopen(f, "NSPG_A_A107050", 7107, "x_edtB12", 50m, "50.00");
+            // Declared investment (d53x of A000000B) is shown at its 10% credit.
+            DataBaseCmd.ExecSQL("delete from NSPG_A_A000000B where NSRSBH='" + Nsrsbh + "'");
+            DataBaseCmd.ExecSQL("insert into NSPG_A_A000000B (NSRSBH,NIANDU,D531,D521) values ('" + Nsrsbh + "','2015',50000,700)");
+            var g = Reopen<F_A107050>();
+            Assert.Equal("5000", Get(g, "CTAIS_D531"));
+            Assert.Equal("700.00", Get(g, "CTAIS_D521"));
+            g.Close();
+        }
+
+        /// <summary>Each refused save shows its rule and leaves the stored row as it was.</summary>
+        [Fact]
+        public void Save_rules_refuse_bad_rows()
+        {
+            TestSupport.Messages.Clear();
+            var a = Open<F_A104000>("NSPG_A_A104000", 7111);
+            Set(a, "x_edtA2", "100");
+            Set(a, "x_edtB2", "150");
+            Save(a);
+            Assert.Contains("第2行第2列的数据不能大于第2行第1列的数据", TestSupport.Messages.Last());
+            Assert.Equal(0m, StoredNum("NSPG_A_A104000", "B2", 7111));
+            Set(a, "x_edtA2", "-5");   // a negative base amount is not checked
+            Save(a);
+            Assert.Equal(150m, StoredNum("NSPG_A_A104000", "B2", 7111));
+            a.Close();
+
+            var b = Open<F_A107050>("NSPG_A_A107050", 7112);
+            Set(b, "x_edtB3", "1000");
+            Set(b, "x_edtB11", "101");
+            Save(b);
+            Assert.Contains("第2行第11列应该小于等于第2行4列-第2行10列", TestSupport.Messages.Last());
+            Set(b, "x_edtB11", "100");
+            Set(b, "x_edtF3", "10");
+            Set(b, "x_edtG3", "4");
+            Save(b);
+            Assert.Contains("第6行3列应该等于第9行+10行+11行", TestSupport.Messages.Last());
+            Assert.Equal(0m, StoredNum("NSPG_A_A107050", "B11", 7112));
+            b.Close();
+
+            var c = Open<F_A107041>("NSPG_A_A107041", 7113);
+            Save(c);
+            Assert.Contains("请选择是否发生重大安全、质量事故", TestSupport.Messages.Last());
+            foreach (var clb in new[] { "x_clbS4", "x_clbS5", "x_clbS6" })
+                TestSupport.Find<CheckedListBox>(c, clb).SetItemChecked(0, true);
+            Set(c, "x_edtS3", "软件");
+            Set(c, "x_edtD2", "10");
+            Save(c);
+            Assert.Contains("第5行必须小于等于第8行", TestSupport.Messages.Last());
+            Assert.Equal(0m, StoredNum("NSPG_A_A107041", "D1", 7113));
+            c.Close();
         }
 
         [Fact]
@@ -186,6 +235,15 @@ namespace Income.Tests
             TestSupport.Find<Button>(g, "btnSelect").PerformClick();
             Assert.Equal(new object[] { "2" }, g.arr.ToArray());
             Assert.Equal(2, DataBaseCmd.GetRecordCount("select * from NSPG_A_A107012 where NSRSBH='" + Nsrsbh + "' and PID=7108"));
+
+            // Sources of two products at once are refused.
+            var h = Reopen<F_Source>();
+            foreach (TreeNode type in h.treeView1.Nodes)
+                type.Nodes[0].Checked = true;
+            TestSupport.Find<Button>(h, "btnSelect").PerformClick();
+            Assert.Contains("只能选择一种", TestSupport.Messages.Last());
+            Assert.Empty(h.arr);
+            h.Close();
         }
     }
 }
