@@ -150,7 +150,7 @@ namespace Income.Tests
             SaveAndReopen(f, "NSPG_A_A107041", 7106, "x_edtD1", 1000m, "1,000.00");
             Assert.Equal("软件", Stored("NSPG_A_A107041", "S3", 7106));
             Assert.Equal("否", Stored("NSPG_A_A107041", "S5", 7106));
-            Assert.Equal("0", Stored("NSPG_A_A107040", "S3", 7106));
+            Assert.Equal(1, DataBaseCmd.GetRecordCount("select * from NSPG_A_A107040 where S3=FALSE and NSRSBH='" + Nsrsbh + "' and PID=7106"));
         }
 
         [Fact]
