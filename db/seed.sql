@@ -1,15 +1,4 @@
 -- seed
--- f7: complete schedules A104000..A107050, F_Source: look-ups TechnologyType (F_TechnologyType), Source (F_Source)
-INSERT INTO TechnologyType (ID, NAME, PID) VALUES
- (1, '电子信息技术', 0), (101, '软件', 1), (102, '微电子技术', 1), (103, '计算机产品及其网络应用技术', 1),
- (2, '生物与新医药技术', 0), (201, '医药生物技术', 2), (202, '中药、天然药物', 2),
- (3, '新材料技术', 0), (301, '金属材料', 3), (302, '无机非金属材料', 3);
-INSERT INTO Source (ID, Type, Product, Source) VALUES
- (1, '共生、伴生矿产资源', '煤炭', '煤系共生、伴生矿产资源'),
- (2, '共生、伴生矿产资源', '煤炭', '瓦斯'),
- (3, '废水（液）、废气、废渣', '建筑砂石骨料', '煤矸石'),
- (4, '废水（液）、废气、废渣', '建筑砂石骨料', '粉煤灰'),
- (5, '再生资源', '纸浆', '废纸');
 -- SYS_MENU: every schedule the program knows, in FORDER order groups (A9…: financial statements)
 INSERT INTO SYS_MENU (CODE,TABLENAME,MENU,FORDER,CANFILL) VALUES
 ('A000000','NSPG_A_A000000','企业基础信息表','A000000','1'),
@@ -92,3 +81,14 @@ INSERT INTO SYS_MENU (CODE,TABLENAME,MENU,FORDER,CANFILL) VALUES
 ('C100006','NSPG_C_C100006','企业分立','C100006','1'),
 ('C100007','NSPG_C_C100007','非货币性资产投资递延纳税调整明细表','C100007','1'),
 ('C100008','NSPG_C_C100008','企业重组所得税特殊性税务处理报告表（重整）','C100008','1');
+-- f7: complete schedules A104000..A107050, F_Source: look-ups TechnologyType (F_TechnologyType), Source (F_Source)
+INSERT INTO TechnologyType (ID, NAME, PID) VALUES
+ (1, '电子信息技术', 0), (101, '软件', 1), (102, '微电子技术', 1), (103, '计算机产品及其网络应用技术', 1),
+ (2, '生物与新医药技术', 0), (201, '医药生物技术', 2), (202, '中药、天然药物', 2),
+ (3, '新材料技术', 0), (301, '金属材料', 3), (302, '无机非金属材料', 3);
+INSERT INTO Source (ID, Type, Product, Source) VALUES
+ (1, '共生、伴生矿产资源', '煤炭', '煤系共生、伴生矿产资源'),
+ (2, '共生、伴生矿产资源', '煤炭', '瓦斯'),
+ (3, '废水（液）、废气、废渣', '建筑砂石骨料', '煤矸石'),
+ (4, '废水（液）、废气、废渣', '建筑砂石骨料', '粉煤灰'),
+ (5, '再生资源', '纸浆', '废纸');
