@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using WindowsApplication15;
-using Income.BLL;
 using System.Drawing;
-using Income.Model;
-using IncomeSubmit;
 
 /*******************
  * 所有者权益变动表

@@ -8,7 +8,6 @@ namespace Income.ReportA
     public partial class F_A100073 : Form
     {
         private bool bChange = false;
-        private IContainer components = null;
         private DataTable dt = new DataTable();
         private string sTableName = "NSPG_B_B100073";
 
@@ -57,8 +56,8 @@ namespace Income.ReportA
                     if (this.dt != null)
                     {
                         // The returned table replaces dt, so later saves work from what this save
-                        // wrote.
-                        this.dt = Public.SavePageControlValue(this.PanelCenter, this.dt, this.sTableName);
+                        // wrote; a failed write (null) keeps dt and reports the failure.
+                        this.dt = Public.SavePageControlValue(this.PanelCenter, this.dt, this.sTableName) ?? throw new Exception("保存失败！");
                         Public.TableFormula(this.sTableName);
                         msg.CloseMsg();
                         MessageBox.Show("保存成功！");
@@ -77,9 +76,9 @@ namespace Income.ReportA
 
         private void InitPage()
         {
-            // Single quotes in the tax ID are doubled so the value stays inside its SQL string
-            // literal; a null ID becomes an empty match. PID is appended unquoted.
-            this.dt = Public.SetControlValue("select * from " + this.sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID, this.PanelCenter);
+            // Single quotes in the tax ID and year are doubled so the values stay inside their SQL
+            // string literals; a null ID becomes an empty match. PID is appended unquoted.
+            this.dt = Public.SetControlValue("select * from " + this.sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and NIANDU='" + (SessionName.Sbnd ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID, this.PanelCenter);
         }
 
         private void x_edtA1_Click(object sender, EventArgs e)
