@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Income.Data;
-using Income.Script;
 namespace Income.ReportA
 {
     public partial class F_A100074 : Form

@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DataDynamics.ActiveReports;
-using DataDynamics.ActiveReports.Document;
-using DataDynamics.ActiveReports.Viewer;
-using Income.公共;
 
 
 namespace Income.ReportA

@@ -26,7 +26,7 @@ namespace Income.ReportA
         private void InitPage()
         {
             //报表页面
-            dt = Public.SetControlValue("select * from " + this.sTableName + " where NSRSBH='" + EscapeSql(SessionName.Nsrsbh) + "' and PID=" + SessionName.PID, PanelCenter);
+            dt = Public.SetControlValue("select * from " + this.sTableName + " where NSRSBH='" + EscapeSql(SessionName.Nsrsbh) + "' and NIANDU='" + EscapeSql(SessionName.Sbnd) + "' and PID=" + SessionName.PID, PanelCenter);
         }
 
         private static string EscapeSql(string value)
@@ -84,7 +84,7 @@ namespace Income.ReportA
                     // calculations run.
                     if (dt != null)
                     {
-                        dt = Public.SavePageControlValue(this.PanelCenter, dt, this.sTableName);
+                        dt = Public.SavePageControlValue(this.PanelCenter, dt, this.sTableName) ?? throw new Exception("保存失败！");
                         // Calculations run only after the entries are written, so they work on the
                         // just-saved figures.
                         Public.TableFormula(this.sTableName);//存储过程方案路接口和计算接口

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 
-using AutoUpdater;
-using Microsoft.Win32;
 using Income;
 namespace Income.ReportA
 {
