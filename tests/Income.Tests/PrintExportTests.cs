@@ -8,8 +8,6 @@ using Income.ReportP;
 using WindowsApplication15;
 using Xunit;
 
-// The session (SessionName) and the message-box timer are shared statics: test classes run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Income.Tests
 {

@@ -2,6 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
+// The session (SessionName) is static and the forms share it: test classes run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Income.Tests
 {
     /// <summary>
