@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using WindowsApplication15;
-using AutoUpdater;
 namespace Income.ReportA
 {
 	public class F_A107050 : Form
@@ -221,7 +220,7 @@ namespace Income.ReportA
 
             // The taxpayer ID has its quotes doubled before it is put into the SQL text. PID comes
             // from the session. SetControlValue fills the form using "NSRSBH" as the key.
-            Public.SetControlValue("NSRSBH", "select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh + "").Replace("'", "''") + "' and PID=" + SessionName.PID, this);
+            Public.SetControlValue("NSRSBH", "select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh + "").Replace("'", "''") + "' and NIANDU='" + (SessionName.Sbnd + "").Replace("'", "''") + "' and PID=" + SessionName.PID, this);
 
             ShowCTAISInfo();//显示CTAIS申报信息
         }
@@ -251,7 +250,7 @@ namespace Income.ReportA
                         // positive ones are shown as 10% of the stored value. For example, 50000
                         // is shown as 5000. Other columns, and empty or non-positive values, are
                         // shown as stored.
-                        if (sName.Substring(0,3)=="d53" && sValue!="" && double.Parse(sValue)>0)
+                        if (sName.Substring(0,3).ToLower()=="d53" && sValue!="" && double.Parse(sValue)>0)
                         {
                             tb.Text = Convert.ToString(double.Parse(sValue) * 0.1);
                         }
