@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using Income.ReportA;
 using System.Data.SqlClient;
-using Income.Report.FGeneralQuery;
-using Income.Report;
 
 namespace Income.ReportA
 {

@@ -2,11 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Report;
-using AutoUpdater;
-using com.forms.tax;
-using com.tax;
-using Report.process;
 
 namespace Income.ReportA {
     public partial class F_A107020 : System.Windows.Forms.Form {

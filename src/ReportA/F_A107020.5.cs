@@ -1,7 +1,5 @@
 using System;
 using System.Data.OleDb;
-using Income.Module;
-using Income.Module.Print;
 using WindowsApplication15;
 
 namespace Income.ReportA {
