@@ -440,7 +440,7 @@ namespace Income.ReportA
             // PanelCenter. The returned table is kept so a later save can write back into it.
             // Single quotes in the taxpayer ID are doubled so they stay inside the SQL literal,
             // and a null ID is queried as an empty string.
-            dt = Public.SetControlValue("select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID, PanelCenter);
+            dt = Public.SetControlValue("select * from " + sTableName + " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and NIANDU='" + (SessionName.Sbnd ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID, PanelCenter);
         }
         private void BindOther()
         {

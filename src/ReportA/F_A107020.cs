@@ -517,7 +517,7 @@ namespace Income.ReportA
             // The table returned here is kept in dt and later passed back to SavePageControlValue.
             // The save therefore works against the same table this load produced, and the query,
             // the save and the formula step must all name the same table.
-            dt = Public.SetControlValue("select * from " + sTableName + " where NSRSBH='" + sNsrsbh + "' and PID=" + SessionName.PID, PanelCenter);
+            dt = Public.SetControlValue("select * from " + sTableName + " where NSRSBH='" + sNsrsbh + "' and NIANDU='" + Convert.ToString(SessionName.Sbnd).Replace("'", "''") + "' and PID=" + SessionName.PID, PanelCenter);
         }
 
         /// <summary>
