@@ -116,11 +116,11 @@ namespace Income
         }
 
         /// <summary>
-        /// 按表号打开表格：Income.ReportA.F_表号
+        /// 按表号打开表格：Income.ReportA.F_表号（A107012由资源来源F_Source填报）
         /// </summary>
         public Form OpenForm(string code)
         {
-            Type t = Type.GetType("Income.ReportA.F_" + code);
+            Type t = Type.GetType("Income.ReportA.F_" + (code == "A107012" ? "Source" : code));
             if (gvPeriod.CurrentRow == null || t == null)
             {
                 MessageBox.Show(t == null ? "表" + code + "尚无填报界面。" : "请先选择申报期间！");

@@ -206,7 +206,7 @@ namespace Income.ReportA
             // 
             this.CHOICEFILL.DataPropertyName = "CHOICEFILL";
             this.CHOICEFILL.FalseValue = "";
-            this.CHOICEFILL.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.CHOICEFILL.FlatStyle = System.Windows.Forms.FlatStyle.Flat; // Mono refuses Popup here
             this.CHOICEFILL.HeaderText = "选择填报";
             this.CHOICEFILL.Name = "CHOICEFILL";
             this.CHOICEFILL.ReadOnly = true;

@@ -6,101 +6,130 @@ using Xunit;
 
 namespace Income.Tests
 {
-    /// <summary>A105080 (asset depreciation adjustments) and A107020 (income reductions).</summary>
+    /// <summary>Part "adjustment schedules A105081/A105000": F_A105081 and F_A105000.</summary>
     public class AdjustmentSchedulesTests
     {
-        private const string Nsrsbh = "TAADJ080107020";
+        private const string Nsrsbh81 = "9100000000A105081";
+        private const string Nsrsbh00 = "9100000000A105000";
 
-        private static Form Open(string code, int pid, string table, bool init)
+        private static T Open<T>(string nsrsbh, int pid, string table, bool init) where T : Form, new()
         {
             TestSupport.AnswerMessageBoxes();
-            TestSupport.UseSession(Nsrsbh, pid);
-            if (init) Public.InitTableRow(table, Nsrsbh, SessionName.Sbqq, SessionName.Sbqz, SessionName.Sbnd, pid.ToString());
-            Form f = (Form)System.Activator.CreateInstance(System.Type.GetType("Income.ReportA.F_" + code + ", Income"));
-            f.Show();
-            return f;
+            TestSupport.UseSession(nsrsbh, pid);
+            if (init)
+                Public.InitTableRow(table, nsrsbh, SessionName.Sbqq, SessionName.Sbqz, SessionName.Sbnd, pid.ToString());
+            T form = new T();
+            form.Show();
+            return form;
         }
 
-        private static void Set(Form f, string name, string text) { TestSupport.Find<TextBox>(f, name).Text = text; }
-        private static string Get(Form f, string name) { return TestSupport.Find<TextBox>(f, name).Text; }
-        private static string Db(string table, int pid, int xh, string col)
+        private static void Set(Form form, string name, string text)
         {
-            return DataBaseCmd.GetFieldValue("select " + col + " from " + table + " where NSRSBH='" + Nsrsbh + "' and PID=" + pid + " and XH=" + xh, col);
+            TestSupport.Find<TextBox>(form, name).Text = text;
         }
 
-        [Fact]
-        public void A105080_fill_save_and_reopen()
+        private static string Get(Form form, string name)
         {
-            Form f = Open("A105080", 80801, "NSPG_A_A105080", true);
-            Set(f, "x_edtR02D2", "1000"); Set(f, "x_edtR02D5", "600"); Set(f, "x_edtR02D6", "100");
-            Set(f, "x_edtR12D2", "500"); Set(f, "x_edtR12D5", "200");
-            TestSupport.Find<CheckedListBox>(f, "x_clbR02S1").SetItemChecked(0, true);
-            Assert.Equal("300.00", Get(f, "x_edtR02D9"));
-            Assert.Equal("300.00", Get(f, "x_edtR01D9"));
-            Assert.Equal("600.00", Get(f, "x_edtR27D9"));
-            Assert.Equal("1,500.00", Get(f, "x_edtR27D2"));
-            // The cells are stored before the core recalculation (Public.TableFormula) runs.
-            TestSupport.Find<Button>(f, "btnSave").PerformClick();
-            f.Close();
-            Assert.Equal(300m, decimal.Parse(Db("NSPG_A_A105080", 80801, 2, "D9")));
-            Assert.Equal(600m, decimal.Parse(Db("NSPG_A_A105080", 80801, 27, "D9")));
-            Assert.Equal("A折旧年限", Db("NSPG_A_A105080", 80801, 2, "S1"));
-            Form g = Open("A105080", 80801, "NSPG_A_A105080", false);
-            Assert.Equal("600.00", Get(g, "x_edtR27D9"));
-            Assert.True(TestSupport.Find<CheckedListBox>(g, "x_clbR02S1").GetItemChecked(0));
-            g.Close();
+            return TestSupport.Find<TextBox>(form, name).Text;
+        }
+
+        private static double Stored(string table, string nsrsbh, int pid, int xh, string field)
+        {
+            return double.Parse(DataBaseCmd.GetFieldValue("select * from " + table + " where NSRSBH='" + nsrsbh
+                + "' and NIANDU='2015' and PID=" + pid + " and XH=" + xh, field));
         }
 
         [Fact]
-        public void A105080_adjustment_is_book_less_tax_and_totals_follow_the_row_groups()
+        public void A105081_fill_save_reopen()
         {
-            Form f = Open("A105080", 80802, "NSPG_A_A105080", true);
-            // Rows without column 6 (intangibles, long-term prepaid): 2 - 5, a negative adjustment stays negative.
-            Set(f, "x_edtR20D2", "100"); Set(f, "x_edtR20D5", "250");
-            Assert.Equal("-150.00", Get(f, "x_edtR20D9"));
-            Assert.Equal("-150.00", Get(f, "x_edtR19D9"));
-            // Biological assets (rows 9, 10) have column 6 and roll up into row 8, and row 27's column 6 is rows 1 + 8.
-            Set(f, "x_edtR09D6", "40"); Set(f, "x_edtR03D6", "5");
-            Assert.Equal("40.00", Get(f, "x_edtR08D6"));
-            Assert.Equal("45.00", Get(f, "x_edtR27D6"));
-            Assert.Equal("-40.00", Get(f, "x_edtR09D9"));
-            Assert.Equal("-195.00", Get(f, "x_edtR27D9"));
-            f.Close();
+            var form = Open<F_A105081>(Nsrsbh81, 81, "NSPG_A_A105081", true);
+            Assert.Equal(27, DataBaseCmd.GetRecordCount("select * from NSPG_A_A105081 where NSRSBH='" + Nsrsbh81 + "' and PID=81"));
+            Set(form, "x_edtR02D1", "1000");
+            Set(form, "x_edtR02D3", "500");
+            Set(form, "x_edtR02D2", "200");
+            Set(form, "x_edtR02D15", "50");
+            Set(form, "x_edtR09D1", "300");
+            Assert.Equal("1,500.00", Get(form, "x_edtR02D13"));   // row 2: sum of the odd columns
+            Assert.Equal("150.00", Get(form, "x_edtR02D18"));     // D16 - D15
+            Assert.Equal("300.00", Get(form, "x_edtR09D2"));      // row 9: tax amount copies the original value
+            Assert.Equal("1,300.00", Get(form, "x_edtR14D1"));    // total of rows 1, 4 and 7
+            TestSupport.Find<Button>(form, "btnSave").PerformClick();
+            form.Close();
+
+            Assert.Equal(1500, Stored("NSPG_A_A105081", Nsrsbh81, 81, 2, "D13"));
+            Assert.Equal(1000, Stored("NSPG_A_A105081", Nsrsbh81, 81, 1, "D1"));
+            Assert.Equal(300, Stored("NSPG_A_A105081", Nsrsbh81, 81, 9, "D2"));
+            var again = Open<F_A105081>(Nsrsbh81, 81, "NSPG_A_A105081", false);
+            Assert.Equal("1,500.00", Get(again, "x_edtR02D13"));
+            Assert.Equal("1,300.00", Get(again, "x_edtR14D1"));
+            again.Close();
         }
 
         [Fact]
-        public void A107020_fill_save_and_reopen()
+        public void A105081_refuses_a_negative_column_17_or_18()
         {
-            Form f = Open("A107020", 70201, "NSPG_A_A107020", true);
-            Set(f, "x_edtR01D4", "1000"); Set(f, "x_edtR02D4", "300"); Set(f, "x_edtR05D4", "50");
-            Set(f, "x_edtR07D4", "750");
-            Assert.Equal("750.00", Get(f, "x_edtR06D4"));
-            Assert.Equal("750.00", Get(f, "x_edtR07D2"));
-            Assert.Equal("750.00", Get(f, "x_edtR06D40"));
-            Assert.Equal("1,000.00", Get(f, "x_edtR01D40"));
-            // The cells are stored before the core recalculation (Public.TableFormula) runs.
-            TestSupport.Find<Button>(f, "btnSave").PerformClick();
-            f.Close();
-            Assert.Equal(750m, decimal.Parse(Db("NSPG_A_A107020", 70201, 6, "D4")));
-            Assert.Equal(750m, decimal.Parse(Db("NSPG_A_A107020", 70201, 7, "D40")));
-            Form g = Open("A107020", 70201, "NSPG_A_A107020", false);
-            Assert.Equal("750.00", Get(g, "x_edtR06D40"));
-            g.Close();
-        }
-
-        [Fact]
-        public void A107020_reduction_needs_a_positive_project_income()
-        {
-            Form f = Open("A107020", 70202, "NSPG_A_A107020", true);
-            // Column 6 = 1 - 2 - 3 - 4 + 5 is negative here and rolls up into lines 2 and 1; the first
-            // line whose column 7 is not 0 stops the save.
-            Set(f, "x_edtR01D5", "100"); Set(f, "x_edtR02D5", "300"); Set(f, "x_edtR07D5", "10");
-            Assert.Equal("-200.00", Get(f, "x_edtR06D5"));
+            var form = Open<F_A105081>(Nsrsbh81, 82, "NSPG_A_A105081", true);
+            Set(form, "x_edtR03D2", "100");
+            Set(form, "x_edtR03D14", "300");                      // D17 = D16 - D14 = -200 (and so rows 1, 14, 27)
+            Assert.Equal("-200.00", Get(form, "x_edtR03D17"));
             TestSupport.Messages.Clear();
-            TestSupport.Find<Button>(f, "btnSave").PerformClick();
-            Assert.Contains(TestSupport.Messages, m => m.Contains("第1行第6列小于0则第1行第7列必须为0"));
-            Assert.Equal(0m, decimal.Parse(Db("NSPG_A_A107020", 70202, 1, "D5")));
-            f.Close();
+            TestSupport.Find<Button>(form, "btnSave").PerformClick();
+            form.Close();
+            Assert.Contains(TestSupport.Messages, m => m.Contains("第17列要大于等于0"));
+            Assert.Equal(0, Stored("NSPG_A_A105081", Nsrsbh81, 82, 3, "D14"));
+        }
+
+        [Fact]
+        public void A105000_fill_save_reopen()
+        {
+            var form = Open<F_A105000>(Nsrsbh00, 100, "NSPG_A_A105000", true);
+            Set(form, "x_edtC2", "100");
+            Set(form, "x_edtA15", "1000");
+            Set(form, "x_edtB15", "500");
+            Set(form, "x_edtA10", "500");
+            Set(form, "x_edtB10", "800");
+            Assert.Equal("500.00", Get(form, "x_edtC15"));        // entertainment: book minus tax
+            Assert.Equal("300.00", Get(form, "x_edtD10"));        // tax above book goes to the decrease column
+            Assert.Equal("600.00", Get(form, "x_edtC43"));
+            Assert.Equal("300.00", Get(form, "x_edtD43"));
+            TestSupport.Find<Button>(form, "btnSave").PerformClick();
+            form.Close();
+
+            Assert.Equal(500, Stored("NSPG_A_A105000", Nsrsbh00, 100, 1, "C15"));
+            Assert.Equal(600, Stored("NSPG_A_A105000", Nsrsbh00, 100, 1, "C43"));
+            var again = Open<F_A105000>(Nsrsbh00, 100, "NSPG_A_A105000", false);
+            Assert.Equal("600.00", Get(again, "x_edtC43"));
+            Assert.Equal("300.00", Get(again, "x_edtD10"));
+            again.Close();
+        }
+
+        [Fact]
+        public void A105000_splits_differences_by_sign_and_caps_entertainment_at_60_percent()
+        {
+            var form = Open<F_A105000>(Nsrsbh00, 101, "NSPG_A_A105000", true);
+            Set(form, "x_edtA7", "-50");
+            Assert.Equal(50, double.Parse(Get(form, "x_edtC7")));
+            Assert.Equal(0, double.Parse(Get(form, "x_edtD7")));
+            Set(form, "x_edtA7", "70");
+            Assert.Equal(0, double.Parse(Get(form, "x_edtC7")));
+            Assert.Equal(70, double.Parse(Get(form, "x_edtD7")));
+            Set(form, "x_edtB11", "40");                          // row 11: tax above book is an increase
+            Assert.Equal("40.00", Get(form, "x_edtC11"));
+            Set(form, "x_edtA23", "10");
+            Set(form, "x_edtB23", "30");                          // row 23 keeps the signed difference
+            Assert.Equal("-20.00", Get(form, "x_edtC23"));
+
+            Set(form, "x_edtA15", "100.01");
+            Set(form, "x_edtB15", "60.02");                       // over 60% (60.01 after rounding up)
+            TestSupport.Messages.Clear();
+            TestSupport.Find<Button>(form, "btnSave").PerformClick();
+            Assert.Contains(TestSupport.Messages, m => m.Contains("税收金额必须小于等于账载金额的60%"));
+            Assert.Equal(0, Stored("NSPG_A_A105000", Nsrsbh00, 101, 1, "A15"));
+            Set(form, "x_edtB15", "60.01");
+            TestSupport.Find<Button>(form, "btnSave").PerformClick();
+            form.Close();
+            Assert.Equal(60.01, Stored("NSPG_A_A105000", Nsrsbh00, 101, 1, "B15"));
+            Assert.Equal(70, Stored("NSPG_A_A105000", Nsrsbh00, 101, 1, "D7"));
         }
     }
 }
