@@ -39,8 +39,9 @@ namespace Income.Tests
             Assert.Equal("300.00", Get(f, "x_edtR01D9"));
             Assert.Equal("600.00", Get(f, "x_edtR27D9"));
             Assert.Equal("1,500.00", Get(f, "x_edtR27D2"));
-            // The cells are stored before the core recalculation (Public.TableFormula) runs.
+            TestSupport.Messages.Clear();
             TestSupport.Find<Button>(f, "btnSave").PerformClick();
+            Assert.Contains(TestSupport.Messages, m => m.Contains("保存成功"));
             f.Close();
             Assert.Equal(300m, decimal.Parse(Db("NSPG_A_A105080", 80801, 2, "D9")));
             Assert.Equal(600m, decimal.Parse(Db("NSPG_A_A105080", 80801, 27, "D9")));
@@ -78,8 +79,9 @@ namespace Income.Tests
             Assert.Equal("750.00", Get(f, "x_edtR07D2"));
             Assert.Equal("750.00", Get(f, "x_edtR06D40"));
             Assert.Equal("1,000.00", Get(f, "x_edtR01D40"));
-            // The cells are stored before the core recalculation (Public.TableFormula) runs.
+            TestSupport.Messages.Clear();
             TestSupport.Find<Button>(f, "btnSave").PerformClick();
+            Assert.Contains(TestSupport.Messages, m => m.Contains("保存成功"));
             f.Close();
             Assert.Equal(750m, decimal.Parse(Db("NSPG_A_A107020", 70201, 6, "D4")));
             Assert.Equal(750m, decimal.Parse(Db("NSPG_A_A107020", 70201, 7, "D40")));
