@@ -74,7 +74,7 @@ namespace Income.Tests
             Txt<TextBox>(f, "x_edtGA3", idNo);
             Txt<TextBox>(f, "x_edtGA4", "510-自然人");
             Txt<TextBox>(f, "x_edtGA5", "100.00");
-            Txt<TextBox>(f, "x_edtGA6", "156-中国");
+            Txt<TextBox>(f, "x_edtGA6", "156-中华人民共和国");
             return f;
         }
 
@@ -151,7 +151,7 @@ namespace Income.Tests
             var country = new F_Country();
             country.treeView1.SelectedNode = country.treeView1.Nodes[0];
             Call(country, "treeView1_DoubleClick", country, EventArgs.Empty);
-            Assert.Equal("156-中国", country.SelectValue);
+            Assert.Equal("156-中华人民共和国", country.SelectValue);
         }
 
         [Fact]
