@@ -18,9 +18,11 @@ namespace Income
         {
             Text = "企业所得税年度纳税申报";
             Size = new Size(1000, 700);
-            SplitContainer left = new SplitContainer { Dock = DockStyle.Left, Width = 420, Orientation = Orientation.Horizontal };
-            left.Panel1.Controls.Add(gvUser);
-            left.Panel2.Controls.Add(gvPeriod);
+            Panel left = new Panel { Dock = DockStyle.Left, Width = 420 };
+            gvPeriod.Dock = DockStyle.Bottom;
+            gvPeriod.Height = 300;
+            left.Controls.Add(gvUser);
+            left.Controls.Add(gvPeriod);
             Controls.Add(gvTable);
             Controls.Add(left);
             Controls.Add(panelButtons);
