@@ -14,8 +14,7 @@ namespace Income.Tests
         private static Form Open(string code, int pid, string table, bool init)
         {
             TestSupport.AnswerMessageBoxes();
-            TestSupport.UseSession(Nsrsbh, pid);
-            if (init) Public.InitTableRow(table, Nsrsbh, SessionName.Sbqq, SessionName.Sbqz, SessionName.Sbnd, pid.ToString());
+            if (init) TestSupport.NewPeriod(Nsrsbh, table, pid); else TestSupport.UseSession(Nsrsbh, pid);
             Form f = (Form)System.Activator.CreateInstance(System.Type.GetType("Income.ReportA.F_" + code + ", Income"));
             f.Show();
             return f;

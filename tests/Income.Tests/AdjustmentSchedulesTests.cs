@@ -15,9 +15,7 @@ namespace Income.Tests
         private static T Open<T>(string nsrsbh, int pid, string table, bool init) where T : Form, new()
         {
             TestSupport.AnswerMessageBoxes();
-            TestSupport.UseSession(nsrsbh, pid);
-            if (init)
-                Public.InitTableRow(table, nsrsbh, SessionName.Sbqq, SessionName.Sbqz, SessionName.Sbnd, pid.ToString());
+            if (init) TestSupport.NewPeriod(nsrsbh, table, pid); else TestSupport.UseSession(nsrsbh, pid);
             T form = new T();
             form.Show();
             return form;

@@ -17,8 +17,7 @@ namespace Income.Tests
         static T Open<T>(string table, int pid) where T : Form, new()
         {
             TestSupport.AnswerMessageBoxes();
-            TestSupport.UseSession(Nsrsbh, pid);
-            Public.InitTableRow(table, Nsrsbh, SessionName.Sbqq, SessionName.Sbqz, SessionName.Sbnd, pid.ToString());
+            TestSupport.NewPeriod(Nsrsbh, table, pid);
             return Reopen<T>();
         }
 

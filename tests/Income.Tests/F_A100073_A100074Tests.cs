@@ -11,12 +11,7 @@ namespace Income.Tests
     {
         private const string Nsrsbh = "F5A100073074";
 
-        private static void NewPeriod(string table, int pid, string niandu = "2015")
-        {
-            TestSupport.AnswerMessageBoxes();
-            TestSupport.UseSession(Nsrsbh, pid, niandu);
-            Public.InitTableRow(table, Nsrsbh, niandu + "-01-01", niandu + "-12-31", niandu, pid.ToString());
-        }
+        static F_A100073_A100074Tests() { TestSupport.AnswerMessageBoxes(); }
 
         private static T Open<T>() where T : Form, new()
         {
@@ -33,7 +28,7 @@ namespace Income.Tests
         [Fact]
         public void F_A100073_recomputes_saves_and_reopens()
         {
-            NewPeriod("NSPG_B_B100073", 731);
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100073", 731);
             using (var f = Open<F_A100073>())
             {
                 Cell(f, "x_edtR01D1").Text = "100";
@@ -55,7 +50,7 @@ namespace Income.Tests
         [Fact]
         public void F_A100074_recomputes_saves_and_reopens()
         {
-            NewPeriod("NSPG_B_B100074", 741);
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100074", 741);
             using (var f = Open<F_A100074>())
             {
                 Cell(f, "x_edtR09D1").Text = "10";
@@ -77,11 +72,11 @@ namespace Income.Tests
         public void Forms_load_the_sessions_year_and_do_not_report_a_failed_save_as_saved()
         {
             // An earlier year's rows with the same taxpayer and PID come first in the table.
-            NewPeriod("NSPG_B_B100073", 732, "2014");
-            NewPeriod("NSPG_B_B100074", 732, "2014");
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100073", 732, "2014");
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100074", 732, "2014");
             DataBaseCmd.ExecSQL("update NSPG_B_B100073 set D1=999 where NSRSBH='" + Nsrsbh + "' and PID=732");
             DataBaseCmd.ExecSQL("update NSPG_B_B100074 set D1=999 where NSRSBH='" + Nsrsbh + "' and PID=732");
-            NewPeriod("NSPG_B_B100073", 732);
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100073", 732);
             Public.InitTableRow("NSPG_B_B100074", Nsrsbh, "2015-01-01", "2015-12-31", "2015", "732");
             using (Form a = Open<F_A100073>(), b = Open<F_A100074>())
             {
@@ -103,7 +98,7 @@ namespace Income.Tests
         [Fact]
         public void Money_cells_refuse_non_numeric_keys()
         {
-            NewPeriod("NSPG_B_B100073", 733);
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100073", 733);
             using (var f = Open<F_A100073>())
             {
                 TextBox cell = Cell(f, "x_edtR01D1");

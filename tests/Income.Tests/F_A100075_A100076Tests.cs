@@ -8,10 +8,6 @@ using Xunit;
 
 namespace Income.Tests
 {
-    [CollectionDefinition("F_A100075_A100076", DisableParallelization = true)]
-    public class F_A100075_A100076Collection { }
-
-    [Collection("F_A100075_A100076")]
     public class F_A100075_A100076Tests
     {
         private const string Nsrsbh = "TST75B76";
@@ -23,11 +19,6 @@ namespace Income.Tests
             var form = (Form)Activator.CreateInstance(Type.GetType("Income.ReportA.F_" + code + ", Income"));
             form.Show();
             return form;
-        }
-
-        private static void NewPeriod(string table, int pid, string niandu = "2015")
-        {
-            Public.InitTableRow(table, Nsrsbh, niandu + "-01-01", niandu + "-12-31", niandu, pid.ToString());
         }
 
         private static TextBox Cell(Form f, string name) => TestSupport.Find<TextBox>(f, name);
@@ -46,8 +37,8 @@ namespace Income.Tests
         public void A100075_figures_are_totalled_saved_and_shown_again_for_the_chosen_year()
         {
             // the same PID in an earlier year holds other figures; the form must not load them
-            NewPeriod("NSPG_B_B100075", 7501, "2014");
-            NewPeriod("NSPG_B_B100075", 7501);
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100075", 7501, "2014");
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100075", 7501);
             DataBaseCmd.ExecSQL("update NSPG_B_B100075 set D1=999 where NSRSBH='" + Nsrsbh + "' and NIANDU='2014'");
 
             var f = Open("A100075", 7501);
@@ -77,7 +68,7 @@ namespace Income.Tests
         [Fact]
         public void A100076_figures_are_totalled_saved_and_shown_again()
         {
-            NewPeriod("NSPG_B_B100076", 7601);
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100076", 7601);
             var f = Open("A100076", 7601);
             Cell(f, "x_edtR09D10").Text = "300";
             Cell(f, "x_edtR10D10").Text = "200";
@@ -101,7 +92,7 @@ namespace Income.Tests
         [Fact]
         public void Money_cells_refuse_non_numeric_keys()
         {
-            NewPeriod("NSPG_B_B100075", 7502);
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100075", 7502);
             var f = Open("A100075", 7502);
             var t = Cell(f, "x_edtR01D1");
             Assert.True(KeyRefused(t, 'a'));
@@ -116,7 +107,7 @@ namespace Income.Tests
         [Fact]
         public void Recalculation_waits_for_a_number_and_keeps_R18_out_of_R05()
         {
-            NewPeriod("NSPG_B_B100076", 7602);
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100076", 7602);
             var f = Open("A100076", 7602);
             Cell(f, "x_edtR06D2").Text = "100";
             Cell(f, "x_edtR15D2").Text = "20";
@@ -135,7 +126,7 @@ namespace Income.Tests
         [Fact]
         public void A_failed_save_is_not_reported_as_saved()
         {
-            NewPeriod("NSPG_B_B100076", 7603);
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100076", 7603);
             var f = Open("A100076", 7603);
             DataBaseCmd.ExecSQL("delete from NSPG_B_B100076 where NSRSBH='" + Nsrsbh + "' and PID=7603");
             Cell(f, "x_edtR01D1").Text = "10";

@@ -11,12 +11,6 @@ namespace Income.Tests
     {
         private const string Nsrsbh = "F5C100004023";
 
-        private static void NewPeriod(string table, int pid, string niandu = "2015")
-        {
-            TestSupport.UseSession(Nsrsbh, pid, niandu);
-            Public.InitTableRow(table, Nsrsbh, SessionName.Sbqq, SessionName.Sbqz, niandu, pid.ToString());
-        }
-
         private static string Cell(Form f, string name) { return TestSupport.Find<TextBox>(f, name).Text; }
         private static void Type(Form f, string name, string text) { TestSupport.Find<TextBox>(f, name).Text = text; }
         private static void Save(Form f) { TestSupport.Find<Button>(f, "btnSave").PerformClick(); }
@@ -31,7 +25,7 @@ namespace Income.Tests
         public void A100004_figures_are_recomputed_saved_and_shown_again()
         {
             TestSupport.AnswerMessageBoxes();
-            NewPeriod("NSPG_B_B100004", 5401);
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100004", 5401);
             var f = new F_A100004();
             f.Show();
             Type(f, "x_edtA10", "500");
@@ -62,7 +56,7 @@ namespace Income.Tests
         public void A100023_totals_are_recomputed_saved_and_shown_again()
         {
             TestSupport.AnswerMessageBoxes();
-            NewPeriod("NSPG_B_B100023", 5402);
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100023", 5402);
             var f = new F_A100023();
             f.Show();
             Type(f, "x_edtR01D1", "1000");
@@ -110,9 +104,9 @@ namespace Income.Tests
         {
             TestSupport.AnswerMessageBoxes();
             // A row of another year under the same PID must not be shown.
-            NewPeriod("NSPG_B_B100004", 5404, "2014");
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100004", 5404, "2014");
             DataBaseCmd.ExecSQL("update NSPG_B_B100004 set A10=999 where NSRSBH='" + Nsrsbh + "' and PID=5404");
-            NewPeriod("NSPG_B_B100004", 5404, "2015");
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100004", 5404, "2015");
             var f = new F_A100004();
             f.Show();
             Assert.Equal("0.00", Cell(f, "x_edtA10"));
@@ -128,9 +122,9 @@ namespace Income.Tests
             f.Close();
 
             // Balance sheet: assets must equal liabilities and equity; a failed save is not reported as saved.
-            NewPeriod("NSPG_B_B100023", 5405, "2014");
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100023", 5405, "2014");
             DataBaseCmd.ExecSQL("update NSPG_B_B100023 set D1=999 where NSRSBH='" + Nsrsbh + "' and PID=5405");
-            NewPeriod("NSPG_B_B100023", 5405, "2015");
+            TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100023", 5405, "2015");
             var g = new F_A100023();
             g.Show();
             Assert.Equal("0.00", Cell(g, "x_edtR01D1"));

@@ -52,6 +52,13 @@ namespace Income.Tests
             return (T)form.Controls.Find(name, true).First();
         }
 
+        /// <summary>Sets the session to the period and creates a schedule's starting row(s) for it, as adding a period does.</summary>
+        public static void NewPeriod(string nsrsbh, string table, int pid, string niandu = "2015")
+        {
+            UseSession(nsrsbh, pid, niandu);
+            Public.InitTableRow(table, nsrsbh, SessionName.Sbqq, SessionName.Sbqz, niandu, pid.ToString());
+        }
+
         /// <summary>Sets the session to a taxpayer's period as choosing it in the main window does.</summary>
         public static void UseSession(string nsrsbh, int pid, string niandu = "2015")
         {
