@@ -68,13 +68,23 @@ namespace Income
 
         private void ShowPeriods()
         {
+            gvPeriod.DataSource = SessionQuery("select PID,NIANDU,SBQQ,SBQZ,ZSFS,SBFS,FZJG from SYS_PERIOD where NSRSBH=@NSRSBH order by PID");
+        }
+
+        /// <summary>
+        /// 按会话（@NSRSBH、@NIANDU、@PID）取数
+        /// </summary>
+        private static DataTable SessionQuery(string sql)
+        {
             DataTable dt = new DataTable();
-            using (var da = new MySqlConnector.MySqlDataAdapter("select PID,NIANDU,SBQQ,SBQZ,ZSFS,SBFS,FZJG from SYS_PERIOD where NSRSBH=@NSRSBH order by PID", DataBaseCmd.ConnStr))
+            using (var da = new MySqlConnector.MySqlDataAdapter(sql, DataBaseCmd.ConnStr))
             {
                 da.SelectCommand.Parameters.AddWithValue("@NSRSBH", SessionName.Nsrsbh);
+                da.SelectCommand.Parameters.AddWithValue("@NIANDU", SessionName.Sbnd);
+                da.SelectCommand.Parameters.AddWithValue("@PID", SessionName.PID);
                 da.Fill(dt);
             }
-            gvPeriod.DataSource = dt;
+            return dt;
         }
 
         /// <summary>
@@ -90,16 +100,8 @@ namespace Income
             }
             Public.SetSessionNameNianDu(pid);
             Public.InitTableList();
-            DataTable dt = new DataTable();
-            using (var da = new MySqlConnector.MySqlDataAdapter("select A.CODE,B.MENU,A.NEEDFILL,A.ISFILL from SYS_TABLE A LEFT JOIN SYS_MENU B ON A.CODE=B.CODE"
-                + " where A.NSRSBH=@NSRSBH and A.NIANDU=@NIANDU and A.PID=@PID and A.CHOICEFILL=1 order by B.FORDER", DataBaseCmd.ConnStr))
-            {
-                da.SelectCommand.Parameters.AddWithValue("@NSRSBH", SessionName.Nsrsbh);
-                da.SelectCommand.Parameters.AddWithValue("@NIANDU", SessionName.Sbnd);
-                da.SelectCommand.Parameters.AddWithValue("@PID", SessionName.PID);
-                da.Fill(dt);
-            }
-            gvTable.DataSource = dt;
+            gvTable.DataSource = SessionQuery("select A.CODE,B.MENU,A.NEEDFILL,A.ISFILL from SYS_TABLE A LEFT JOIN SYS_MENU B ON A.CODE=B.CODE"
+                + " where A.NSRSBH=@NSRSBH and A.NIANDU=@NIANDU and A.PID=@PID and A.CHOICEFILL=1 order by B.FORDER");
         }
 
         private void EditUser(string method)
