@@ -11,9 +11,10 @@ namespace Income.Tests
     {
         private const string Nsrsbh = "TAADJ080107020";
 
+        public AdjustmentSchedulesA105080A107020Tests() { TestSupport.AnswerMessageBoxes(); }
+
         private static Form Open(string code, int pid, string table, bool init)
         {
-            TestSupport.AnswerMessageBoxes();
             if (init) TestSupport.NewPeriod(Nsrsbh, table, pid); else TestSupport.UseSession(Nsrsbh, pid);
             Form f = (Form)System.Activator.CreateInstance(System.Type.GetType("Income.ReportA.F_" + code + ", Income"));
             f.Show();

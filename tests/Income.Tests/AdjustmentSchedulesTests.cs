@@ -12,9 +12,10 @@ namespace Income.Tests
         private const string Nsrsbh81 = "9100000000A105081";
         private const string Nsrsbh00 = "9100000000A105000";
 
+        public AdjustmentSchedulesTests() { TestSupport.AnswerMessageBoxes(); }
+
         private static T Open<T>(string nsrsbh, int pid, string table, bool init) where T : Form, new()
         {
-            TestSupport.AnswerMessageBoxes();
             if (init) TestSupport.NewPeriod(nsrsbh, table, pid); else TestSupport.UseSession(nsrsbh, pid);
             T form = new T();
             form.Show();

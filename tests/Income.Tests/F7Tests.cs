@@ -14,9 +14,10 @@ namespace Income.Tests
     {
         const string Nsrsbh = "F7TEST000000001";
 
+        public F7Tests() { TestSupport.AnswerMessageBoxes(); }
+
         static T Open<T>(string table, int pid) where T : Form, new()
         {
-            TestSupport.AnswerMessageBoxes();
             TestSupport.NewPeriod(Nsrsbh, table, pid);
             return Reopen<T>();
         }

@@ -14,10 +14,11 @@ namespace Income.Tests
     {
         private const string Year = "2015";
 
+        public F_A000000Tests() { TestSupport.AnswerMessageBoxes(); }
+
         /// <summary>Adds a period as the period form does: SYS_PERIOD row, every schedule's row, SYS_TABLE rows.</summary>
         private static void AddPeriod(string nsrsbh, int pid, string d201 = "51:企业会计准则_一般企业")
         {
-            TestSupport.AnswerMessageBoxes();
             TestSupport.UseSession(nsrsbh, pid, Year);
             DataBaseCmd.ExecSQL("delete from SYS_PERIOD where NSRSBH='" + nsrsbh + "'");
             DataBaseCmd.ExecSQL("delete from SYS_TABLE where NSRSBH='" + nsrsbh + "'");
@@ -133,7 +134,6 @@ namespace Income.Tests
         [Fact]
         public void Look_ups_list_their_rows_and_hand_the_choice_back()
         {
-            TestSupport.AnswerMessageBoxes();
             var industry = new F_Industry();
             TreeNode leaf = industry.treeView1.Nodes.Cast<TreeNode>().First(n => n.Text == "01-农业").Nodes[0];
             industry.treeView1.SelectedNode = leaf;

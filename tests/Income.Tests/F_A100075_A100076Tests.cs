@@ -12,9 +12,10 @@ namespace Income.Tests
     {
         private const string Nsrsbh = "TST75B76";
 
+        public F_A100075_A100076Tests() { TestSupport.AnswerMessageBoxes(); }
+
         private static Form Open(string code, int pid)
         {
-            TestSupport.AnswerMessageBoxes();
             TestSupport.UseSession(Nsrsbh, pid);
             var form = (Form)Activator.CreateInstance(Type.GetType("Income.ReportA.F_" + code + ", Income"));
             form.Show();

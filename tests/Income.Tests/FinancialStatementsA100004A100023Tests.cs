@@ -11,6 +11,8 @@ namespace Income.Tests
     {
         private const string Nsrsbh = "F5C100004023";
 
+        public FinancialStatementsA100004A100023Tests() { TestSupport.AnswerMessageBoxes(); }
+
         private static string Cell(Form f, string name) { return TestSupport.Find<TextBox>(f, name).Text; }
         private static void Type(Form f, string name, string text) { TestSupport.Find<TextBox>(f, name).Text = text; }
         private static void Save(Form f) { TestSupport.Find<Button>(f, "btnSave").PerformClick(); }
@@ -24,7 +26,6 @@ namespace Income.Tests
         [Fact]
         public void A100004_figures_are_recomputed_saved_and_shown_again()
         {
-            TestSupport.AnswerMessageBoxes();
             TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100004", 5401);
             var f = new F_A100004();
             f.Show();
@@ -55,7 +56,6 @@ namespace Income.Tests
         [Fact]
         public void A100023_totals_are_recomputed_saved_and_shown_again()
         {
-            TestSupport.AnswerMessageBoxes();
             TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100023", 5402);
             var f = new F_A100023();
             f.Show();
@@ -102,7 +102,6 @@ namespace Income.Tests
         [Fact]
         public void Forms_load_the_chosen_year_and_check_before_saving()
         {
-            TestSupport.AnswerMessageBoxes();
             // A row of another year under the same PID must not be shown.
             TestSupport.NewPeriod(Nsrsbh, "NSPG_B_B100004", 5404, "2014");
             DataBaseCmd.ExecSQL("update NSPG_B_B100004 set A10=999 where NSRSBH='" + Nsrsbh + "' and PID=5404");

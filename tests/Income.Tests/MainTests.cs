@@ -10,7 +10,7 @@ namespace Income.Tests
     /// </summary>
     public class MainTests
     {
-        static MainTests() { TestSupport.AnswerMessageBoxes(); }
+        public MainTests() { TestSupport.AnswerMessageBoxes(); }
 
         private static void AddTaxpayer(string nsrsbh, string name)
         {

@@ -13,6 +13,8 @@ namespace Income.Tests
 {
     public class PrintExportTests
     {
+        public PrintExportTests() { TestSupport.AnswerMessageBoxes(); }
+
         // Under the test host Application.StartupPath is the host's folder, not the one beside
         // Income.exe: the build's Template\ and Help\ are copied there and Temp\ is made.
         static PrintExportTests()
@@ -35,7 +37,6 @@ namespace Income.Tests
         /// <summary>A taxpayer with one period whose schedules are listed as adding a period does.</summary>
         private static void Period(string nsrsbh)
         {
-            TestSupport.AnswerMessageBoxes();
             TestSupport.UseSession(nsrsbh, 1);
             DataBaseCmd.ExecSQL("delete from SYS_USER where NSRSBH='" + nsrsbh + "'");
             DataBaseCmd.ExecSQL("insert into SYS_USER(NSRSBH,NSRMC) values('" + nsrsbh + "','" + SessionName.Nsrmc + "')");
@@ -88,7 +89,6 @@ namespace Income.Tests
         [Fact]
         public void PrintMessages()
         {
-            TestSupport.AnswerMessageBoxes();
             F_Print f = new F_Print();
             f.sTableName = "NSPG_Msg";
             f.info = "提示信息: \n表A<B & C未填报";

@@ -16,9 +16,11 @@ namespace Income.Tests
         public static readonly List<string> Messages = new List<string>();
         /// <summary>The button a question box is answered with ("Yes", "No", "OK"…).</summary>
         public static string Answer = "Yes";
-        private static Timer timer;
+        // A WinForms timer ticks only in the message loop of the thread that started it: one a thread.
+        [System.ThreadStatic] private static Timer timer;
 
-        /// <summary>Closes every message box as soon as it opens and keeps its text.</summary>
+        /// <summary>Closes every message box that this thread shows as soon as it opens and keeps its text;
+        /// each test class calls it in its constructor, on the thread its tests run on.</summary>
         public static void AnswerMessageBoxes()
         {
             if (timer != null) return;
