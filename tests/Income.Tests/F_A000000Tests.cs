@@ -202,6 +202,22 @@ namespace Income.Tests
         }
 
         [Fact]
+        public void Audit_refuses_a_levied_period_whose_industry_is_empty()
+        {
+            const string nsrsbh = "F48B100001";
+            AddPeriod(nsrsbh, 4806);
+            DataBaseCmd.ExecSQL("update SYS_PERIOD set ZSFS='核定征收' where NSRSBH='" + nsrsbh + "'");
+            Public.SetSessionNameNianDu("4806");
+            var f = new F_Z100000();
+            f.Show();
+            Call(f, "btnAudit_Click", null, EventArgs.Empty);
+            string err = TestSupport.Find<RichTextBox>(f, "rtbErr").Text;
+            f.Close();
+            Assert.Contains("B类表行业类型为空", err);
+            Assert.Equal("False", DataBaseCmd.GetFieldValue("select * from SYS_PERIOD where NSRSBH='" + nsrsbh + "'", "AUDITFLAG"));
+        }
+
+        [Fact]
         public void B000050_totals_save_and_read_back_and_its_checks_refuse()
         {
             const string nsrsbh = "F48B000050";
