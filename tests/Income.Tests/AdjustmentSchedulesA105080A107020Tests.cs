@@ -11,7 +11,7 @@ namespace Income.Tests
     {
         private const string Nsrsbh = "TAADJ080107020";
 
-        public AdjustmentSchedulesA105080A107020Tests() { TestSupport.AnswerMessageBoxes(); }
+        public AdjustmentSchedulesA105080A107020Tests() { TestSupport.StartFormTest(); }
 
         private static Form Open(string code, int pid, string table, bool init)
         {

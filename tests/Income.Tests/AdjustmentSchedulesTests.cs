@@ -12,7 +12,7 @@ namespace Income.Tests
         private const string Nsrsbh81 = "9100000000A105081";
         private const string Nsrsbh00 = "9100000000A105000";
 
-        public AdjustmentSchedulesTests() { TestSupport.AnswerMessageBoxes(); }
+        public AdjustmentSchedulesTests() { TestSupport.StartFormTest(); }
 
         private static T Open<T>(string nsrsbh, int pid, string table, bool init) where T : Form, new()
         {

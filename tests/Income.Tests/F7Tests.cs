@@ -14,7 +14,7 @@ namespace Income.Tests
     {
         const string Nsrsbh = "F7TEST000000001";
 
-        public F7Tests() { TestSupport.AnswerMessageBoxes(); }
+        public F7Tests() { TestSupport.StartFormTest(); }
 
         static T Open<T>(string table, int pid) where T : Form, new()
         {

@@ -14,7 +14,7 @@ namespace Income.Tests
     {
         private const string Year = "2015";
 
-        public F_A000000Tests() { TestSupport.AnswerMessageBoxes(); }
+        public F_A000000Tests() { TestSupport.StartFormTest(); }
 
         /// <summary>Adds a period as the period form does: SYS_PERIOD row, every schedule's row, SYS_TABLE rows.</summary>
         private static void AddPeriod(string nsrsbh, int pid, string d201 = "51:企业会计准则_一般企业")

@@ -11,7 +11,7 @@ namespace Income.Tests
     {
         private const string Nsrsbh = "F5A100073074";
 
-        public F_A100073_A100074Tests() { TestSupport.AnswerMessageBoxes(); }
+        public F_A100073_A100074Tests() { TestSupport.StartFormTest(); }
 
         private static T Open<T>() where T : Form, new()
         {

@@ -12,7 +12,7 @@ namespace Income.Tests
     {
         private const string Nsrsbh = "TST75B76";
 
-        public F_A100075_A100076Tests() { TestSupport.AnswerMessageBoxes(); }
+        public F_A100075_A100076Tests() { TestSupport.StartFormTest(); }
 
         private static Form Open(string code, int pid)
         {

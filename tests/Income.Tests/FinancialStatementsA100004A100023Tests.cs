@@ -11,7 +11,7 @@ namespace Income.Tests
     {
         private const string Nsrsbh = "F5C100004023";
 
-        public FinancialStatementsA100004A100023Tests() { TestSupport.AnswerMessageBoxes(); }
+        public FinancialStatementsA100004A100023Tests() { TestSupport.StartFormTest(); }
 
         private static string Cell(Form f, string name) { return TestSupport.Find<TextBox>(f, name).Text; }
         private static void Type(Form f, string name, string text) { TestSupport.Find<TextBox>(f, name).Text = text; }

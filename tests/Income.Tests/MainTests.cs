@@ -10,7 +10,7 @@ namespace Income.Tests
     /// </summary>
     public class MainTests
     {
-        public MainTests() { TestSupport.AnswerMessageBoxes(); }
+        public MainTests() { TestSupport.StartFormTest(); }
 
         private static void AddTaxpayer(string nsrsbh, string name)
         {

@@ -13,7 +13,7 @@ namespace Income.Tests
 {
     public class PrintExportTests
     {
-        public PrintExportTests() { TestSupport.AnswerMessageBoxes(); }
+        public PrintExportTests() { TestSupport.StartFormTest(); }
 
         // Under the test host Application.StartupPath is the host's folder, not the one beside
         // Income.exe: the build's Template\ and Help\ are copied there and Temp\ is made.
@@ -105,10 +105,16 @@ namespace Income.Tests
             Income.ReportA.Report report = new Income.ReportA.Report(dir, kind);
             report.Show();
             DateTime until = DateTime.Now.AddSeconds(30);
+            // Report's worker threads draw the progress and show the result box; libgdiplus is not
+            // thread-safe, so this thread draws nothing until that box is closed (on its own thread).
+            Form box = null;
+            while ((box == null || box.Visible) && DateTime.Now < until)
+            {
+                Thread.Sleep(20);
+                if (box == null && (box = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox") && x.Visible)) != null) box.Close();
+            }
             while (!report.IsDisposed && report.Visible && DateTime.Now < until)
             {
-                // the result box is shown from Report's worker thread: close it here too
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name.Contains("MessageBox")).ToList()) f.Close();
                 Application.DoEvents();
                 Thread.Sleep(20);
             }

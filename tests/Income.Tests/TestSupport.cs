@@ -19,10 +19,15 @@ namespace Income.Tests
         // A WinForms timer ticks only in the message loop of the thread that started it: one a thread.
         [System.ThreadStatic] private static Timer timer;
 
-        /// <summary>Closes every message box that this thread shows as soon as it opens and keeps its text;
-        /// each test class calls it in its constructor, on the thread its tests run on.</summary>
-        public static void AnswerMessageBoxes()
+        /// <summary>Each test class calls it in its constructor, on the thread its tests run on: from then on
+        /// every message box that this thread shows is closed as soon as it opens and its text kept.</summary>
+        public static void StartFormTest()
         {
+            // Mono's libgdiplus is not thread-safe: the fonts of the forms closed so far are freed here, while
+            // nothing draws, not by the finalizer thread during the test (.ci/run makes the GC's nursery big
+            // enough that no test fills it).
+            System.GC.Collect();
+            System.GC.WaitForPendingFinalizers();
             if (timer != null) return;
             timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
