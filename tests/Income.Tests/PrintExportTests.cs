@@ -108,11 +108,13 @@ namespace Income.Tests
             // Report's worker threads draw the progress and show the result box; libgdiplus is not
             // thread-safe, so this thread draws nothing until that box is closed (on its own thread).
             Form box = null;
-            while ((box == null || box.Visible) && DateTime.Now < until)
+            while (box == null && DateTime.Now < until)
             {
                 Thread.Sleep(20);
-                if (box == null && (box = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox") && x.Visible)) != null) box.Close();
+                box = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name.Contains("MessageBox") && x.Visible);
             }
+            box?.Close();
+            while (box != null && box.Visible && DateTime.Now < until) Thread.Sleep(20);
             while (!report.IsDisposed && report.Visible && DateTime.Now < until)
             {
                 Application.DoEvents();
