@@ -595,6 +595,20 @@ namespace Income
         }
 
         /// <summary>
+        /// 判断名称符合sNamePattern的文本框是否都为数字
+        /// </summary>
+        public static bool BoxesParse(Control parent, string sNamePattern)
+        {
+            double value;
+            foreach (Control c in parent.Controls)
+            {
+                if (c is TextBox && Regex.IsMatch(c.Name, sNamePattern) && !double.TryParse(c.Text, out value)) return false;
+                if (!BoxesParse(c, sNamePattern)) return false;
+            }
+            return true;
+        }
+
+        /// <summary>
         /// 判断是否为正确日期格式
         /// </summary>
         /// <param name="strDate"></param>

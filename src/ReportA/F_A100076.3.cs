@@ -13,14 +13,14 @@ namespace Income.ReportA
         /// to TextBox, so this handler must only be attached to TextBox controls; any other sender
         /// throws inside the try and is silently ignored. Every box read below, input or total,
         /// must already hold text that double.Parse accepts under the current culture. A single
-        /// empty or malformed box stops the pass at the first line that reads it.
+        /// empty or malformed box stops the pass before any total is written.
         /// </summary>
         private void x_edtA1_TextChanged(object sender, EventArgs e)
         {
-            // The empty catch swallows any parse or cast failure. Assignments made before the
-            // failing line stay on screen and everything after it keeps its previous value, so
-            // after a failure the grid can show a mix of fresh and stale totals. This is why the
-            // order of the blocks below matters.
+            // The empty catch swallows any cast failure. Every grid box is checked before the
+            // first assignment, so a box that does not parse leaves all totals at their previous
+            // values. The order of the blocks below matters because later blocks read totals
+            // written by earlier ones.
             try
             {
                 TextBox ctr = (TextBox)sender;
@@ -30,6 +30,7 @@ namespace Income.ReportA
                 // A lone minus sign is the first keystroke of a negative number and cannot be
                 // parsed yet. Waiting for the next digit avoids a throw on every negative entry.
                 if (ctr.Text.Length == 1 && ctr.Text[0] == '-') return;
+                if (!Public.BoxesParse(this, @"^x_edtR\d+D\d+$")) return;
 
 
                 // Row 04 is the sum of rows 01 to 03 for each column D1 to D18. The result is
