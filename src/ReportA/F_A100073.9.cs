@@ -16,6 +16,7 @@ namespace Income.ReportA
                 TextBox _tb = (TextBox)sender;
                 if (_tb.Text == "") return;
                 if (_tb.Text.Length == 1 && _tb.Text[0] == '-') return;
+                if (!Public.BoxesParse(this, @"^x_edtR\d+D\d+$")) return;
                 x_edtR04D1.Text = (double.Parse(x_edtR01D1.Text) + double.Parse(x_edtR02D1.Text) + double.Parse(x_edtR03D1.Text)).ToString("#,##0.00");
                 x_edtR04D2.Text = (double.Parse(x_edtR01D2.Text) + double.Parse(x_edtR02D2.Text) + double.Parse(x_edtR03D2.Text)).ToString("#,##0.00");
                 x_edtR04D3.Text = (double.Parse(x_edtR01D3.Text) + double.Parse(x_edtR02D3.Text) + double.Parse(x_edtR03D3.Text)).ToString("#,##0.00");

@@ -15,10 +15,9 @@ namespace Income.ReportA
         /// </summary>
         private void x_edtA1_TextChanged(object sender, EventArgs e)
         {
-            // A field that fails to parse, or any other exception, ends the pass at that statement
-            // and is silently ignored. Assignments already made stay on screen and the later ones
-            // keep their old text, so the grid can be partly updated until a later edit completes
-            // a full pass.
+            // Any exception ends the pass and is silently ignored. A field that fails to parse
+            // stops the pass before the first total is written, so the grid keeps the totals of
+            // the last full pass.
             try
             {
                 TextBox _tb = (TextBox)sender;
@@ -30,6 +29,7 @@ namespace Income.ReportA
                 // parsed yet. Waiting here stops the totals from being recalculated against a
                 // half-typed value.
                 if (_tb.Text.Length == 1 && _tb.Text[0] == '-') return;
+                if (!Public.BoxesParse(this, @"^x_edtR\d+D\d+$")) return;
                 // Row 04 is the column-by-column sum of rows 01 to 03, for all 18 columns. Results
                 // are written with "#,##0.00", so 1234.5 shows as "1,234.50" under a culture that
                 // uses comma grouping. Later sums parse this text back with the current culture,

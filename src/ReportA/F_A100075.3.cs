@@ -25,10 +25,8 @@
         private void x_edtA1_TextChanged(object sender, EventArgs e)
         {
             // Any exception in the pass ends in the empty catch at the bottom, and nothing is
-            // reported. That includes unreadable text in any cell, not only the sender.
-            // Assignments made before the failing line keep their new text, and all later cells
-            // keep the text from the previous run, so the grid can be partly updated until the
-            // next successful pass.
+            // reported. Unreadable text in any cell, not only the sender, stops the pass before
+            // the first total is written, so the grid keeps the totals of the previous run.
             try
             {
                 // The cast is inside the try, so a sender that is not a TextBox ends the handler
@@ -37,8 +35,6 @@
 
                 // double.Parse rejects an empty string. Returning here keeps every total as it was
                 // while the box is cleared, and the totals catch up on the next readable value.
-                // Only the sender is checked: a blank box elsewhere in the grid still reaches
-                // double.Parse and ends the pass in the catch.
                 if ((txtTemp.Text == ""))
                 {
                     return;
@@ -48,9 +44,12 @@
                 // for the digits. The empty check above must stay ahead of this one. The &
                 // operator evaluates both sides, so Text[0] is read even when Length is not 1, and
                 // index 0 exists only because the text is known to be non-empty here. Other
-                // incomplete text, such as a lone decimal point, is not caught here and ends the
-                // pass in the catch.
+                // incomplete text, such as a lone decimal point, is caught by the check below.
                 if ((txtTemp.Text.Length == 1) & (txtTemp.Text[0] == '-'))
+                {
+                    return;
+                }
+                if (!Public.BoxesParse(this, @"^x_edtR\d+D\d+$"))
                 {
                     return;
                 }

@@ -21,6 +21,7 @@ namespace Income.ReportA
                 TextBox o = (TextBox)sender;
                 if (o.Text == "") return;
                 if (o.Text.Length == 1 && o.Text[0] == '-') return;
+                if (!Public.BoxesParse(this, @"^x_edtR\d+D\d+$")) return;
                 // Column 9, the adjustment, is column 2 less columns 5 and 6 (rows without column 6: 2 less 5).
                 x_edtR02D9.Text = (V(x_edtR02D2) - V(x_edtR02D5) - V(x_edtR02D6)).ToString("#,##0.00");
                 x_edtR03D9.Text = (V(x_edtR03D2) - V(x_edtR03D5) - V(x_edtR03D6)).ToString("#,##0.00");

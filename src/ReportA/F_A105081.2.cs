@@ -23,20 +23,19 @@ namespace Income.ReportA
             try
             {
                 // The whole body sits in a try whose catch is empty. The pass stops early if
-                // sender is not a TextBox, or if any double.Parse below meets text it cannot read.
-                // Cells written before that point keep their new text, cells after it keep their
-                // previous text, and nothing is shown to the user.
+                // sender is not a TextBox, or before anything is written if any grid box holds
+                // text that double.Parse cannot read, and nothing is shown to the user.
                 TextBox x_Control = (TextBox)sender;
-                // Only the sender's own text is checked. An empty sender ends the pass before
+                // Here only the sender's own text is checked. An empty sender ends the pass before
                 // anything is written, so clearing a box leaves every derived cell as it was.
-                // Empty boxes other than the sender are not checked here. Reaching one in a
-                // double.Parse throws and ends the pass through the empty catch.
+                // Empty boxes other than the sender are caught by the check below.
                 if (x_Control.Text == "") return;
                 // A lone minus sign is what the box holds while a negative amount is being typed.
                 // double.Parse rejects "-" by itself, so this return holds the pass back until a
                 // digit follows; "-5" then parses as −5. Other partial input, such as a lone
-                // decimal point, is not screened here and goes on to the parsers.
+                // decimal point, is not screened here but by the check below.
                 if (x_Control.Text.Length == 1 && x_Control.Text[0] == '-') return;
+                if (!Public.BoxesParse(this, @"^x_edtR\d+D\d+$")) return;
                 // From here through R13, each even column of R09, R10, R12 and R13 is overwritten
                 // with the odd column to its left: D1→D2, D3→D4 … D11→D12. The copy is
                 // reformatted, not passed through. "1234.5" becomes "1,234.50" and "1.004" becomes

@@ -1671,15 +1671,15 @@ namespace Income.ReportA
         /// </summary>
         private void x_edtA1_TextChanged(object sender, EventArgs e)
         {
-            // Any parse failure, such as a box briefly holding "1-" or other partial text during
-            // editing, is swallowed. The remaining totals then keep their previous values until a
+            // A box briefly holding "1-" or other partial text during editing stops the pass
+            // before any total is written, so the totals keep their previous values until a
             // later edit parses cleanly.
             try
             {
                 TextBox box1 = (TextBox)sender;
                 // Skips recalculation while the box is empty or holds only a minus sign, because
                 // double.Parse would fail on those partial entries.
-                if (!(box1.Text == "") && ((box1.Text.Length != 1) || (box1.Text[0] != '-')))
+                if (!(box1.Text == "") && ((box1.Text.Length != 1) || (box1.Text[0] != '-')) && Public.BoxesParse(this, @"^x_edt[AB]\d+$"))
                 {
                     // Line 1 is the sum of lines 2 to 8, matching the label "2+3+4+5+6+7+8". It
                     // must be computed before line 14, which parses the text written here.

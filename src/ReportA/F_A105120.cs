@@ -2788,7 +2788,7 @@ namespace Income.ReportA
                 TextBox box = (TextBox)sender;
                 // Skips recalculation while the text is empty or just a lone minus sign, so a user
                 // can start typing a negative number without the parse failing mid-entry.
-                if ((box.Text != "") && ((box.Text.Length != 1) || (box.Text[0] != '-')))
+                if ((box.Text != "") && ((box.Text.Length != 1) || (box.Text[0] != '-')) && Public.BoxesParse(this, @"^x_edt[AB]\d+$"))
                 {
                     // Row 3 must be set before row 1 below, because row 1 reads x_edtA3/x_edtB3
                     // and would otherwise add a stale value.

@@ -313,8 +313,8 @@ namespace Income.ReportA
         /// <summary>
         /// Shared by every numeric box, so editing any input recomputes all derived rows. Writing a
         /// derived box raises this handler again; it settles because WinForms raises TextChanged
-        /// only when the text actually changes. Any unparsable field ends the pass in the empty
-        /// catch, leaving the remaining totals stale.
+        /// only when the text actually changes. Any unparsable field stops the pass before a total
+        /// is written.
         /// </summary>
         private void x_edtD1_TextChanged(object sender, EventArgs e)
         {
@@ -328,6 +328,10 @@ namespace Income.ReportA
                 // A lone minus sign is skipped so a negative number can still be typed without
                 // failing the parse.
                 if (eb.Text.Length == 1 && eb.Text[0] == '-')
+                {
+                    return;
+                }
+                if (!Public.BoxesParse(this, @"^x_edtD\d+$"))
                 {
                     return;
                 }

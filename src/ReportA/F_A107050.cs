@@ -319,6 +319,10 @@ namespace Income.ReportA
                 {
                     return;
                 }
+                if (!Public.BoxesParse(this, @"^x_edt[A-F]\d+$"))
+                {
+                    return;
+                }
                 // This handler is shared by every editable and derived cell, so any edit
                 // recalculates the whole schedule. Column 4 is 10% of column 3 in each year row,
                 // e.g. 123456.78 gives "12,345.68". The "#,##0.00" output adds thousands

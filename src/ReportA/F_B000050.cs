@@ -195,6 +195,10 @@ namespace Income.ReportA
                 {
                     return;
                 }
+                if (!Public.BoxesParse(this, @"^x_edt[A-P]\d+$"))
+                {
+                    return;
+                }
                 //1
                 this.x_edtA1.Text = (Double.Parse(this.x_edtA2.Text) + Double.Parse(this.x_edtA3.Text) + Double.Parse(this.x_edtA4.Text) + Double.Parse(this.x_edtA5.Text)).ToString("#,##0.00");
                 this.x_edtA6.Text = (Double.Parse(this.x_edtA7.Text) + Double.Parse(this.x_edtA8.Text) + Double.Parse(this.x_edtA9.Text) + Double.Parse(this.x_edtA10.Text)).ToString("#,##0.00");
@@ -271,9 +275,8 @@ namespace Income.ReportA
                 this.x_edtN10.Text = (Double.Parse(this.x_edtG10.Text) + Double.Parse(this.x_edtM10.Text)).ToString("#,##0.00");
 
 
-                // bChange is set only after every total has been parsed and written. Any parse
-                // failure jumps to the empty catch, which leaves the totals written so far and the
-                // change flag as it was.
+                // bChange is set only after every total has been parsed and written. A box that
+                // does not parse leaves the totals and the change flag as they were.
                 this.bChange = true;
             }
             catch
