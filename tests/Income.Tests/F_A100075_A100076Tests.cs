@@ -121,6 +121,11 @@ namespace Income.Tests
             Assert.Equal("125.00", Cell(f, "x_edtR05D2").Text);
             Cell(f, "x_edtR06D2").Text = "-10";
             Assert.Equal("15.00", Cell(f, "x_edtR05D2").Text);
+            Cell(f, "x_edtR09D10").Text = "";                    // a box left blank elsewhere in the grid
+            Cell(f, "x_edtR01D1").Text = "100";
+            Assert.Equal("0.00", Cell(f, "x_edtR04D1").Text);    // no total moves while it is blank
+            Cell(f, "x_edtR09D10").Text = "0";
+            Assert.Equal("100.00", Cell(f, "x_edtR34D1").Text);
             f.Close();
         }
 
