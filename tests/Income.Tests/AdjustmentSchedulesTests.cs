@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Income.Tests
 {
-    /// <summary>Part "adjustment schedules A105081/A105000": F_A105081 and F_A105000.</summary>
+    /// <summary>Adjustment schedules A105081 and A105000: F_A105081 and F_A105000.</summary>
     public class AdjustmentSchedulesTests
     {
         private const string Nsrsbh81 = "9100000000A105081";

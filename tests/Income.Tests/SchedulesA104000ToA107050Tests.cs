@@ -8,13 +8,13 @@ using Xunit;
 
 namespace Income.Tests
 {
-    /// <summary>Part f7: schedules A104000, A105020, A105090, A105120, A107040, A107041 (+ F_TechnologyType),
+    /// <summary>Schedules A104000, A105020, A105090, A105120, A107040, A107041 (+ F_TechnologyType),
     /// A107050 and F_Source (rows of A107012).</summary>
-    public class F7Tests
+    public class SchedulesA104000ToA107050Tests
     {
         const string Nsrsbh = "F7TEST000000001";
 
-        public F7Tests() { TestSupport.StartFormTest(); }
+        public SchedulesA104000ToA107050Tests() { TestSupport.StartFormTest(); }
 
         static T Open<T>(string table, int pid) where T : Form, new()
         {
