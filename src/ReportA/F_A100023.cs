@@ -176,8 +176,12 @@ namespace Income.ReportA
                     return;
                 }
                 // Every total is rebuilt from all the cells on each keystroke, so a cell that is
-                // empty or unparseable makes double.Parse throw, and the empty catch below leaves
-                // the earlier totals on screen until the text parses again.
+                // empty or unparseable leaves the earlier totals on screen until the text parses
+                // again.
+                if (!Public.BoxesParse(this, @"^x_edtR\d+D\d+$"))
+                {
+                    return;
+                }
                 x_edtR27D1.Text = (double.Parse(x_edtR01D1.Text) +
                    double.Parse(x_edtR02D1.Text) +
                    double.Parse(x_edtR03D1.Text) +

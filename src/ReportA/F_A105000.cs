@@ -126,7 +126,7 @@ namespace Income.ReportA
 
         /// <summary>
         /// One shared handler recomputes the whole schedule from the text boxes; any box that fails
-        /// to parse aborts the rest silently via the empty catch, leaving later totals stale.
+        /// to parse stops it before the first total is written, leaving all totals as they were.
         /// </summary>
         private void x_edtD1_TextChanged(object sender, System.EventArgs e)
         {
@@ -139,6 +139,10 @@ namespace Income.ReportA
                 // A lone minus sign is an incomplete entry while typing; returning early avoids a
                 // parse failure mid-input.
                 if (((System.Windows.Forms.TextBox)sender).Text.Length == 1 && ((System.Windows.Forms.TextBox)sender).Text[0] == '-')
+                {
+                    return;
+                }
+                if (!Public.BoxesParse(this, @"^x_edt[A-D]\d+$"))
                 {
                     return;
                 }

@@ -2980,6 +2980,7 @@ namespace Income.ReportA
 				// A lone minus sign is the start of a negative number. Returning here lets the
 				// user finish typing it without the parse failing.
 				if(t.Text.Length==1 && t.Text[0]=='-')return;
+				if(!Public.BoxesParse(this, @"^x_edt[A-E]\d+$"))return;
 
 				// Column A: row 1 = rows 2+3+4, row 5 = rows 6+7+8, row 9 = rows 10+11+12, and row
 				// 14 = rows 1+5+9+13. Row 14 reads rows 1, 5 and 9 after they are rewritten, so

@@ -300,6 +300,7 @@ namespace Income.ReportA
                 TextBox a = (TextBox)sender;
                 if (a.Text == "") return;
                 if (a.Text.Length == 1 && a.Text[0] == '-') return;
+                if (!Public.BoxesParse(this, @"^x_edtD\d+$")) return;
                 x_edtD3.Text = (double.Parse(x_edtD4.Text) + double.Parse(x_edtD5.Text)).ToString("#,##0.00");
                 x_edtD7.Text = (double.Parse(x_edtD8.Text) + double.Parse(x_edtD9.Text) + double.Parse(x_edtD10.Text)).ToString("#,##0.00");
                 x_edtD11.Text = (double.Parse(x_edtD12.Text) + double.Parse(x_edtD13.Text) + double.Parse(x_edtD14.Text)).ToString("#,##0.00");
