@@ -17,7 +17,7 @@ namespace Income.ReportA
 			x_edtR15D14.KeyPress += x_edtA1_KeyPress;
 			x_edtR15D14.Enter += x_edtA1_Enter;
 			//
-			//edtR17D12
+			//x_edtR17D12
 			//
 			x_edtR17D12.BackColor = SystemColors.Control;
 			x_edtR17D12.BorderStyle = BorderStyle.FixedSingle;
@@ -36,7 +36,7 @@ namespace Income.ReportA
 			x_edtR17D12.KeyPress += x_edtA1_KeyPress;
 			x_edtR17D12.Enter += x_edtA1_Enter;
 			//
-			//edtR18D12
+			//x_edtR18D12
 			//
 			x_edtR18D12.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR18D12.BorderStyle = BorderStyle.FixedSingle;
@@ -56,7 +56,7 @@ namespace Income.ReportA
 			x_edtR18D12.Leave += x_edtA1_Leave;
 			x_edtR18D12.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR15D10
+			//x_edtR15D10
 			//
 			x_edtR15D10.BackColor = SystemColors.Control;
 			x_edtR15D10.BorderStyle = BorderStyle.FixedSingle;
@@ -75,7 +75,7 @@ namespace Income.ReportA
 			x_edtR15D10.KeyPress += x_edtA1_KeyPress;
 			x_edtR15D10.Enter += x_edtA1_Enter;
 			//
-			//edtR22D10
+			//x_edtR22D10
 			//
 			x_edtR22D10.BorderStyle = BorderStyle.FixedSingle;
 			x_edtR22D10.Font = new System.Drawing.Font("宋体", 14.25f);
@@ -93,7 +93,7 @@ namespace Income.ReportA
 			x_edtR22D10.KeyPress += x_edtA1_KeyPress;
 			x_edtR22D10.Enter += x_edtA1_Enter;
 			//
-			//edtR17D14
+			//x_edtR17D14
 			//
 			x_edtR17D14.BackColor = SystemColors.Control;
 			x_edtR17D14.BorderStyle = BorderStyle.FixedSingle;
@@ -112,7 +112,7 @@ namespace Income.ReportA
 			x_edtR17D14.KeyPress += x_edtA1_KeyPress;
 			x_edtR17D14.Enter += x_edtA1_Enter;
 			//
-			//edtR20D10
+			//x_edtR20D10
 			//
 			x_edtR20D10.BorderStyle = BorderStyle.FixedSingle;
 			x_edtR20D10.Font = new System.Drawing.Font("宋体", 14.25f);
@@ -130,7 +130,7 @@ namespace Income.ReportA
 			x_edtR20D10.KeyPress += x_edtA1_KeyPress;
 			x_edtR20D10.Enter += x_edtA1_Enter;
 			//
-			//edtR17D13
+			//x_edtR17D13
 			//
 			x_edtR17D13.BackColor = SystemColors.Control;
 			x_edtR17D13.BorderStyle = BorderStyle.FixedSingle;
@@ -149,7 +149,7 @@ namespace Income.ReportA
 			x_edtR17D13.KeyPress += x_edtA1_KeyPress;
 			x_edtR17D13.Enter += x_edtA1_Enter;
 			//
-			//edtR19D14
+			//x_edtR19D14
 			//
 			x_edtR19D14.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR19D14.BorderStyle = BorderStyle.FixedSingle;
@@ -168,7 +168,7 @@ namespace Income.ReportA
 			x_edtR19D14.Leave += x_edtA1_Leave;
 			x_edtR19D14.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR20D14
+			//x_edtR20D14
 			//
 			x_edtR20D14.BackColor = Color.White;
 			x_edtR20D14.BorderStyle = BorderStyle.FixedSingle;
@@ -187,7 +187,7 @@ namespace Income.ReportA
 			x_edtR20D14.KeyPress += x_edtA1_KeyPress;
 			x_edtR20D14.Enter += x_edtA1_Enter;
 			//
-			//edtR14D13
+			//x_edtR14D13
 			//
 			x_edtR14D13.BackColor = Color.White;
 			x_edtR14D13.BorderStyle = BorderStyle.FixedSingle;
@@ -206,7 +206,7 @@ namespace Income.ReportA
 			x_edtR14D13.KeyPress += x_edtA1_KeyPress;
 			x_edtR14D13.Enter += x_edtA1_Enter;
 			//
-			//edtR20D13
+			//x_edtR20D13
 			//
 			x_edtR20D13.BorderStyle = BorderStyle.FixedSingle;
 			x_edtR20D13.Font = new System.Drawing.Font("宋体", 14.25f);
@@ -224,7 +224,7 @@ namespace Income.ReportA
 			x_edtR20D13.KeyPress += x_edtA1_KeyPress;
 			x_edtR20D13.Enter += x_edtA1_Enter;
 			//
-			//edtR14D14
+			//x_edtR14D14
 			//
 			x_edtR14D14.BackColor = Color.White;
 			x_edtR14D14.BorderStyle = BorderStyle.FixedSingle;
@@ -243,7 +243,7 @@ namespace Income.ReportA
 			x_edtR14D14.KeyPress += x_edtA1_KeyPress;
 			x_edtR14D14.Enter += x_edtA1_Enter;
 			//
-			//edtR14D12
+			//x_edtR14D12
 			//
 			x_edtR14D12.BackColor = Color.White;
 			x_edtR14D12.BorderStyle = BorderStyle.FixedSingle;
@@ -262,7 +262,7 @@ namespace Income.ReportA
 			x_edtR14D12.KeyPress += x_edtA1_KeyPress;
 			x_edtR14D12.Enter += x_edtA1_Enter;
 			//
-			//edtR14D10
+			//x_edtR14D10
 			//
 			x_edtR14D10.BackColor = Color.White;
 			x_edtR14D10.BorderStyle = BorderStyle.FixedSingle;
@@ -281,7 +281,7 @@ namespace Income.ReportA
 			x_edtR14D10.KeyPress += x_edtA1_KeyPress;
 			x_edtR14D10.Enter += x_edtA1_Enter;
 			//
-			//edtR21D13
+			//x_edtR21D13
 			//
 			x_edtR21D13.BackColor = SystemColors.Control;
 			x_edtR21D13.BorderStyle = BorderStyle.FixedSingle;
@@ -300,7 +300,7 @@ namespace Income.ReportA
 			x_edtR21D13.KeyPress += x_edtA1_KeyPress;
 			x_edtR21D13.Enter += x_edtA1_Enter;
 			//
-			//edtR18D13
+			//x_edtR18D13
 			//
 			x_edtR18D13.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR18D13.BorderStyle = BorderStyle.FixedSingle;
@@ -320,7 +320,7 @@ namespace Income.ReportA
 			x_edtR18D13.Leave += x_edtA1_Leave;
 			x_edtR18D13.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR21D14
+			//x_edtR21D14
 			//
 			x_edtR21D14.BackColor = SystemColors.Control;
 			x_edtR21D14.BorderStyle = BorderStyle.FixedSingle;
@@ -339,7 +339,7 @@ namespace Income.ReportA
 			x_edtR21D14.KeyPress += x_edtA1_KeyPress;
 			x_edtR21D14.Enter += x_edtA1_Enter;
 			//
-			//edtR18D14
+			//x_edtR18D14
 			//
 			x_edtR18D14.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR18D14.BorderStyle = BorderStyle.FixedSingle;
@@ -359,7 +359,7 @@ namespace Income.ReportA
 			x_edtR18D14.Leave += x_edtA1_Leave;
 			x_edtR18D14.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR18D10
+			//x_edtR18D10
 			//
 			x_edtR18D10.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR18D10.BorderStyle = BorderStyle.FixedSingle;
@@ -379,7 +379,7 @@ namespace Income.ReportA
 			x_edtR18D10.Leave += x_edtA1_Leave;
 			x_edtR18D10.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR21D10
+			//x_edtR21D10
 			//
 			x_edtR21D10.BackColor = SystemColors.Control;
 			x_edtR21D10.BorderStyle = BorderStyle.FixedSingle;
@@ -398,7 +398,7 @@ namespace Income.ReportA
 			x_edtR21D10.KeyPress += x_edtA1_KeyPress;
 			x_edtR21D10.Enter += x_edtA1_Enter;
 			//
-			//edtR11D13
+			//x_edtR11D13
 			//
 			x_edtR11D13.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR11D13.BorderStyle = BorderStyle.FixedSingle;
@@ -417,7 +417,7 @@ namespace Income.ReportA
 			x_edtR11D13.Leave += x_edtA1_Leave;
 			x_edtR11D13.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR11D10
+			//x_edtR11D10
 			//
 			x_edtR11D10.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR11D10.BorderStyle = BorderStyle.FixedSingle;
@@ -436,7 +436,7 @@ namespace Income.ReportA
 			x_edtR11D10.Leave += x_edtA1_Leave;
 			x_edtR11D10.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR01D10
+			//x_edtR01D10
 			//
 			x_edtR01D10.BackColor = SystemColors.Control;
 			x_edtR01D10.BorderStyle = BorderStyle.FixedSingle;
@@ -455,7 +455,7 @@ namespace Income.ReportA
 			x_edtR01D10.KeyPress += x_edtA1_KeyPress;
 			x_edtR01D10.Enter += x_edtA1_Enter;
 			//
-			//edtR01D11
+			//x_edtR01D11
 			//
 			x_edtR01D11.BackColor = SystemColors.Control;
 			x_edtR01D11.BorderStyle = BorderStyle.FixedSingle;
@@ -474,7 +474,7 @@ namespace Income.ReportA
 			x_edtR01D11.KeyPress += x_edtA1_KeyPress;
 			x_edtR01D11.Enter += x_edtA1_Enter;
 			//
-			//edtR01D12
+			//x_edtR01D12
 			//
 			x_edtR01D12.BackColor = SystemColors.Control;
 			x_edtR01D12.BorderStyle = BorderStyle.FixedSingle;
@@ -493,7 +493,7 @@ namespace Income.ReportA
 			x_edtR01D12.KeyPress += x_edtA1_KeyPress;
 			x_edtR01D12.Enter += x_edtA1_Enter;
 			//
-			//edtR01D14
+			//x_edtR01D14
 			//
 			x_edtR01D14.BackColor = SystemColors.Control;
 			x_edtR01D14.BorderStyle = BorderStyle.FixedSingle;
@@ -512,7 +512,7 @@ namespace Income.ReportA
 			x_edtR01D14.KeyPress += x_edtA1_KeyPress;
 			x_edtR01D14.Enter += x_edtA1_Enter;
 			//
-			//edtR01D13
+			//x_edtR01D13
 			//
 			x_edtR01D13.BackColor = SystemColors.Control;
 			x_edtR01D13.BorderStyle = BorderStyle.FixedSingle;
@@ -531,7 +531,7 @@ namespace Income.ReportA
 			x_edtR01D13.KeyPress += x_edtA1_KeyPress;
 			x_edtR01D13.Enter += x_edtA1_Enter;
 			//
-			//edtR02D10
+			//x_edtR02D10
 			//
 			x_edtR02D10.BorderStyle = BorderStyle.FixedSingle;
 			x_edtR02D10.Font = new System.Drawing.Font("宋体", 14.25f);
@@ -549,7 +549,7 @@ namespace Income.ReportA
 			x_edtR02D10.KeyPress += x_edtA1_KeyPress;
 			x_edtR02D10.Enter += x_edtA1_Enter;
 			//
-			//edtR02D11
+			//x_edtR02D11
 			//
 			x_edtR02D11.BorderStyle = BorderStyle.FixedSingle;
 			x_edtR02D11.Font = new System.Drawing.Font("宋体", 14.25f);
@@ -567,7 +567,7 @@ namespace Income.ReportA
 			x_edtR02D11.KeyPress += x_edtA1_KeyPress;
 			x_edtR02D11.Enter += x_edtA1_Enter;
 			//
-			//edtR02D12
+			//x_edtR02D12
 			//
 			x_edtR02D12.BackColor = Color.White;
 			x_edtR02D12.BorderStyle = BorderStyle.FixedSingle;
@@ -586,7 +586,7 @@ namespace Income.ReportA
 			x_edtR02D12.KeyPress += x_edtA1_KeyPress;
 			x_edtR02D12.Enter += x_edtA1_Enter;
 			//
-			//edtR02D14
+			//x_edtR02D14
 			//
 			x_edtR02D14.BackColor = Color.White;
 			x_edtR02D14.BorderStyle = BorderStyle.FixedSingle;
@@ -605,7 +605,7 @@ namespace Income.ReportA
 			x_edtR02D14.KeyPress += x_edtA1_KeyPress;
 			x_edtR02D14.Enter += x_edtA1_Enter;
 			//
-			//edtR02D13
+			//x_edtR02D13
 			//
 			x_edtR02D13.BorderStyle = BorderStyle.FixedSingle;
 			x_edtR02D13.Font = new System.Drawing.Font("宋体", 14.25f);
@@ -623,7 +623,7 @@ namespace Income.ReportA
 			x_edtR02D13.KeyPress += x_edtA1_KeyPress;
 			x_edtR02D13.Enter += x_edtA1_Enter;
 			//
-			//edtR03D10
+			//x_edtR03D10
 			//
 			x_edtR03D10.BackColor = SystemColors.Control;
 			x_edtR03D10.BorderStyle = BorderStyle.FixedSingle;
@@ -642,7 +642,7 @@ namespace Income.ReportA
 			x_edtR03D10.KeyPress += x_edtA1_KeyPress;
 			x_edtR03D10.Enter += x_edtA1_Enter;
 			//
-			//edtR03D11
+			//x_edtR03D11
 			//
 			x_edtR03D11.BackColor = SystemColors.Control;
 			x_edtR03D11.BorderStyle = BorderStyle.FixedSingle;
@@ -661,7 +661,7 @@ namespace Income.ReportA
 			x_edtR03D11.KeyPress += x_edtA1_KeyPress;
 			x_edtR03D11.Enter += x_edtA1_Enter;
 			//
-			//edtR03D12
+			//x_edtR03D12
 			//
 			x_edtR03D12.BackColor = SystemColors.Control;
 			x_edtR03D12.BorderStyle = BorderStyle.FixedSingle;
@@ -680,7 +680,7 @@ namespace Income.ReportA
 			x_edtR03D12.KeyPress += x_edtA1_KeyPress;
 			x_edtR03D12.Enter += x_edtA1_Enter;
 			//
-			//edtR03D14
+			//x_edtR03D14
 			//
 			x_edtR03D14.BackColor = SystemColors.Control;
 			x_edtR03D14.BorderStyle = BorderStyle.FixedSingle;
@@ -699,7 +699,7 @@ namespace Income.ReportA
 			x_edtR03D14.KeyPress += x_edtA1_KeyPress;
 			x_edtR03D14.Enter += x_edtA1_Enter;
 			//
-			//edtR03D13
+			//x_edtR03D13
 			//
 			x_edtR03D13.BackColor = SystemColors.Control;
 			x_edtR03D13.BorderStyle = BorderStyle.FixedSingle;
@@ -718,7 +718,7 @@ namespace Income.ReportA
 			x_edtR03D13.KeyPress += x_edtA1_KeyPress;
 			x_edtR03D13.Enter += x_edtA1_Enter;
 			//
-			//edtR04D10
+			//x_edtR04D10
 			//
 			x_edtR04D10.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR04D10.BorderStyle = BorderStyle.FixedSingle;
@@ -737,7 +737,7 @@ namespace Income.ReportA
 			x_edtR04D10.Leave += x_edtA1_Leave;
 			x_edtR04D10.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR04D11
+			//x_edtR04D11
 			//
 			x_edtR04D11.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR04D11.BorderStyle = BorderStyle.FixedSingle;
@@ -756,7 +756,7 @@ namespace Income.ReportA
 			x_edtR04D11.Leave += x_edtA1_Leave;
 			x_edtR04D11.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR04D12
+			//x_edtR04D12
 			//
 			x_edtR04D12.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR04D12.BorderStyle = BorderStyle.FixedSingle;
@@ -775,7 +775,7 @@ namespace Income.ReportA
 			x_edtR04D12.Leave += x_edtA1_Leave;
 			x_edtR04D12.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR04D14
+			//x_edtR04D14
 			//
 			x_edtR04D14.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR04D14.BorderStyle = BorderStyle.FixedSingle;
@@ -794,7 +794,7 @@ namespace Income.ReportA
 			x_edtR04D14.Leave += x_edtA1_Leave;
 			x_edtR04D14.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR04D13
+			//x_edtR04D13
 			//
 			x_edtR04D13.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR04D13.BorderStyle = BorderStyle.FixedSingle;
@@ -813,7 +813,7 @@ namespace Income.ReportA
 			x_edtR04D13.Leave += x_edtA1_Leave;
 			x_edtR04D13.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR05D10
+			//x_edtR05D10
 			//
 			x_edtR05D10.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR05D10.BorderStyle = BorderStyle.FixedSingle;
@@ -832,7 +832,7 @@ namespace Income.ReportA
 			x_edtR05D10.Leave += x_edtA1_Leave;
 			x_edtR05D10.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR05D11
+			//x_edtR05D11
 			//
 			x_edtR05D11.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR05D11.BorderStyle = BorderStyle.FixedSingle;
@@ -851,7 +851,7 @@ namespace Income.ReportA
 			x_edtR05D11.Leave += x_edtA1_Leave;
 			x_edtR05D11.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR05D12
+			//x_edtR05D12
 			//
 			x_edtR05D12.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR05D12.BorderStyle = BorderStyle.FixedSingle;
@@ -870,7 +870,7 @@ namespace Income.ReportA
 			x_edtR05D12.Leave += x_edtA1_Leave;
 			x_edtR05D12.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR05D14
+			//x_edtR05D14
 			//
 			x_edtR05D14.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR05D14.BorderStyle = BorderStyle.FixedSingle;
@@ -889,7 +889,7 @@ namespace Income.ReportA
 			x_edtR05D14.Leave += x_edtA1_Leave;
 			x_edtR05D14.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR05D13
+			//x_edtR05D13
 			//
 			x_edtR05D13.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR05D13.BorderStyle = BorderStyle.FixedSingle;
@@ -908,7 +908,7 @@ namespace Income.ReportA
 			x_edtR05D13.Leave += x_edtA1_Leave;
 			x_edtR05D13.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR06D10
+			//x_edtR06D10
 			//
 			x_edtR06D10.BorderStyle = BorderStyle.FixedSingle;
 			x_edtR06D10.Font = new System.Drawing.Font("宋体", 14.25f);
@@ -926,7 +926,7 @@ namespace Income.ReportA
 			x_edtR06D10.KeyPress += x_edtA1_KeyPress;
 			x_edtR06D10.Enter += x_edtA1_Enter;
 			//
-			//edtR06D11
+			//x_edtR06D11
 			//
 			x_edtR06D11.BorderStyle = BorderStyle.FixedSingle;
 			x_edtR06D11.Font = new System.Drawing.Font("宋体", 14.25f);
@@ -944,7 +944,7 @@ namespace Income.ReportA
 			x_edtR06D11.KeyPress += x_edtA1_KeyPress;
 			x_edtR06D11.Enter += x_edtA1_Enter;
 			//
-			//edtR06D12
+			//x_edtR06D12
 			//
 			x_edtR06D12.BackColor = Color.White;
 			x_edtR06D12.BorderStyle = BorderStyle.FixedSingle;
@@ -963,7 +963,7 @@ namespace Income.ReportA
 			x_edtR06D12.KeyPress += x_edtA1_KeyPress;
 			x_edtR06D12.Enter += x_edtA1_Enter;
 			//
-			//edtR06D14
+			//x_edtR06D14
 			//
 			x_edtR06D14.BackColor = Color.White;
 			x_edtR06D14.BorderStyle = BorderStyle.FixedSingle;
@@ -982,7 +982,7 @@ namespace Income.ReportA
 			x_edtR06D14.KeyPress += x_edtA1_KeyPress;
 			x_edtR06D14.Enter += x_edtA1_Enter;
 			//
-			//edtR06D13
+			//x_edtR06D13
 			//
 			x_edtR06D13.BorderStyle = BorderStyle.FixedSingle;
 			x_edtR06D13.Font = new System.Drawing.Font("宋体", 14.25f);
@@ -1000,7 +1000,7 @@ namespace Income.ReportA
 			x_edtR06D13.KeyPress += x_edtA1_KeyPress;
 			x_edtR06D13.Enter += x_edtA1_Enter;
 			//
-			//edtR07D10
+			//x_edtR07D10
 			//
 			x_edtR07D10.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR07D10.BorderStyle = BorderStyle.FixedSingle;
@@ -1019,7 +1019,7 @@ namespace Income.ReportA
 			x_edtR07D10.Leave += x_edtA1_Leave;
 			x_edtR07D10.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR07D11
+			//x_edtR07D11
 			//
 			x_edtR07D11.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR07D11.BorderStyle = BorderStyle.FixedSingle;
@@ -1038,7 +1038,7 @@ namespace Income.ReportA
 			x_edtR07D11.Leave += x_edtA1_Leave;
 			x_edtR07D11.KeyPress += x_edtA1_KeyPress;
 			//
-			//edtR07D12
+			//x_edtR07D12
 			//
 			x_edtR07D12.BackColor = Color.FromArgb(255, 255, 192);
 			x_edtR07D12.BorderStyle = BorderStyle.FixedSingle;

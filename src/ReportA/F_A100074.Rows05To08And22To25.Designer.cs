@@ -20,7 +20,7 @@ namespace Income.ReportA
             this.x_edtR05D2.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR05D2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR25D6
+            // x_edtR25D6
             // 
             this.x_edtR25D6.BackColor = System.Drawing.SystemColors.Control;
             this.x_edtR25D6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -39,7 +39,7 @@ namespace Income.ReportA
             this.x_edtR25D6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR25D6.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR05D3
+            // x_edtR05D3
             // 
             this.x_edtR05D3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR05D3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -57,7 +57,7 @@ namespace Income.ReportA
             this.x_edtR05D3.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR05D3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR24D6
+            // x_edtR24D6
             // 
             this.x_edtR24D6.BackColor = System.Drawing.Color.White;
             this.x_edtR24D6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -76,7 +76,7 @@ namespace Income.ReportA
             this.x_edtR24D6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR24D6.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR05D4
+            // x_edtR05D4
             // 
             this.x_edtR05D4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR05D4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -94,7 +94,7 @@ namespace Income.ReportA
             this.x_edtR05D4.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR05D4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR23D6
+            // x_edtR23D6
             // 
             this.x_edtR23D6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR23D6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -113,7 +113,7 @@ namespace Income.ReportA
             this.x_edtR23D6.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR23D6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR05D5
+            // x_edtR05D5
             // 
             this.x_edtR05D5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR05D5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -131,7 +131,7 @@ namespace Income.ReportA
             this.x_edtR05D5.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR05D5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR25D7
+            // x_edtR25D7
             // 
             this.x_edtR25D7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR25D7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -149,7 +149,7 @@ namespace Income.ReportA
             this.x_edtR25D7.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR25D7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR05D6
+            // x_edtR05D6
             // 
             this.x_edtR05D6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR05D6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -167,7 +167,7 @@ namespace Income.ReportA
             this.x_edtR05D6.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR05D6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR24D7
+            // x_edtR24D7
             // 
             this.x_edtR24D7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR24D7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -185,7 +185,7 @@ namespace Income.ReportA
             this.x_edtR24D7.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR24D7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR05D7
+            // x_edtR05D7
             // 
             this.x_edtR05D7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR05D7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -203,7 +203,7 @@ namespace Income.ReportA
             this.x_edtR05D7.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR05D7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR05D9
+            // x_edtR05D9
             // 
             this.x_edtR05D9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR05D9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -222,7 +222,7 @@ namespace Income.ReportA
             this.x_edtR05D9.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR05D9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR25D8
+            // x_edtR25D8
             // 
             this.x_edtR25D8.BackColor = System.Drawing.SystemColors.Control;
             this.x_edtR25D8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -241,7 +241,7 @@ namespace Income.ReportA
             this.x_edtR25D8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR25D8.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR05D8
+            // x_edtR05D8
             // 
             this.x_edtR05D8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR05D8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -260,7 +260,7 @@ namespace Income.ReportA
             this.x_edtR05D8.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR05D8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR25D9
+            // x_edtR25D9
             // 
             this.x_edtR25D9.BackColor = System.Drawing.SystemColors.Control;
             this.x_edtR25D9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -279,7 +279,7 @@ namespace Income.ReportA
             this.x_edtR25D9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR25D9.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR25D5
+            // x_edtR25D5
             // 
             this.x_edtR25D5.BackColor = System.Drawing.SystemColors.Control;
             this.x_edtR25D5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -298,7 +298,7 @@ namespace Income.ReportA
             this.x_edtR25D5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR25D5.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR06D1
+            // x_edtR06D1
             // 
             this.x_edtR06D1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR06D1.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -316,7 +316,7 @@ namespace Income.ReportA
             this.x_edtR06D1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR06D1.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR25D4
+            // x_edtR25D4
             // 
             this.x_edtR25D4.BackColor = System.Drawing.SystemColors.Control;
             this.x_edtR25D4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -335,7 +335,7 @@ namespace Income.ReportA
             this.x_edtR25D4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR25D4.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR06D2
+            // x_edtR06D2
             // 
             this.x_edtR06D2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR06D2.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -353,7 +353,7 @@ namespace Income.ReportA
             this.x_edtR06D2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR06D2.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR25D3
+            // x_edtR25D3
             // 
             this.x_edtR25D3.BackColor = System.Drawing.SystemColors.Control;
             this.x_edtR25D3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -372,7 +372,7 @@ namespace Income.ReportA
             this.x_edtR25D3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR25D3.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR06D3
+            // x_edtR06D3
             // 
             this.x_edtR06D3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR06D3.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -390,7 +390,7 @@ namespace Income.ReportA
             this.x_edtR06D3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR06D3.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR25D2
+            // x_edtR25D2
             // 
             this.x_edtR25D2.BackColor = System.Drawing.SystemColors.Control;
             this.x_edtR25D2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -409,7 +409,7 @@ namespace Income.ReportA
             this.x_edtR25D2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR25D2.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR06D4
+            // x_edtR06D4
             // 
             this.x_edtR06D4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR06D4.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -427,7 +427,7 @@ namespace Income.ReportA
             this.x_edtR06D4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR06D4.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR25D1
+            // x_edtR25D1
             // 
             this.x_edtR25D1.BackColor = System.Drawing.SystemColors.Control;
             this.x_edtR25D1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -446,7 +446,7 @@ namespace Income.ReportA
             this.x_edtR25D1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR25D1.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR06D5
+            // x_edtR06D5
             // 
             this.x_edtR06D5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR06D5.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -464,7 +464,7 @@ namespace Income.ReportA
             this.x_edtR06D5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR06D5.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR06D6
+            // x_edtR06D6
             // 
             this.x_edtR06D6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR06D6.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -482,7 +482,7 @@ namespace Income.ReportA
             this.x_edtR06D6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR06D6.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR06D7
+            // x_edtR06D7
             // 
             this.x_edtR06D7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR06D7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -500,7 +500,7 @@ namespace Income.ReportA
             this.x_edtR06D7.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR06D7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR24D8
+            // x_edtR24D8
             // 
             this.x_edtR24D8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR24D8.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -518,7 +518,7 @@ namespace Income.ReportA
             this.x_edtR24D8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR24D8.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR06D9
+            // x_edtR06D9
             // 
             this.x_edtR06D9.BackColor = System.Drawing.Color.White;
             this.x_edtR06D9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -537,7 +537,7 @@ namespace Income.ReportA
             this.x_edtR06D9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR06D9.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR24D9
+            // x_edtR24D9
             // 
             this.x_edtR24D9.BackColor = System.Drawing.Color.White;
             this.x_edtR24D9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -556,7 +556,7 @@ namespace Income.ReportA
             this.x_edtR24D9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR24D9.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR06D8
+            // x_edtR06D8
             // 
             this.x_edtR06D8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR06D8.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -574,7 +574,7 @@ namespace Income.ReportA
             this.x_edtR06D8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR06D8.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR24D5
+            // x_edtR24D5
             // 
             this.x_edtR24D5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR24D5.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -592,7 +592,7 @@ namespace Income.ReportA
             this.x_edtR24D5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR24D5.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR24D4
+            // x_edtR24D4
             // 
             this.x_edtR24D4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR24D4.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -610,7 +610,7 @@ namespace Income.ReportA
             this.x_edtR24D4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR24D4.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR07D1
+            // x_edtR07D1
             // 
             this.x_edtR07D1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR07D1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -628,7 +628,7 @@ namespace Income.ReportA
             this.x_edtR07D1.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR07D1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR24D3
+            // x_edtR24D3
             // 
             this.x_edtR24D3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR24D3.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -646,7 +646,7 @@ namespace Income.ReportA
             this.x_edtR24D3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR24D3.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR07D2
+            // x_edtR07D2
             // 
             this.x_edtR07D2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR07D2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -664,7 +664,7 @@ namespace Income.ReportA
             this.x_edtR07D2.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR07D2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR24D2
+            // x_edtR24D2
             // 
             this.x_edtR24D2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR24D2.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -682,7 +682,7 @@ namespace Income.ReportA
             this.x_edtR24D2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR24D2.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR07D3
+            // x_edtR07D3
             // 
             this.x_edtR07D3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR07D3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -700,7 +700,7 @@ namespace Income.ReportA
             this.x_edtR07D3.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR07D3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR24D1
+            // x_edtR24D1
             // 
             this.x_edtR24D1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.x_edtR24D1.Font = new System.Drawing.Font("宋体", 14.25F);
@@ -718,7 +718,7 @@ namespace Income.ReportA
             this.x_edtR24D1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.x_edtR24D1.Enter += new System.EventHandler(this.x_edtA1_Enter);
             // 
-            // edtR07D4
+            // x_edtR07D4
             // 
             this.x_edtR07D4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR07D4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -736,7 +736,7 @@ namespace Income.ReportA
             this.x_edtR07D4.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR07D4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR07D5
+            // x_edtR07D5
             // 
             this.x_edtR07D5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR07D5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -754,7 +754,7 @@ namespace Income.ReportA
             this.x_edtR07D5.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR07D5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR07D6
+            // x_edtR07D6
             // 
             this.x_edtR07D6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR07D6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -772,7 +772,7 @@ namespace Income.ReportA
             this.x_edtR07D6.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR07D6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR23D8
+            // x_edtR23D8
             // 
             this.x_edtR23D8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR23D8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -791,7 +791,7 @@ namespace Income.ReportA
             this.x_edtR23D8.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR23D8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR07D7
+            // x_edtR07D7
             // 
             this.x_edtR07D7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR07D7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -809,7 +809,7 @@ namespace Income.ReportA
             this.x_edtR07D7.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR07D7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR23D9
+            // x_edtR23D9
             // 
             this.x_edtR23D9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR23D9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -828,7 +828,7 @@ namespace Income.ReportA
             this.x_edtR23D9.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR23D9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR07D9
+            // x_edtR07D9
             // 
             this.x_edtR07D9.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR07D9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -847,7 +847,7 @@ namespace Income.ReportA
             this.x_edtR07D9.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR07D9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR23D7
+            // x_edtR23D7
             // 
             this.x_edtR23D7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR23D7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -865,7 +865,7 @@ namespace Income.ReportA
             this.x_edtR23D7.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR23D7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR07D8
+            // x_edtR07D8
             // 
             this.x_edtR07D8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR07D8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -884,7 +884,7 @@ namespace Income.ReportA
             this.x_edtR07D8.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR07D8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR23D5
+            // x_edtR23D5
             // 
             this.x_edtR23D5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR23D5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -903,7 +903,7 @@ namespace Income.ReportA
             this.x_edtR23D5.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR23D5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR23D4
+            // x_edtR23D4
             // 
             this.x_edtR23D4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR23D4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -922,7 +922,7 @@ namespace Income.ReportA
             this.x_edtR23D4.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR23D4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR08D1
+            // x_edtR08D1
             // 
             this.x_edtR08D1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR08D1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -940,7 +940,7 @@ namespace Income.ReportA
             this.x_edtR08D1.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR08D1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR23D3
+            // x_edtR23D3
             // 
             this.x_edtR23D3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR23D3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -959,7 +959,7 @@ namespace Income.ReportA
             this.x_edtR23D3.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR23D3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR08D2
+            // x_edtR08D2
             // 
             this.x_edtR08D2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR08D2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -977,7 +977,7 @@ namespace Income.ReportA
             this.x_edtR08D2.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR08D2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR23D2
+            // x_edtR23D2
             // 
             this.x_edtR23D2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR23D2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -996,7 +996,7 @@ namespace Income.ReportA
             this.x_edtR23D2.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR23D2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR08D3
+            // x_edtR08D3
             // 
             this.x_edtR08D3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR08D3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -1014,7 +1014,7 @@ namespace Income.ReportA
             this.x_edtR08D3.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR08D3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR23D1
+            // x_edtR23D1
             // 
             this.x_edtR23D1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR23D1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -1033,7 +1033,7 @@ namespace Income.ReportA
             this.x_edtR23D1.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR23D1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR08D4
+            // x_edtR08D4
             // 
             this.x_edtR08D4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR08D4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -1051,7 +1051,7 @@ namespace Income.ReportA
             this.x_edtR08D4.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR08D4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR08D5
+            // x_edtR08D5
             // 
             this.x_edtR08D5.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.x_edtR08D5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -1069,7 +1069,7 @@ namespace Income.ReportA
             this.x_edtR08D5.Leave += new System.EventHandler(this.x_edtA1_Leave);
             this.x_edtR08D5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             // 
-            // edtR22D6
+            // x_edtR22D6
             // 
             this.x_edtR22D6.BackColor = System.Drawing.Color.White;
             this.x_edtR22D6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
