@@ -13737,7 +13737,7 @@ namespace Income.ReportA
 			this.ResumeLayout(false);
 		}
 		/// <summary>
-		/// 打印、光标和居中事件的挂接（这些处理程序在 F_A100076.4.cs）
+		/// 打印、光标和居中事件的挂接（这些处理程序在 F_A100076.PrintFocusCentering.cs）
 		/// </summary>
 		partial void InitializeComponentPart2();
 	}
