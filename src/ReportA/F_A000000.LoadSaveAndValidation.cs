@@ -107,29 +107,29 @@ namespace Income.ReportA
 
             // The imported shareholder ratios are fractions and are shown as percentages, e.g.
             // 0.25 becomes "25.00".
-            if (CTAIS_GA5.Text.ToString() != "")
+            if (CTAIS_GA5.Text != "")
             {
-                CTAIS_GA5.Text = (double.Parse(CTAIS_GA5.Text.ToString()) * 100).ToString("#,##0.00");
+                CTAIS_GA5.Text = (double.Parse(CTAIS_GA5.Text) * 100).ToString("#,##0.00");
             }
 
-            if (CTAIS_GB5.Text.ToString() != "")
+            if (CTAIS_GB5.Text != "")
             {
-                CTAIS_GB5.Text = (double.Parse(CTAIS_GB5.Text.ToString()) * 100).ToString("#,##0.00");
+                CTAIS_GB5.Text = (double.Parse(CTAIS_GB5.Text) * 100).ToString("#,##0.00");
             }
 
-            if (CTAIS_GC5.Text.ToString() != "")
+            if (CTAIS_GC5.Text != "")
             {
-                CTAIS_GC5.Text = (double.Parse(CTAIS_GC5.Text.ToString()) * 100).ToString("#,##0.00");
+                CTAIS_GC5.Text = (double.Parse(CTAIS_GC5.Text) * 100).ToString("#,##0.00");
             }
 
-            if (CTAIS_GD5.Text.ToString() != "")
+            if (CTAIS_GD5.Text != "")
             {
-                CTAIS_GD5.Text = (double.Parse(CTAIS_GD5.Text.ToString()) * 100).ToString("#,##0.00");
+                CTAIS_GD5.Text = (double.Parse(CTAIS_GD5.Text) * 100).ToString("#,##0.00");
             }
 
-            if (CTAIS_GE5.Text.ToString() != "")
+            if (CTAIS_GE5.Text != "")
             {
-                CTAIS_GE5.Text = (double.Parse(CTAIS_GE5.Text.ToString()) * 100).ToString("#,##0.00");
+                CTAIS_GE5.Text = (double.Parse(CTAIS_GE5.Text) * 100).ToString("#,##0.00");
             }
 
             ds.Dispose();
@@ -198,14 +198,14 @@ namespace Income.ReportA
             try
             {
                 string D201Y = x_cbxD201.SelectedItem.ToString();
-                string D201Z = CTAIS_D201.Text.ToString();
+                string D201Z = CTAIS_D201.Text;
 
 
 
                 if (D201Z != "")
                 {
                     D201Y = x_cbxD201.SelectedItem.ToString().Substring(0, 2);
-                    D201Z = CTAIS_D201.Text.ToString().Substring(0, 2);
+                    D201Z = CTAIS_D201.Text.Substring(0, 2);
 
                     // Only the first two characters of each code are compared. An imported "50"
                     // accepts any local choice starting with "5", and "40" any starting with "4",
@@ -460,31 +460,31 @@ namespace Income.ReportA
 
                 // The nationality test is a substring match on "156-中国". It then requires both the
                 // ID type and the ID number.
-                if (x_edtGA6.Text.Contains("156-中国") && (x_edtGA3.Text.ToString() == "" || x_cbxGA2.Text.ToString() == ""))
+                if (x_edtGA6.Text.Contains("156-中国") && (x_edtGA3.Text == "" || x_cbxGA2.Text == ""))
                 {
                     MessageBox.Show("国籍是中国的，证件和证件号必须填", "提示信息");
                     return false;
                 }
 
-                if (x_edtGB6.Text.Contains("156-中国") && (x_edtGB3.Text.ToString() == "" || x_cbxGB2.Text.ToString() == ""))
+                if (x_edtGB6.Text.Contains("156-中国") && (x_edtGB3.Text == "" || x_cbxGB2.Text == ""))
                 {
                     MessageBox.Show("国籍是中国的，证件和证件号必须填", "提示信息");
                     return false;
                 }
 
-                if (x_edtGC6.Text.Contains("156-中国") && (x_edtGC3.Text.ToString() == "" || x_cbxGC2.Text.ToString() == ""))
+                if (x_edtGC6.Text.Contains("156-中国") && (x_edtGC3.Text == "" || x_cbxGC2.Text == ""))
                 {
                     MessageBox.Show("国籍是中国的，证件和证件号必须填", "提示信息");
                     return false;
                 }
 
-                if (x_edtGD6.Text.Contains("156-中国") && (x_edtGD3.Text.ToString() == "" || x_cbxGD2.Text.ToString() == ""))
+                if (x_edtGD6.Text.Contains("156-中国") && (x_edtGD3.Text == "" || x_cbxGD2.Text == ""))
                 {
                     MessageBox.Show("国籍是中国的，证件和证件号必须填", "提示信息");
                     return false;
                 }
 
-                if (x_edtGE6.Text.Contains("156-中国") && (x_edtGE3.Text.ToString() == "" || x_cbxGE2.Text.ToString() == ""))
+                if (x_edtGE6.Text.Contains("156-中国") && (x_edtGE3.Text == "" || x_cbxGE2.Text == ""))
                 {
                     MessageBox.Show("国籍是中国的，证件和证件号必须填", "提示信息");
                     return false;
