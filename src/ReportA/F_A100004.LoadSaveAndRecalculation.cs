@@ -63,10 +63,10 @@ namespace Income.ReportA
                     // keeps the close prompt active.
                     bChange = false;
                 }
-                catch (Exception ecp1)
+                catch (Exception ex)
                 {
                     s.CloseMsg();
-                    MessageBox.Show(ecp1.Message);
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
