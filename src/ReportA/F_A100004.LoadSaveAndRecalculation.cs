@@ -126,8 +126,8 @@ namespace Income.ReportA
         #region 输入框改变值后其他数字随之改变
         /// <summary>
         /// This shared handler recomputes every derived cell from the text currently on the form.
-        /// Any field that does not parse as a double throws, and the empty catch then leaves the
-        /// remaining cells as they were until the next edit.
+        /// Any field that does not parse as a double stops it before the first cell is written,
+        /// leaving all cells as they were until the next edit.
         /// </summary>
         private void x_edtD1_TextChanged(object sender, System.EventArgs e)
         {
@@ -140,6 +140,8 @@ namespace Income.ReportA
                 // A lone minus sign is the start of a negative number being typed. Parsing it
                 // would throw, so the recalculation waits for the next keystroke.
                 if (t_edt.Text.Length == 1 && t_edt.Text[0] == '-')
+                    return;
+                if (!Public.BoxesParse(this, @"^x_edt[A-D]\d+$"))
                     return;
                 // C15 is A15 minus B15 and is not clamped. It goes negative when B15 is greater
                 // than A15.
