@@ -17,11 +17,11 @@ public partial class F_A105081 : System.Windows.Forms.Form {
     }
 
     private void btnPrint_Click(object sender, EventArgs e) {
-        Income.ReportP.F_Print Content2 = new Income.ReportP.F_Print();
-        Content2.sTableName = sTableName;
+        Income.ReportP.F_Print printForm = new Income.ReportP.F_Print();
+        printForm.sTableName = sTableName;
         // ShowDialog blocks until the print form closes, so Dispose runs only afterwards.
-        Content2.ShowDialog();
-        Content2.Dispose();
+        printForm.ShowDialog();
+        printForm.Dispose();
 
     }
 
