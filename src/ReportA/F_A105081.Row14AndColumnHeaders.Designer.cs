@@ -71,7 +71,7 @@ namespace Income.ReportA
             this.x_edtR14D1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.panel27.BackColor = System.Drawing.SystemColors.Control;
             this.panel27.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel27.Controls.Add((System.Windows.Forms.Control)this.textBox39);
+            this.panel27.Controls.Add(this.textBox39);
             this.panel27.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel27.Location = new System.Drawing.Point(2196, 137);
             this.panel27.Name = "panel27";
@@ -104,7 +104,7 @@ namespace Income.ReportA
             this.x_edtR14D2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.panel2.BackColor = System.Drawing.SystemColors.Control;
             this.panel2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel2.Controls.Add((System.Windows.Forms.Control)this.textBox51);
+            this.panel2.Controls.Add(this.textBox51);
             this.panel2.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel2.Location = new System.Drawing.Point(1293, 80);
             this.panel2.Name = "panel2";
@@ -302,7 +302,7 @@ namespace Income.ReportA
             this.x_edtR14D10.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.panel5.BackColor = System.Drawing.SystemColors.Control;
             this.panel5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel5.Controls.Add((System.Windows.Forms.Control)this.textBox277);
+            this.panel5.Controls.Add(this.textBox277);
             this.panel5.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel5.Location = new System.Drawing.Point(3, 80);
             this.panel5.Name = "panel5";
@@ -335,7 +335,7 @@ namespace Income.ReportA
             this.x_edtR14D11.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.panel21.BackColor = System.Drawing.SystemColors.Control;
             this.panel21.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel21.Controls.Add((System.Windows.Forms.Control)this.textBox30);
+            this.panel21.Controls.Add(this.textBox30);
             this.panel21.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel21.Location = new System.Drawing.Point(1164, 137);
             this.panel21.Name = "panel21";
@@ -368,7 +368,7 @@ namespace Income.ReportA
             this.x_edtR14D12.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.panel6.BackColor = System.Drawing.SystemColors.Control;
             this.panel6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel6.Controls.Add((System.Windows.Forms.Control)this.textBox2);
+            this.panel6.Controls.Add(this.textBox2);
             this.panel6.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel6.Location = new System.Drawing.Point(132, 137);
             this.panel6.Name = "panel6";
@@ -401,7 +401,7 @@ namespace Income.ReportA
             this.x_edtR14D14.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.panel22.BackColor = System.Drawing.SystemColors.Control;
             this.panel22.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel22.Controls.Add((System.Windows.Forms.Control)this.textBox33);
+            this.panel22.Controls.Add(this.textBox33);
             this.panel22.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel22.Location = new System.Drawing.Point(1680, 137);
             this.panel22.Name = "panel22";
@@ -434,7 +434,7 @@ namespace Income.ReportA
             this.x_edtR14D13.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.panel7.BackColor = System.Drawing.SystemColors.Control;
             this.panel7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel7.Controls.Add((System.Windows.Forms.Control)this.textBox4);
+            this.panel7.Controls.Add(this.textBox4);
             this.panel7.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel7.Location = new System.Drawing.Point(261, 137);
             this.panel7.Name = "panel7";
@@ -492,7 +492,7 @@ namespace Income.ReportA
             this.x_edtR14D16.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.panel24.BackColor = System.Drawing.SystemColors.Control;
             this.panel24.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel24.Controls.Add((System.Windows.Forms.Control)this.textBox36);
+            this.panel24.Controls.Add(this.textBox36);
             this.panel24.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel24.Location = new System.Drawing.Point(1551, 137);
             this.panel24.Name = "panel24";
@@ -550,7 +550,7 @@ namespace Income.ReportA
             this.x_edtR14D17.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
             this.panel12.BackColor = System.Drawing.SystemColors.Control;
             this.panel12.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel12.Controls.Add((System.Windows.Forms.Control)this.textBox15);
+            this.panel12.Controls.Add(this.textBox15);
             this.panel12.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel12.Location = new System.Drawing.Point(390, 137);
             this.panel12.Name = "panel12";
@@ -568,7 +568,7 @@ namespace Income.ReportA
             this.textBox15.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel18.BackColor = System.Drawing.SystemColors.Control;
             this.panel18.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel18.Controls.Add((System.Windows.Forms.Control)this.textBox26);
+            this.panel18.Controls.Add(this.textBox26);
             this.panel18.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel18.Location = new System.Drawing.Point(1293, 137);
             this.panel18.Name = "panel18";
@@ -596,7 +596,7 @@ namespace Income.ReportA
             this.textBox14.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel11.BackColor = System.Drawing.SystemColors.Control;
             this.panel11.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel11.Controls.Add((System.Windows.Forms.Control)this.textBox12);
+            this.panel11.Controls.Add(this.textBox12);
             this.panel11.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel11.Location = new System.Drawing.Point(261, 80);
             this.panel11.Name = "panel11";
@@ -615,7 +615,7 @@ namespace Income.ReportA
             this.textBox12.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel19.BackColor = System.Drawing.SystemColors.Control;
             this.panel19.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel19.Controls.Add((System.Windows.Forms.Control)this.textBox32);
+            this.panel19.Controls.Add(this.textBox32);
             this.panel19.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel19.Location = new System.Drawing.Point(1809, 137);
             this.panel19.Name = "panel19";
@@ -633,7 +633,7 @@ namespace Income.ReportA
             this.textBox32.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel9.BackColor = System.Drawing.SystemColors.Control;
             this.panel9.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel9.Controls.Add((System.Windows.Forms.Control)this.textBox10);
+            this.panel9.Controls.Add(this.textBox10);
             this.panel9.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel9.Location = new System.Drawing.Point(519, 137);
             this.panel9.Name = "panel9";
@@ -651,7 +651,7 @@ namespace Income.ReportA
             this.textBox10.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel8.BackColor = System.Drawing.SystemColors.Control;
             this.panel8.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel8.Controls.Add((System.Windows.Forms.Control)this.textBox9);
+            this.panel8.Controls.Add(this.textBox9);
             this.panel8.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel8.Location = new System.Drawing.Point(648, 137);
             this.panel8.Name = "panel8";
@@ -669,7 +669,7 @@ namespace Income.ReportA
             this.textBox9.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel17.BackColor = System.Drawing.SystemColors.Control;
             this.panel17.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel17.Controls.Add((System.Windows.Forms.Control)this.textBox25);
+            this.panel17.Controls.Add(this.textBox25);
             this.panel17.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel17.Location = new System.Drawing.Point(1422, 137);
             this.panel17.Name = "panel17";
@@ -707,7 +707,7 @@ namespace Income.ReportA
             this.textBox7.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel16.BackColor = System.Drawing.SystemColors.Control;
             this.panel16.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel16.Controls.Add((System.Windows.Forms.Control)this.textBox23);
+            this.panel16.Controls.Add(this.textBox23);
             this.panel16.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel16.Location = new System.Drawing.Point(777, 137);
             this.panel16.Name = "panel16";
@@ -735,7 +735,7 @@ namespace Income.ReportA
             this.textBox22.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel15.BackColor = System.Drawing.SystemColors.Control;
             this.panel15.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel15.Controls.Add((System.Windows.Forms.Control)this.textBox21);
+            this.panel15.Controls.Add(this.textBox21);
             this.panel15.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel15.Location = new System.Drawing.Point(519, 80);
             this.panel15.Name = "panel15";
@@ -753,7 +753,7 @@ namespace Income.ReportA
             this.textBox21.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel14.BackColor = System.Drawing.SystemColors.Control;
             this.panel14.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel14.Controls.Add((System.Windows.Forms.Control)this.textBox20);
+            this.panel14.Controls.Add(this.textBox20);
             this.panel14.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel14.Location = new System.Drawing.Point(906, 137);
             this.panel14.Name = "panel14";
@@ -771,7 +771,7 @@ namespace Income.ReportA
             this.textBox20.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel13.BackColor = System.Drawing.SystemColors.Control;
             this.panel13.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel13.Controls.Add((System.Windows.Forms.Control)this.textBox19);
+            this.panel13.Controls.Add(this.textBox19);
             this.panel13.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel13.Location = new System.Drawing.Point(1035, 137);
             this.panel13.Name = "panel13";
@@ -829,7 +829,7 @@ namespace Income.ReportA
             this.textBox28.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel20.BackColor = System.Drawing.SystemColors.Control;
             this.panel20.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel20.Controls.Add((System.Windows.Forms.Control)this.textBox27);
+            this.panel20.Controls.Add(this.textBox27);
             this.panel20.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel20.Location = new System.Drawing.Point(777, 80);
             this.panel20.Name = "panel20";
@@ -847,7 +847,7 @@ namespace Income.ReportA
             this.textBox27.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel23.BackColor = System.Drawing.SystemColors.Control;
             this.panel23.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel23.Controls.Add((System.Windows.Forms.Control)this.textBox34);
+            this.panel23.Controls.Add(this.textBox34);
             this.panel23.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel23.Location = new System.Drawing.Point(1035, 80);
             this.panel23.Name = "panel23";
@@ -895,7 +895,7 @@ namespace Income.ReportA
             this.textBox29.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel25.BackColor = System.Drawing.SystemColors.Control;
             this.panel25.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel25.Controls.Add((System.Windows.Forms.Control)this.textBox37);
+            this.panel25.Controls.Add(this.textBox37);
             this.panel25.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel25.Location = new System.Drawing.Point(1938, 137);
             this.panel25.Name = "panel25";
@@ -913,7 +913,7 @@ namespace Income.ReportA
             this.textBox37.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel26.BackColor = System.Drawing.SystemColors.Control;
             this.panel26.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel26.Controls.Add((System.Windows.Forms.Control)this.textBox38);
+            this.panel26.Controls.Add(this.textBox38);
             this.panel26.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel26.Location = new System.Drawing.Point(2067, 137);
             this.panel26.Name = "panel26";
@@ -931,7 +931,7 @@ namespace Income.ReportA
             this.textBox38.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.panel28.BackColor = System.Drawing.SystemColors.Control;
             this.panel28.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.panel28.Controls.Add((System.Windows.Forms.Control)this.textBox40);
+            this.panel28.Controls.Add(this.textBox40);
             this.panel28.Font = new System.Drawing.Font("宋体", 14.25F);
             this.panel28.Location = new System.Drawing.Point(1551, 80);
             this.panel28.Name = "panel28";
