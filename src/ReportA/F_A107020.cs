@@ -513,11 +513,11 @@ namespace Income.ReportA
             // Single quotes in the taxpayer id are doubled so the value stays inside the quoted
             // SQL literal. For example, a'b becomes a''b. PID is appended without quotes, so this
             // query expects it to render as a plain number.
-            string sNsrsbh = Convert.ToString(SessionName.Nsrsbh).Replace("'", "''");
+            string sNsrsbh = SessionName.Nsrsbh.Replace("'", "''");
             // The table returned here is kept in dt and later passed back to SavePageControlValue.
             // The save therefore works against the same table this load produced, and the query,
             // the save and the formula step must all name the same table.
-            dt = Public.SetControlValue("select * from " + sTableName + " where NSRSBH='" + sNsrsbh + "' and NIANDU='" + Convert.ToString(SessionName.Sbnd).Replace("'", "''") + "' and PID=" + SessionName.PID, PanelCenter);
+            dt = Public.SetControlValue("select * from " + sTableName + " where NSRSBH='" + sNsrsbh + "' and NIANDU='" + SessionName.Sbnd.Replace("'", "''") + "' and PID=" + SessionName.PID, PanelCenter);
         }
 
         /// <summary>
