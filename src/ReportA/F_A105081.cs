@@ -92,8 +92,8 @@ namespace Income.ReportA
         //需要校验的数据
         private bool CheckData()
         {
-            string strChinese = "";
-            string strInterger = "";
+            string strRow = "";
+            string strColumn = "";
             foreach (Control control in this.panel33.Controls)
             {
                 //大于等于0校验                
@@ -108,19 +108,19 @@ namespace Income.ReportA
                             // Only the last negative cell found is reported. Row and column are
                             // the two characters after the first 'R' and first 'D' in the control
                             // name, e.g. "x_edtR05D17" gives row 05, column 17.
-                            strChinese = control.Name.Substring(control.Name.IndexOf('R') + 1, 2);
-                            strInterger = control.Name.Substring(control.Name.IndexOf('D') + 1, 2);
+                            strRow = control.Name.Substring(control.Name.IndexOf('R') + 1, 2);
+                            strColumn = control.Name.Substring(control.Name.IndexOf('D') + 1, 2);
                         }
                     }
                 }
             }
-            if (strChinese.Equals("") && strInterger.Equals(""))
+            if (strRow.Equals("") && strColumn.Equals(""))
             {
                 return true;
             }
             else
             {
-                MessageBox.Show("第" + strChinese + "行第" + strInterger + "列要大于等于0");
+                MessageBox.Show("第" + strRow + "行第" + strColumn + "列要大于等于0");
                 return false;
             }
         }
