@@ -9,6 +9,7 @@ namespace Income.ReportA
                 System.Windows.Forms.TextBox o = (System.Windows.Forms.TextBox)sender;
                 if (o.Text == "") return;
                 if (o.Text.Length == 1 && o.Text[0] == '-') return;
+                if (!Public.BoxesParse(this, @"^x_edtR\d+D\d+$")) return;
                 x_edtR01D2.Text = (
                     double.Parse(x_edtR01D3.Text)
                     + double.Parse(x_edtR01D4.Text)
