@@ -22,7 +22,7 @@ namespace Income
             xmlDoc.AppendChild(xmlDoc.CreateXmlDeclaration("1.0", "GBK", ""));
 
             //创建taxML
-            XmlElement taxMLInfo = (XmlElement)xmlDoc.CreateElement("taxML"); //创建taxML结点   
+            XmlElement taxMLInfo = xmlDoc.CreateElement("taxML"); //创建taxML结点   
             // Setting xmlns as a plain attribute only writes it out. The child elements are
             // created without a namespace, so after the reparse they take this default namespace
             // from the text.
@@ -43,65 +43,65 @@ namespace Income
 
 
             //创建slSbbtjCwbb2013Sydwnb
-            XmlElement slSbbtjCwbb2013Sydwnb = (XmlElement)xmlDoc.CreateElement(subNodeName1); //创建slSbbtjCwbb2013Sydwnb结点   
+            XmlElement slSbbtjCwbb2013Sydwnb = xmlDoc.CreateElement(subNodeName1); //创建slSbbtjCwbb2013Sydwnb结点   
             taxMLInfo.AppendChild(slSbbtjCwbb2013Sydwnb);  //将slSbbtjCwbb2013Sydwnb插入到taxML结点中 
             //新建head
-            XmlElement head = (XmlElement)xmlDoc.CreateElement("head"); //创建head结点   
+            XmlElement head = xmlDoc.CreateElement("head"); //创建head结点   
             slSbbtjCwbb2013Sydwnb.AppendChild(head);  //将head插入到slSbbtjCwbb2013Sydwnb结点中 
             //新建head.publicHead
-            XmlElement publicHead = (XmlElement)xmlDoc.CreateElement("publicHead"); //创建publicHead结点   
+            XmlElement publicHead = xmlDoc.CreateElement("publicHead"); //创建publicHead结点   
             head.AppendChild(publicHead);  //将publicHead插入到head结点中 
             //新建publicHead.nsrsbh
-            XmlElement nsrsbh = (XmlElement)xmlDoc.CreateElement("nsrsbh"); //创建nsrsbh结点  
+            XmlElement nsrsbh = xmlDoc.CreateElement("nsrsbh"); //创建nsrsbh结点  
             // nsrsbh goes in through InnerXml, while nsrmc uses InnerText. That means a name with
             // '<' or '&' is escaped, but a taxpayer ID with those characters would be parsed as
             // markup.
             nsrsbh.InnerXml = string.Format("{0}", SessionName.Nsrsbh);
             publicHead.AppendChild(nsrsbh);  //将nsrsbh插入到publicHead结点中 
             //新建publicHead.nsrmc
-            XmlElement nsrmc = (XmlElement)xmlDoc.CreateElement("nsrmc"); //创建nsrmc结点   
+            XmlElement nsrmc = xmlDoc.CreateElement("nsrmc"); //创建nsrmc结点   
             nsrmc.InnerText = string.Format("{0}", SessionName.Nsrmc);
             publicHead.AppendChild(nsrmc);  //将nsrmc插入到publicHead结点中 
-            XmlElement tbrq = (XmlElement)xmlDoc.CreateElement("tbrq"); //创建tbrq结点          
+            XmlElement tbrq = xmlDoc.CreateElement("tbrq"); //创建tbrq结点          
             // tbrq and bbsq both take today's date in yyyyMMdd form, for example 20240131. The
             // report period is not taken from the data.
             tbrq.InnerXml = DateTime.Now.ToString("yyyyMMdd");
             publicHead.AppendChild(tbrq);  //将tbrq插入到publicHead结点中 
             //新建publicHead.bbsq
-            XmlElement bbsq = (XmlElement)xmlDoc.CreateElement("bbsq"); //创建bbsq结点          
+            XmlElement bbsq = xmlDoc.CreateElement("bbsq"); //创建bbsq结点          
             bbsq.InnerXml = DateTime.Now.ToString("yyyyMMdd");
             publicHead.AppendChild(bbsq);  //将bbsq插入到publicHead结点中 
             //新建head.privateHead
-            XmlElement privateHead = (XmlElement)xmlDoc.CreateElement("privateHead"); //创建privateHead结点   
+            XmlElement privateHead = xmlDoc.CreateElement("privateHead"); //创建privateHead结点   
             head.AppendChild(privateHead);  //将privateHead插入到head结点中         
             //新建privateHead.slr
-            XmlElement slr = (XmlElement)xmlDoc.CreateElement("slr"); //创建slr结点       
+            XmlElement slr = xmlDoc.CreateElement("slr"); //创建slr结点       
             // Elements with no content are still emitted, so each privateHead field appears as an
             // empty element.
             slr.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(slr);  //将slr插入到privateHead结点中 
             //新建privateHead.slrq
-            XmlElement slrq = (XmlElement)xmlDoc.CreateElement("slrq"); //创建slrq结点         
+            XmlElement slrq = xmlDoc.CreateElement("slrq"); //创建slrq结点         
             slrq.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(slrq);  //将slrq插入到privateHead结点中 
             //新建privateHead.slswjgDm
-            XmlElement slswjgDm = (XmlElement)xmlDoc.CreateElement("slswjgDm"); //创建slswjgDm结点       
+            XmlElement slswjgDm = xmlDoc.CreateElement("slswjgDm"); //创建slswjgDm结点       
             slswjgDm.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(slswjgDm);  //将slswjgDm插入到privateHead结点中 
             //新建privateHead.slswjgMc
-            XmlElement slswjgMc = (XmlElement)xmlDoc.CreateElement("slswjgMc"); //创建slswjgMc结点          
+            XmlElement slswjgMc = xmlDoc.CreateElement("slswjgMc"); //创建slswjgMc结点          
             slswjgMc.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(slswjgMc);  //将slswjgMc插入到privateHead结点中 
 
             //创建body结点
-            XmlElement body = (XmlElement)xmlDoc.CreateElement("body"); //创建body结点   
+            XmlElement body = xmlDoc.CreateElement("body"); //创建body结点   
             slSbbtjCwbb2013Sydwnb.AppendChild(body);  //将body插入到slSbbtjCwbb2013Sydwnb结点中   
 
             //创建slSbbtjCwbb2013Sydwnb.主表
-            XmlElement subNode2 = (XmlElement)xmlDoc.CreateElement(subNodeName2); //创建主表结点   
+            XmlElement subNode2 = xmlDoc.CreateElement(subNodeName2); //创建主表结点   
             body.AppendChild(subNode2);  //将主表插入到body结点中   
             //新建zcfzb
-            XmlElement zcfzb = (XmlElement)xmlDoc.CreateElement("zcfzb"); //创建zcfzb结点   
+            XmlElement zcfzb = xmlDoc.CreateElement("zcfzb"); //创建zcfzb结点   
             subNode2.AppendChild(zcfzb);  //将zcfzb插入到主表结点中   
             // The query has PID unquoted, so it must be numeric. The text keys are escaped with
             // SqlText.
@@ -113,22 +113,22 @@ namespace Income
             // NSRSBH and NIANDU, Rows[0] throws. If a column is missing, the indexer throws.
             for (int i = 1; i <= 47; i++)
             {
-                XmlElement zcfzb_tbxx = (XmlElement)xmlDoc.CreateElement("zcfzb_tbxx");
+                XmlElement zcfzb_tbxx = xmlDoc.CreateElement("zcfzb_tbxx");
                 zcfzb.AppendChild(zcfzb_tbxx);
-                XmlElement XmlElementA_1 = (XmlElement)xmlDoc.CreateElement("zcfzb_tblc");
+                XmlElement XmlElementA_1 = xmlDoc.CreateElement("zcfzb_tblc");
                 XmlElementA_1.InnerXml = string.Format("{0}", i.ToString());
                 zcfzb_tbxx.AppendChild(XmlElementA_1);
-                XmlElement XmlElementA_2 = (XmlElement)xmlDoc.CreateElement("zcfzb_qmye");
+                XmlElement XmlElementA_2 = xmlDoc.CreateElement("zcfzb_qmye");
                 // The cell text goes in through InnerXml, so it is parsed as markup. A value
                 // containing '<' or '&' makes this throw. DBNull becomes an empty element.
                 XmlElementA_2.InnerXml = string.Format("{0}", ds.Tables[0].Rows[0][string.Format("d{0}", i.ToString())].ToString());
                 zcfzb_tbxx.AppendChild(XmlElementA_2);
-                XmlElement XmlElementA_3 = (XmlElement)xmlDoc.CreateElement("zcfzb_ncye");
+                XmlElement XmlElementA_3 = xmlDoc.CreateElement("zcfzb_ncye");
                 XmlElementA_3.InnerXml = string.Format("{0}", ds.Tables[0].Rows[0][string.Format("e{0}", i.ToString())].ToString());
                 zcfzb_tbxx.AppendChild(XmlElementA_3);
             }
             //创建slSbbtjCwbb2013Sydwnb.srzcb
-            XmlElement srzcb = (XmlElement)xmlDoc.CreateElement("srzcb"); //创建srzcb结点   
+            XmlElement srzcb = xmlDoc.CreateElement("srzcb"); //创建srzcb结点   
             subNode2.AppendChild(srzcb);  //将srzcb插入到主表结点中   
             sql = string.Format("select * from NSPG_B_B100032 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, SqlText(SessionName.Nsrsbh), SqlText(SessionName.Sbnd));
             ds = new DataSet();
@@ -137,20 +137,20 @@ namespace Income
             // columns.
             for (int i = 1; i <= 25; i++)
             {
-                XmlElement srzcb_tbxx = (XmlElement)xmlDoc.CreateElement("srzcb_tbxx");
+                XmlElement srzcb_tbxx = xmlDoc.CreateElement("srzcb_tbxx");
                 srzcb.AppendChild(srzcb_tbxx);
-                XmlElement XmlElementA_1 = (XmlElement)xmlDoc.CreateElement("srzcb_tblc");
+                XmlElement XmlElementA_1 = xmlDoc.CreateElement("srzcb_tblc");
                 XmlElementA_1.InnerXml = string.Format("{0}", i.ToString());
                 srzcb_tbxx.AppendChild(XmlElementA_1);
-                XmlElement XmlElementA_2 = (XmlElement)xmlDoc.CreateElement("srzcb_sns");
+                XmlElement XmlElementA_2 = xmlDoc.CreateElement("srzcb_sns");
                 XmlElementA_2.InnerXml = string.Format("{0}", ds.Tables[0].Rows[0][string.Format("d{0}", i.ToString())].ToString());
                 srzcb_tbxx.AppendChild(XmlElementA_2);
-                XmlElement XmlElementA_3 = (XmlElement)xmlDoc.CreateElement("srzcb_bns");
+                XmlElement XmlElementA_3 = xmlDoc.CreateElement("srzcb_bns");
                 XmlElementA_3.InnerXml = string.Format("{0}", ds.Tables[0].Rows[0][string.Format("e{0}", i.ToString())].ToString());
                 srzcb_tbxx.AppendChild(XmlElementA_3);
             }
             //创建slSbbtjCwbb2013Sydwnb.czbzsrzcb
-            XmlElement czbzsrzcb = (XmlElement)xmlDoc.CreateElement("czbzsrzcb"); //创建czbzsrzcb结点   
+            XmlElement czbzsrzcb = xmlDoc.CreateElement("czbzsrzcb"); //创建czbzsrzcb结点   
             subNode2.AppendChild(czbzsrzcb);  //将czbzsrzcb插入到主表结点中   
             sql = string.Format("select * from NSPG_B_B100033 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, SqlText(SessionName.Nsrsbh), SqlText(SessionName.Sbnd));
             ds = new DataSet();
@@ -160,46 +160,46 @@ namespace Income
             // tag names, so keep it if the layout expects it.
             for (int i = 1; i <= 47; i++)
             {
-                XmlElement czbzsrzcb_tbxx = (XmlElement)xmlDoc.CreateElement("czbzsrzcb_tbxx");
+                XmlElement czbzsrzcb_tbxx = xmlDoc.CreateElement("czbzsrzcb_tbxx");
                 czbzsrzcb.AppendChild(czbzsrzcb_tbxx);
-                XmlElement XmlElementA_1 = (XmlElement)xmlDoc.CreateElement("czbzsrzcb_tblc");
+                XmlElement XmlElementA_1 = xmlDoc.CreateElement("czbzsrzcb_tblc");
                 XmlElementA_1.InnerXml = string.Format("{0}", i.ToString());
                 czbzsrzcb_tbxx.AppendChild(XmlElementA_1);
-                XmlElement XmlElementA_2 = (XmlElement)xmlDoc.CreateElement("czbzsrzcb_bns");
+                XmlElement XmlElementA_2 = xmlDoc.CreateElement("czbzsrzcb_bns");
                 XmlElementA_2.InnerXml = string.Format("{0}", ds.Tables[0].Rows[0][string.Format("e{0}", i.ToString())].ToString());
                 czbzsrzcb_tbxx.AppendChild(XmlElementA_2);
-                XmlElement XmlElementA_3 = (XmlElement)xmlDoc.CreateElement("czbzsrzcb_sns");
+                XmlElement XmlElementA_3 = xmlDoc.CreateElement("czbzsrzcb_sns");
                 XmlElementA_3.InnerXml = string.Format("{0}", ds.Tables[0].Rows[0][string.Format("d{0}", i.ToString())].ToString());
                 czbzsrzcb_tbxx.AppendChild(XmlElementA_3);
             }
             //创建slSbbtjCwbb2013Sydwnb.附表
-            XmlElement bodyAffix = (XmlElement)xmlDoc.CreateElement("bodyAffix"); //创建bodyAffix结点   
+            XmlElement bodyAffix = xmlDoc.CreateElement("bodyAffix"); //创建bodyAffix结点   
             // bodyAffix comes after body and stays empty for this report.
             slSbbtjCwbb2013Sydwnb.AppendChild(bodyAffix);  //将bodyAffix插入到slSbbtjCwbb2013Sydwnb结点中  
 
             //创建headAffix结点
-            XmlElement headAffix = (XmlElement)xmlDoc.CreateElement("headAffix"); //创建headAffix结点   
+            XmlElement headAffix = xmlDoc.CreateElement("headAffix"); //创建headAffix结点   
             // headAffix is a sibling of the report node under taxML, not a child of it.
             taxMLInfo.AppendChild(headAffix);  //将headAffix插入到taxMLInfo结点中    
 
             //创建headAffix.sbfsDm
-            XmlElement sbfsDm = (XmlElement)xmlDoc.CreateElement("sbfsDm"); //创建sbfsDm结点   
+            XmlElement sbfsDm = xmlDoc.CreateElement("sbfsDm"); //创建sbfsDm结点   
             sbfsDm.InnerXml = string.Format("{0}", "10");
             headAffix.AppendChild(sbfsDm);
             //创建headAffix.zsxmDm
-            XmlElement zsxmDm = (XmlElement)xmlDoc.CreateElement("zsxmDm"); //创建zsxmDm结点   
+            XmlElement zsxmDm = xmlDoc.CreateElement("zsxmDm"); //创建zsxmDm结点   
             zsxmDm.InnerXml = string.Format("{0}", "01");
             headAffix.AppendChild(zsxmDm);
             //创建headAffix.pzzlDm
-            XmlElement pzzlDm = (XmlElement)xmlDoc.CreateElement("pzzlDm"); //创建pzzlDm结点   
+            XmlElement pzzlDm = xmlDoc.CreateElement("pzzlDm"); //创建pzzlDm结点   
             pzzlDm.InnerXml = string.Format("{0}", "101");
             headAffix.AppendChild(pzzlDm);
             //创建headAffix.lsbBz
-            XmlElement lsbBz = (XmlElement)xmlDoc.CreateElement("lsbBz"); //创建lsbBz结点   
+            XmlElement lsbBz = xmlDoc.CreateElement("lsbBz"); //创建lsbBz结点   
             lsbBz.InnerXml = string.Format("{0}", "N");
             headAffix.AppendChild(lsbBz);
             //创建headAffix.sbrq
-            XmlElement sbrq = (XmlElement)xmlDoc.CreateElement("sbrq"); //创建sbrq结点   
+            XmlElement sbrq = xmlDoc.CreateElement("sbrq"); //创建sbrq结点   
             // sbrq adds six zeros for time, for example 20240131000000. The B form writes only
             // yyyyMMdd.
             sbrq.InnerXml = DateTime.Now.ToString("yyyyMMdd") + "000000";
@@ -232,7 +232,7 @@ namespace Income
             xmlDoc.AppendChild(xmlDoc.CreateXmlDeclaration("1.0", "GBK", ""));
 
             //创建taxML
-            XmlElement taxMLInfo = (XmlElement)xmlDoc.CreateElement("taxML"); //创建taxML结点   
+            XmlElement taxMLInfo = xmlDoc.CreateElement("taxML"); //创建taxML结点   
             taxMLInfo.SetAttribute("xmlns", "http://www.chinatax.gov.cn/dataspec/");
             taxMLInfo.SetAttribute("cnName", "2015企业所得税年度纳税申报表（B类）电子申报接口请求报文");
             taxMLInfo.SetAttribute("name", "slSbbtjQysds2015NdBRequest");
@@ -244,92 +244,92 @@ namespace Income
             xmlDoc.AppendChild(taxMLInfo);  //将taxML结点插入到文档中   
 
             //创建slSbbtjQysds2015NdB
-            XmlElement slSbbtjQySds2015NdB = (XmlElement)xmlDoc.CreateElement("sbbQysds2015NdB"); //创建sbbQysds2015NdB结点   
+            XmlElement slSbbtjQySds2015NdB = xmlDoc.CreateElement("sbbQysds2015NdB"); //创建sbbQysds2015NdB结点   
             taxMLInfo.AppendChild(slSbbtjQySds2015NdB);  //将slSbbtjQysds2015NdB插入到taxML结点中 
 
             //新建head
-            XmlElement head = (XmlElement)xmlDoc.CreateElement("head"); //创建head结点   
+            XmlElement head = xmlDoc.CreateElement("head"); //创建head结点   
             slSbbtjQySds2015NdB.AppendChild(head);  //将head插入到sbb结点中 
             //新建head.publicHead
-            XmlElement publicHead = (XmlElement)xmlDoc.CreateElement("publicHead"); //创建publicHead结点   
+            XmlElement publicHead = xmlDoc.CreateElement("publicHead"); //创建publicHead结点   
             head.AppendChild(publicHead);  //将publicHead插入到head结点中 
             //新建publicHead.nsrsbh
-            XmlElement nsrsbh = (XmlElement)xmlDoc.CreateElement("nsrsbh"); //创建nsrsbh结点           
+            XmlElement nsrsbh = xmlDoc.CreateElement("nsrsbh"); //创建nsrsbh结点           
             nsrsbh.InnerXml = string.Format("{0}", SessionName.Nsrsbh);
             publicHead.AppendChild(nsrsbh);  //将nsrsbh插入到publicHead结点中 
             //新建publicHead.nsrmc
-            XmlElement nsrmc = (XmlElement)xmlDoc.CreateElement("nsrmc"); //创建nsrmc结点          
+            XmlElement nsrmc = xmlDoc.CreateElement("nsrmc"); //创建nsrmc结点          
             nsrmc.InnerText = string.Format("{0}", SessionName.Nsrmc);
             publicHead.AppendChild(nsrmc);  //将nsrmc插入到publicHead结点中 
             //新建publicHead.tbrq
-            XmlElement tbrq = (XmlElement)xmlDoc.CreateElement("tbrq"); //创建tbrq结点           
+            XmlElement tbrq = xmlDoc.CreateElement("tbrq"); //创建tbrq结点           
             tbrq.InnerXml = string.Format("{0}", DateTime.Now.ToString("yyyyMMdd"));
             publicHead.AppendChild(tbrq);  //将tbrq插入到publicHead结点中 
             //新建publicHead.sssq
-            XmlElement sssq = (XmlElement)xmlDoc.CreateElement("sssq");
+            XmlElement sssq = xmlDoc.CreateElement("sssq");
             publicHead.AppendChild(sssq);  //将sssq插入到publicHead结点中 
-            XmlElement rqQ = (XmlElement)xmlDoc.CreateElement("rqQ");
+            XmlElement rqQ = xmlDoc.CreateElement("rqQ");
             // The period start and end are written as SessionName.Sbqq and Sbqz hold them, with no
             // reformatting.
             rqQ.InnerXml = string.Format("{0}", SessionName.Sbqq);
             sssq.AppendChild(rqQ);  //将起始日期插入到sssq结点中 
-            XmlElement rqZ = (XmlElement)xmlDoc.CreateElement("rqZ");
+            XmlElement rqZ = xmlDoc.CreateElement("rqZ");
             rqZ.InnerXml = string.Format("{0}", SessionName.Sbqz);
             sssq.AppendChild(rqZ);  //将截至日期插入到sssq结点中 
             //新建head.privateHead
-            XmlElement privateHead = (XmlElement)xmlDoc.CreateElement("privateHead"); //创建privateHead结点   
+            XmlElement privateHead = xmlDoc.CreateElement("privateHead"); //创建privateHead结点   
             head.AppendChild(privateHead);  //将privateHead插入到head结点中         
             //新建privateHead.fddbr
-            XmlElement fddbr = (XmlElement)xmlDoc.CreateElement("fddbr");
+            XmlElement fddbr = xmlDoc.CreateElement("fddbr");
             fddbr.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(fddbr);
             //新建privateHead.fddbrQzrq
-            XmlElement fddbrQzrq = (XmlElement)xmlDoc.CreateElement("fddbrQzrq");
+            XmlElement fddbrQzrq = xmlDoc.CreateElement("fddbrQzrq");
             fddbrQzrq.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(fddbrQzrq);
             //新建privateHead.kjzg
-            XmlElement kjzg = (XmlElement)xmlDoc.CreateElement("kjzg");
+            XmlElement kjzg = xmlDoc.CreateElement("kjzg");
             kjzg.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(kjzg);
             //新建privateHead.dlsbZjjg
-            XmlElement dlsbZjjg = (XmlElement)xmlDoc.CreateElement("dlsbZjjg");
+            XmlElement dlsbZjjg = xmlDoc.CreateElement("dlsbZjjg");
             dlsbZjjg.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(dlsbZjjg);
             //新建privateHead.dlsbZjjgJbr
-            XmlElement dlsbZjjgJbr = (XmlElement)xmlDoc.CreateElement("dlsbZjjgJbr");
+            XmlElement dlsbZjjgJbr = xmlDoc.CreateElement("dlsbZjjgJbr");
             dlsbZjjgJbr.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(dlsbZjjgJbr);
             //新建privateHead.dlsbZjjgJbrZyzjhm
-            XmlElement dlsbZjjgJbrZyzjhm = (XmlElement)xmlDoc.CreateElement("dlsbZjjgJbrZyzjhm");
+            XmlElement dlsbZjjgJbrZyzjhm = xmlDoc.CreateElement("dlsbZjjgJbrZyzjhm");
             dlsbZjjgJbrZyzjhm.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(dlsbZjjgJbrZyzjhm);
             //新建privateHead.dlSbrq
-            XmlElement dlSbrq = (XmlElement)xmlDoc.CreateElement("dlSbrq");
+            XmlElement dlSbrq = xmlDoc.CreateElement("dlSbrq");
             dlSbrq.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(dlSbrq);
             //新建privateHead.slSwjgDm
-            XmlElement slSwjgDm = (XmlElement)xmlDoc.CreateElement("slSwjgDm");
+            XmlElement slSwjgDm = xmlDoc.CreateElement("slSwjgDm");
             slSwjgDm.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(slSwjgDm);
             //新建privateHead.slSwjgMc
-            XmlElement slSwjgMc = (XmlElement)xmlDoc.CreateElement("slSwjgMc");
+            XmlElement slSwjgMc = xmlDoc.CreateElement("slSwjgMc");
             slSwjgMc.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(slSwjgMc);
             //新建privateHead.slSwjgSlrDm
-            XmlElement slSwjgSlrDm = (XmlElement)xmlDoc.CreateElement("slSwjgSlrDm");
+            XmlElement slSwjgSlrDm = xmlDoc.CreateElement("slSwjgSlrDm");
             slSwjgSlrDm.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(slSwjgSlrDm);
             //新建privateHead.slSwjgSlrMc
-            XmlElement slSwjgSlrMc = (XmlElement)xmlDoc.CreateElement("slSwjgSlrMc");
+            XmlElement slSwjgSlrMc = xmlDoc.CreateElement("slSwjgSlrMc");
             slSwjgSlrMc.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(slSwjgSlrMc);
             //新建privateHead.slrq
-            XmlElement slrq = (XmlElement)xmlDoc.CreateElement("slrq");
+            XmlElement slrq = xmlDoc.CreateElement("slrq");
             slrq.InnerXml = string.Format("{0}", "");
             privateHead.AppendChild(slrq);
 
             //创建body结点
-            XmlElement body = (XmlElement)xmlDoc.CreateElement("body"); //创建body结点   
+            XmlElement body = xmlDoc.CreateElement("body"); //创建body结点   
             slSbbtjQySds2015NdB.AppendChild(body);  //将body插入到slSbbtjQysds2015NdB结点中   
 
             //申报表明细数据
@@ -337,121 +337,121 @@ namespace Income
             DataSet ds = new DataSet();
             DataBaseCmd.OpenSQLds(ds, sql);
 
-            XmlElement qycyrs = (XmlElement)xmlDoc.CreateElement("qycyrs");
+            XmlElement qycyrs = xmlDoc.CreateElement("qycyrs");
             // Each body field copies one column of the first row as it is. DBNull gives an empty
             // element.
             qycyrs.InnerXml = ds.Tables[0].Rows[0]["d22"].ToString();
             body.AppendChild(qycyrs);
-            XmlElement zcze = (XmlElement)xmlDoc.CreateElement("zcze"); 
+            XmlElement zcze = xmlDoc.CreateElement("zcze"); 
             zcze.InnerXml = ds.Tables[0].Rows[0]["d23"].ToString();
             body.AppendChild(zcze);
-            XmlElement sshylxDm = (XmlElement)xmlDoc.CreateElement("sshylxDm");
+            XmlElement sshylxDm = xmlDoc.CreateElement("sshylxDm");
             // Only the first character of d101 is kept, with a leading "0". For example, "1xxx"
             // becomes "01". An empty value gives an empty element.
             sshylxDm.InnerXml = string.IsNullOrEmpty(ds.Tables[0].Rows[0]["d101"].ToString()) ? string.Empty : "0" + ds.Tables[0].Rows[0]["d101"].ToString().Substring(0,1);
             body.AppendChild(sshylxDm);
-            XmlElement gjxzjzhyBz = (XmlElement)xmlDoc.CreateElement("gjxzjzhyBz"); 
+            XmlElement gjxzjzhyBz = xmlDoc.CreateElement("gjxzjzhyBz"); 
             // Only the exact text "是" maps to Y. Anything else, including empty, maps to N.
             gjxzjzhyBz.InnerXml = (ds.Tables[0].Rows[0]["d103"].ToString() == "是") ? "Y" : "N";
             body.AppendChild(gjxzjzhyBz);
-            XmlElement zb = (XmlElement)xmlDoc.CreateElement("zb"); 
+            XmlElement zb = xmlDoc.CreateElement("zb"); 
             body.AppendChild(zb);
-            XmlElement ynssdeAsrze = (XmlElement)xmlDoc.CreateElement("ynssdeAsrze"); 
+            XmlElement ynssdeAsrze = xmlDoc.CreateElement("ynssdeAsrze"); 
             zb.AppendChild(ynssdeAsrze);
-            XmlElement srze = (XmlElement)xmlDoc.CreateElement("srze"); 
+            XmlElement srze = xmlDoc.CreateElement("srze"); 
             srze.InnerXml = ds.Tables[0].Rows[0]["d1"].ToString();
             ynssdeAsrze.AppendChild(srze);
-            XmlElement bzssr = (XmlElement)xmlDoc.CreateElement("bzssr"); 
+            XmlElement bzssr = xmlDoc.CreateElement("bzssr"); 
             bzssr.InnerXml = ds.Tables[0].Rows[0]["d2"].ToString();
             ynssdeAsrze.AppendChild(bzssr);
-            XmlElement mssr = (XmlElement)xmlDoc.CreateElement("mssr"); 
+            XmlElement mssr = xmlDoc.CreateElement("mssr"); 
             mssr.InnerXml = ds.Tables[0].Rows[0]["d3"].ToString();
             ynssdeAsrze.AppendChild(mssr);
-            XmlElement srzeGzlxsr = (XmlElement)xmlDoc.CreateElement("srzeGzlxsr"); 
+            XmlElement srzeGzlxsr = xmlDoc.CreateElement("srzeGzlxsr"); 
             srzeGzlxsr.InnerXml = ds.Tables[0].Rows[0]["d4"].ToString();
             ynssdeAsrze.AppendChild(srzeGzlxsr);
-            XmlElement srzeDfzfzqlxsr = (XmlElement)xmlDoc.CreateElement("srzeDfzfzqlxsr"); 
+            XmlElement srzeDfzfzqlxsr = xmlDoc.CreateElement("srzeDfzfzqlxsr"); 
             srzeDfzfzqlxsr.InnerXml = ds.Tables[0].Rows[0]["d5"].ToString();
             ynssdeAsrze.AppendChild(srzeDfzfzqlxsr);
-            XmlElement srzeGxhlqyxsy = (XmlElement)xmlDoc.CreateElement("srzeGxhlqyxsy"); 
+            XmlElement srzeGxhlqyxsy = xmlDoc.CreateElement("srzeGxhlqyxsy"); 
             srzeGxhlqyxsy.InnerXml = ds.Tables[0].Rows[0]["d6"].ToString();
             ynssdeAsrze.AppendChild(srzeGxhlqyxsy);
-            XmlElement srzeFylzzsr = (XmlElement)xmlDoc.CreateElement("srzeFylzzsr"); 
+            XmlElement srzeFylzzsr = xmlDoc.CreateElement("srzeFylzzsr"); 
             srzeFylzzsr.InnerXml = ds.Tables[0].Rows[0]["d7"].ToString();
             ynssdeAsrze.AppendChild(srzeFylzzsr);
-            XmlElement srzeQtmssr = (XmlElement)xmlDoc.CreateElement("srzeQtmssr"); 
+            XmlElement srzeQtmssr = xmlDoc.CreateElement("srzeQtmssr"); 
             srzeQtmssr.InnerXml = ds.Tables[0].Rows[0]["d8"].ToString();
             ynssdeAsrze.AppendChild(srzeQtmssr);
-            XmlElement yssre = (XmlElement)xmlDoc.CreateElement("yssre"); 
+            XmlElement yssre = xmlDoc.CreateElement("yssre"); 
             yssre.InnerXml = ds.Tables[0].Rows[0]["d9"].ToString();
             ynssdeAsrze.AppendChild(yssre);
-            XmlElement srzeYssdl = (XmlElement)xmlDoc.CreateElement("srzeYssdl"); 
+            XmlElement srzeYssdl = xmlDoc.CreateElement("srzeYssdl"); 
             // d10 is stored as a percentage and written as a fraction, for example 15 becomes
             // 0.15. Empty becomes "0". A non-numeric value makes float.Parse throw. The output
             // follows the current culture's decimal separator, and float precision can add extra
             // digits.
             srzeYssdl.InnerXml = string.IsNullOrEmpty(ds.Tables[0].Rows[0]["d10"].ToString()) ? "0": (float.Parse(ds.Tables[0].Rows[0]["d10"].ToString()) / 100).ToString();
             ynssdeAsrze.AppendChild(srzeYssdl);
-            XmlElement srzeYnssde = (XmlElement)xmlDoc.CreateElement("srzeYnssde"); 
+            XmlElement srzeYnssde = xmlDoc.CreateElement("srzeYnssde"); 
             srzeYnssde.InnerXml = ds.Tables[0].Rows[0]["d11"].ToString();
             ynssdeAsrze.AppendChild(srzeYnssde);
-            XmlElement ynssdeAcbfy = (XmlElement)xmlDoc.CreateElement("ynssdeAcbfy"); 
+            XmlElement ynssdeAcbfy = xmlDoc.CreateElement("ynssdeAcbfy"); 
             zb.AppendChild(ynssdeAcbfy);
-            XmlElement cbfyze = (XmlElement)xmlDoc.CreateElement("cbfyze"); 
+            XmlElement cbfyze = xmlDoc.CreateElement("cbfyze"); 
             cbfyze.InnerXml = ds.Tables[0].Rows[0]["d12"].ToString();
             ynssdeAcbfy.AppendChild(cbfyze);
-            XmlElement cbfyzeYssdl = (XmlElement)xmlDoc.CreateElement("cbfyzeYssdl");
+            XmlElement cbfyzeYssdl = xmlDoc.CreateElement("cbfyzeYssdl");
             // Unlike d10, d13 is written unchanged with no division by 100.
             cbfyzeYssdl.InnerXml = ds.Tables[0].Rows[0]["d13"].ToString();
             ynssdeAcbfy.AppendChild(cbfyzeYssdl);
-            XmlElement ynssde = (XmlElement)xmlDoc.CreateElement("ynssde"); 
+            XmlElement ynssde = xmlDoc.CreateElement("ynssde"); 
             ynssde.InnerXml = ds.Tables[0].Rows[0]["d14"].ToString();
             ynssdeAcbfy.AppendChild(ynssde);
-            XmlElement sl = (XmlElement)xmlDoc.CreateElement("sl"); 
+            XmlElement sl = xmlDoc.CreateElement("sl"); 
             // The rate is fixed at 0.25 and is not read from d15.
             sl.InnerXml = "0.25";            
             zb.AppendChild(sl);
-            XmlElement ynsdse = (XmlElement)xmlDoc.CreateElement("ynsdse"); 
+            XmlElement ynsdse = xmlDoc.CreateElement("ynsdse"); 
             ynsdse.InnerXml = ds.Tables[0].Rows[0]["d16"].ToString();
             zb.AppendChild(ynsdse);
-            XmlElement xwqyJmsdse = (XmlElement)xmlDoc.CreateElement("xwqyJmsdse"); 
+            XmlElement xwqyJmsdse = xmlDoc.CreateElement("xwqyJmsdse"); 
             xwqyJmsdse.InnerXml = ds.Tables[0].Rows[0]["d17"].ToString();
             zb.AppendChild(xwqyJmsdse);
-            XmlElement jbzs = (XmlElement)xmlDoc.CreateElement("jbzs"); 
+            XmlElement jbzs = xmlDoc.CreateElement("jbzs"); 
             jbzs.InnerXml = ds.Tables[0].Rows[0]["d18"].ToString();
             zb.AppendChild(jbzs);
-            XmlElement yyjsdse = (XmlElement)xmlDoc.CreateElement("yyjsdse"); 
+            XmlElement yyjsdse = xmlDoc.CreateElement("yyjsdse"); 
             yyjsdse.InnerXml = ds.Tables[0].Rows[0]["d19"].ToString();
             zb.AppendChild(yyjsdse);
-            XmlElement ybtsdse = (XmlElement)xmlDoc.CreateElement("ybtsdse");
+            XmlElement ybtsdse = xmlDoc.CreateElement("ybtsdse");
             ybtsdse.InnerXml = ds.Tables[0].Rows[0]["d20"].ToString();
             zb.AppendChild(ybtsdse);
             //创建附表结点
-            XmlElement bodyAffix = (XmlElement)xmlDoc.CreateElement("bodyAffix"); //创建bodyAffix结点   
+            XmlElement bodyAffix = xmlDoc.CreateElement("bodyAffix"); //创建bodyAffix结点   
             slSbbtjQySds2015NdB.AppendChild(bodyAffix);  //将bodyAffix插入到slSbbtjQysds2015NdB结点中  
 
             //创建headAffix结点
-            XmlElement headAffix = (XmlElement)xmlDoc.CreateElement("headAffix"); //创建headAffix结点   
+            XmlElement headAffix = xmlDoc.CreateElement("headAffix"); //创建headAffix结点   
             taxMLInfo.AppendChild(headAffix);  //将headAffix插入到taxMLInfo结点中    
             //创建headAffix.sbfsDm结点
-            XmlElement sbfsDm = (XmlElement)xmlDoc.CreateElement("sbfsDm");
+            XmlElement sbfsDm = xmlDoc.CreateElement("sbfsDm");
             sbfsDm.InnerXml = "32";
             headAffix.AppendChild(sbfsDm);
             //创建headAffix.zsxmDm结点
-            XmlElement zsxmDm = (XmlElement)xmlDoc.CreateElement("zsxmDm");
+            XmlElement zsxmDm = xmlDoc.CreateElement("zsxmDm");
             zsxmDm.InnerXml = "04";
             headAffix.AppendChild(zsxmDm);
             //创建headAffix.pzzlDm结点
-            XmlElement pzzlDm = (XmlElement)xmlDoc.CreateElement("pzzlDm");
+            XmlElement pzzlDm = xmlDoc.CreateElement("pzzlDm");
             pzzlDm.InnerXml = "305";
             headAffix.AppendChild(pzzlDm);
             //创建headAffix.lsbBz结点
-            XmlElement lsbBz = (XmlElement)xmlDoc.CreateElement("lsbBz");
+            XmlElement lsbBz = xmlDoc.CreateElement("lsbBz");
             // lsbBz is "0" here, while the public institution report writes "N".
             lsbBz.InnerXml = "0";
             headAffix.AppendChild(lsbBz);
             //创建headAffix.sbrq结点
-            XmlElement sbrq = (XmlElement)xmlDoc.CreateElement("sbrq");
+            XmlElement sbrq = xmlDoc.CreateElement("sbrq");
             sbrq.InnerXml = DateTime.Now.ToString("yyyyMMdd");
             headAffix.AppendChild(sbrq);
 
