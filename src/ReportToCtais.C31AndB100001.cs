@@ -10,8 +10,6 @@ namespace Income
     public partial class ReportToCtais
     {
 
-        //转义SQL字符串中的单引号
-
         //事业单位年报
         private static void WriteC31(string subNodeName1, string subNodeName2, string fullFileName)
         {

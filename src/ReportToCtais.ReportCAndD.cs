@@ -8,11 +8,6 @@ namespace Income
     public partial class ReportToCtais
     {
         /// <summary>
-        /// Static fields are read once, when the type is first used. A later change to the
-        /// session's VER or Flag is not seen by these fields.
-        /// </summary>
-
-        /// <summary>
         /// Doubling single quotes keeps a value inside a SQL string literal. Use it only for values
         /// placed between quotes; numeric values like PID are inserted as they are.
         /// </summary>
