@@ -157,8 +157,7 @@ namespace Income
                     string xmlStr;
                     string cssnjwp;
                     // The trailing comment carries version, check flag and registration date,
-                    // joined by '&'; ver and flag are never assigned here, so they concatenate as
-                    // empty text unless set elsewhere in the class.
+                    // joined by '&'; ver and flag are the static fields set in ReportToCtais.cs.
                     cssnjwp = "<!--cssnjwp2014&" + ver + "&" + flag + "&" + SessionName.DJRQ + "-->";
                     xmlStr = xmlDoc.OuterXml;
                     xmlStr = xmlStr + cssnjwp;
