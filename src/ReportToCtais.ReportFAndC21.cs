@@ -37,15 +37,15 @@ namespace Income
                     sql = string.Format("select * from NSPG_C_C100007 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}", EscapeSql(SessionName.Nsrsbh), EscapeSql(SessionName.Sbnd), SessionName.PID);
                     ds = new DataSet();
                     DataBaseCmd.OpenSQLds(ds, sql);
-                    XmlElement zshgzsqysds_node = xmlDoc.CreateElement("sbbQysdsFhbtzNstz");
-                    taxML.AppendChild(zshgzsqysds_node);
+                    XmlElement sbbQysdsFhbtzNstz = xmlDoc.CreateElement("sbbQysdsFhbtzNstz");
+                    taxML.AppendChild(sbbQysdsFhbtzNstz);
                     // The head element is emitted only when rows exist; an empty result still
                     // produces an empty body, so the file holds the declaration, root, schedule
                     // node and body.
                     if (ds.Tables[0].Rows.Count > 0)
                     {
                         XmlElement head = xmlDoc.CreateElement("head");
-                        zshgzsqysds_node.AppendChild(head);
+                        sbbQysdsFhbtzNstz.AppendChild(head);
 
                         XmlElement nsrsbh = xmlDoc.CreateElement("nsrsbh");
                         nsrsbh.InnerText = SessionName.Nsrsbh;
@@ -74,7 +74,7 @@ namespace Income
 
                     }
                     XmlElement body = xmlDoc.CreateElement("body");
-                    zshgzsqysds_node.AppendChild(body);
+                    sbbQysdsFhbtzNstz.AppendChild(body);
 
                     foreach (DataRow dr in ds.Tables[0].Rows)
                     {
@@ -244,10 +244,10 @@ namespace Income
             XmlElement body = xmlDoc.CreateElement("body");
             slSbbtjCwbb2013YbqyRequest_node.AppendChild(body);
 
-            XmlElement zshgzsqysds_node = xmlDoc.CreateElement(subNodeName2);
-            body.AppendChild(zshgzsqysds_node);
+            XmlElement subNode2 = xmlDoc.CreateElement(subNodeName2);
+            body.AppendChild(subNode2);
             XmlElement zcfzb = xmlDoc.CreateElement("zcfzb");
-            zshgzsqysds_node.AppendChild(zcfzb);
+            subNode2.AppendChild(zcfzb);
 
             string sql = string.Format("select * from {3} where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSql(SessionName.Nsrsbh), EscapeSql(SessionName.Sbnd), tableName2);
 
@@ -275,7 +275,7 @@ namespace Income
             }
 
             XmlElement lrb = xmlDoc.CreateElement("lrb");
-            zshgzsqysds_node.AppendChild(lrb);
+            subNode2.AppendChild(lrb);
             sql = string.Format("select * from {3} where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSql(SessionName.Nsrsbh), EscapeSql(SessionName.Sbnd), tableName1);
             ds = new DataSet();
             DataBaseCmd.OpenSQLds(ds, sql);
@@ -300,7 +300,7 @@ namespace Income
             }
 
             XmlElement xjllb = xmlDoc.CreateElement("xjllb");
-            zshgzsqysds_node.AppendChild(xjllb);
+            subNode2.AppendChild(xjllb);
             // Always emits lines 1 to 66 with both amounts "0"; no cash flow data is read.
             for (int i = 1; i < 67; i++)
             {
@@ -321,7 +321,7 @@ namespace Income
             }
 
             XmlElement syzqybdb = xmlDoc.CreateElement("syzqybdb");
-            zshgzsqysds_node.AppendChild(syzqybdb);
+            subNode2.AppendChild(syzqybdb);
             // This table name is fixed, unlike the other two which come from the arguments.
             sql = string.Format("select * from NSPG_B_B100073 where PID = {0} and NSRSBH = '{1}' and NIANDU = '{2}'", SessionName.PID, EscapeSql(SessionName.Nsrsbh), EscapeSql(SessionName.Sbnd));
             ds = new DataSet();
