@@ -469,18 +469,18 @@ namespace Income
 
             //尾录
 
-            string months;
+            string marker;
 
             // The trailing comment is built from the static fields ver and flag plus
             // SessionName.DJRQ; a null field becomes an empty string in the concatenation, so the
             // marker still has four parts separated by "&".
-            months = "<!--cssnjwp2014&" + ver + "&" + flag + "&" + SessionName.DJRQ + "-->";
+            marker = "<!--cssnjwp2014&" + ver + "&" + flag + "&" + SessionName.DJRQ + "-->";
             string xmlText;
             // The marker is added as text after the root element, so it must come after every node
             // has been appended; anything added to the document after this point would not be in
             // the string that gets reloaded.
             xmlText = xmlDoc.OuterXml;
-            xmlText = xmlText + months;
+            xmlText = xmlText + marker;
             // LoadXml parses the text again, so the comment after the root becomes a real comment
             // node in the document. It will be written out by Save. If the text fails to parse,
             // LoadXml throws and no file is written.

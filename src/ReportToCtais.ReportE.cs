@@ -1052,15 +1052,15 @@ namespace Income
                         // The trailer is appended as raw text after the closing root tag, and the
                         // whole string is then parsed again. That turns it into a comment node at
                         // document level, after taxML, so Save writes it outside the root element.
-                        string[] erro = { "<!--cssnjwp2014&", ver, "&", flag, "&", SessionName.DJRQ, "-->" };
-                        string qian_yi_xiang = string.Concat(erro);
-                        string zl = xmlDoc.OuterXml;
-                        zl += qian_yi_xiang;
+                        string[] markerParts = { "<!--cssnjwp2014&", ver, "&", flag, "&", SessionName.DJRQ, "-->" };
+                        string marker = string.Concat(markerParts);
+                        string xmlText = xmlDoc.OuterXml;
+                        xmlText += marker;
                         // LoadXml reparses the whole string, so anything placed in the trailer
                         // must still form a well-formed XML comment. For example, "--" inside ver,
                         // flag or DJRQ would make this call throw, and the catch below would
                         // report it.
-                        xmlDoc.LoadXml(zl);
+                        xmlDoc.LoadXml(xmlText);
                         // Save writes the file in the encoding named in the GBK declaration added
                         // at the top, not in UTF-8.
                         xmlDoc.Save(string.Format("{0}", fullFilePath));
