@@ -23,16 +23,16 @@ namespace Income
             try
             {
                 #region 获取时间全局变量，判断是否满足导出
-                string ConnectstrT = string.Format("select a.tablename from ");
-                ConnectstrT += string.Format("(select * from sys_table) a ");
-                ConnectstrT += string.Format("left join ");
-                ConnectstrT += string.Format("(select * from sys_menu) b on a.code = b.code ");
+                string menuSql = string.Format("select a.tablename from ");
+                menuSql += string.Format("(select * from sys_table) a ");
+                menuSql += string.Format("left join ");
+                menuSql += string.Format("(select * from sys_menu) b on a.code = b.code ");
                 // Rows with needfill '2' are left out, and only menu entries whose tablename
                 // starts with NSPG_B are kept. Nsrsbh is quoted and escaped, while PID goes in
                 // unquoted as a number.
-                ConnectstrT += string.Format("where a.needfill <>'2' and left(b.tablename,6) = 'NSPG_B' and nsrsbh = '{0}' and PID = {1} ", EscapeSql(SessionName.Nsrsbh), SessionName.PID);
+                menuSql += string.Format("where a.needfill <>'2' and left(b.tablename,6) = 'NSPG_B' and nsrsbh = '{0}' and PID = {1} ", EscapeSql(SessionName.Nsrsbh), SessionName.PID);
                 DataSet myDataSetQM = new DataSet();
-                DataBaseCmd.OpenSQLds(myDataSetQM, ConnectstrT);
+                DataBaseCmd.OpenSQLds(myDataSetQM, menuSql);
                 #endregion
                 // Each matching menu row writes its own file, so several statement types can be
                 // exported in one call. fileName keeps the value from the last match. No matching
@@ -121,7 +121,7 @@ namespace Income
                 // written, yet the method still returns the success text below.
                 if (SessionName.Fzjg.Equals("否") && SessionName.Czfs.Equals("查账征收"))
                 {
-                    string ConnectstrB;
+                    string sql;
                     DataSet myDataSet1 = new DataSet();
                     XmlDocument doc0 = new XmlDocument();
                     // Save writes the file in the encoding named by this declaration, so the
@@ -146,9 +146,9 @@ namespace Income
                     elem0.AppendChild(elem5);
                     // One zcgqhzmxxx element holds the fields of every row returned. Several rows
                     // for the same year would put repeated fields under one parent.
-                    ConnectstrB = string.Format("select * from NSPG_C_C100008 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}", EscapeSql(SessionName.Nsrsbh), EscapeSql(SessionName.Sbnd), SessionName.PID);
+                    sql = string.Format("select * from NSPG_C_C100008 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2}", EscapeSql(SessionName.Nsrsbh), EscapeSql(SessionName.Sbnd), SessionName.PID);
                     myDataSet1 = new DataSet();
-                    DataBaseCmd.OpenSQLds(myDataSet1, ConnectstrB);
+                    DataBaseCmd.OpenSQLds(myDataSet1, sql);
                     foreach (DataRow dr in myDataSet1.Tables[0].Rows)
                     {
                         //纳税人基本信息-纳税人识别号
@@ -249,9 +249,9 @@ namespace Income
                             // The shareholder rows are filtered only by taxpayer, year and PID,
                             // not by the parent row. If NSPG_C_C100008 has several rows, every
                             // parent row gets the same full gdxx list.
-                            ConnectstrB = string.Format("select * from NSPG_C_C1000081 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2} order by XH ", EscapeSql(SessionName.Nsrsbh), EscapeSql(SessionName.Sbnd), SessionName.PID);
+                            sql = string.Format("select * from NSPG_C_C1000081 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2} order by XH ", EscapeSql(SessionName.Nsrsbh), EscapeSql(SessionName.Sbnd), SessionName.PID);
                             myDataSet1 = new DataSet();
-                            DataBaseCmd.OpenSQLds(myDataSet1, ConnectstrB);
+                            DataBaseCmd.OpenSQLds(myDataSet1, sql);
                             // Items follow XH order from the query, and hc copies XH, so row
                             // numbers in the file match the database.
                             foreach (DataRow dr1 in myDataSet1.Tables[0].Rows)
@@ -302,9 +302,9 @@ namespace Income
                         elem5.AppendChild(elem0300);
                         // Same scoping as the shareholder list: all accounting rows for the
                         // taxpayer, year and PID are repeated under each parent row.
-                        ConnectstrB = string.Format("select * from NSPG_C_C1000082 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2} order by XH ", EscapeSql(SessionName.Nsrsbh), EscapeSql(SessionName.Sbnd), SessionName.PID);
+                        sql = string.Format("select * from NSPG_C_C1000082 where NSRSBH = '{0}' and NIANDU = '{1}' and PID = {2} order by XH ", EscapeSql(SessionName.Nsrsbh), EscapeSql(SessionName.Sbnd), SessionName.PID);
                         myDataSet1 = new DataSet();
-                        DataBaseCmd.OpenSQLds(myDataSet1, ConnectstrB);
+                        DataBaseCmd.OpenSQLds(myDataSet1, sql);
                         foreach (DataRow dr1 in myDataSet1.Tables[0].Rows)
                         {
                             XmlElement elem030 = doc0.CreateElement("item");
