@@ -10,7 +10,7 @@ namespace Income
 		/// </summary>
 		public static void TableFormula(string SourceTable)
 		{
-			string text;
+			string sql;
 			DataBaseCmd.ExecSQL(string.Concat(new object[]
 			{
 				"Update SYS_TABLE set ISFILL='1' where TABLENAME='",
@@ -23,10 +23,10 @@ namespace Income
 				SessionName.PID,
 				" "
 			}));
-			text = "";
+			sql = "";
 			// Every UPDATE below must alias the target as A and the source as B, because this
 			// filter names both.
-			string s = string.Concat(new object[]
+			string joinWhere = string.Concat(new object[]
 			{
 				" where A.NSRSBH='",
 				(SessionName.Nsrsbh ?? "").Replace("'", "''"),
@@ -36,8 +36,8 @@ namespace Income
 				SessionName.PID,
 				" AND A.NSRSBH=B.NSRSBH AND A.NIANDU=B.NIANDU AND A.PID=B.PID"
 			});
-			text = "UPDATE NSPG_A_A000000 A,SYS_PERIOD B SET A.D201=B.D201 " + s;
-			DataBaseCmd.ExecSQL(text);
+			sql = "UPDATE NSPG_A_A000000 A,SYS_PERIOD B SET A.D201=B.D201 " + joinWhere;
+			DataBaseCmd.ExecSQL(sql);
 			if (SourceTable == "NSPG_A_A100000")
 			{
 				Public.OtherUpdate();
@@ -48,10 +48,10 @@ namespace Income
 			case "52":
 			case "53":
 			case "54":
-				text = "UPDATE NSPG_A_A100000 A,NSPG_A_A101020 B SET A.D1=B.D1,A.D11=B.D35 " + s;
-				DataBaseCmd.ExecSQL(text);
-				text = "UPDATE NSPG_A_A100000 A,NSPG_A_A102020 B SET A.D2=B.D1,A.D12=B.D33 " + s;
-				DataBaseCmd.ExecSQL(text);
+				sql = "UPDATE NSPG_A_A100000 A,NSPG_A_A101020 B SET A.D1=B.D1,A.D11=B.D35 " + joinWhere;
+				DataBaseCmd.ExecSQL(sql);
+				sql = "UPDATE NSPG_A_A100000 A,NSPG_A_A102020 B SET A.D2=B.D1,A.D12=B.D33 " + joinWhere;
+				DataBaseCmd.ExecSQL(sql);
 				break;
 			case "41":
 			case "42":
@@ -60,25 +60,25 @@ namespace Income
 			case "45":
 			case "46":
 				// Here D1 is the sum of five A103000 lines, not a single cell.
-				text = "UPDATE NSPG_A_A100000 A,NSPG_A_A103000 B SET A.D1=B.D2+B.D3+B.D4+B.D5+B.D6,A.D11=B.D9,A.D9=B.D8 " + s;
-				DataBaseCmd.ExecSQL(text);
-				text = "UPDATE NSPG_A_A100000 A,NSPG_A_A103000 B SET A.D2=B.D19+B.D20+B.D21+B.D22,A.D12=B.D23 " + s;
-				DataBaseCmd.ExecSQL(text);
+				sql = "UPDATE NSPG_A_A100000 A,NSPG_A_A103000 B SET A.D1=B.D2+B.D3+B.D4+B.D5+B.D6,A.D11=B.D9,A.D9=B.D8 " + joinWhere;
+				DataBaseCmd.ExecSQL(sql);
+				sql = "UPDATE NSPG_A_A100000 A,NSPG_A_A103000 B SET A.D2=B.D19+B.D20+B.D21+B.D22,A.D12=B.D23 " + joinWhere;
+				DataBaseCmd.ExecSQL(sql);
 				break;
 			case "60":
 			case "70":
 			case "80":
-				text = "UPDATE NSPG_A_A100000 A,NSPG_A_A103000 B SET A.D1=B.D11+B.D12+B.D13+B.D14+B.D15,A.D11=B.D17,A.D9=B.D16 " + s;
-				DataBaseCmd.ExecSQL(text);
-				text = "UPDATE NSPG_A_A100000 A,NSPG_A_A103000 B SET A.D2=B.D25+B.D26+B.D27,A.D12=B.D28 " + s;
-				DataBaseCmd.ExecSQL(text);
+				sql = "UPDATE NSPG_A_A100000 A,NSPG_A_A103000 B SET A.D1=B.D11+B.D12+B.D13+B.D14+B.D15,A.D11=B.D17,A.D9=B.D16 " + joinWhere;
+				DataBaseCmd.ExecSQL(sql);
+				sql = "UPDATE NSPG_A_A100000 A,NSPG_A_A103000 B SET A.D2=B.D25+B.D26+B.D27,A.D12=B.D28 " + joinWhere;
+				DataBaseCmd.ExecSQL(sql);
 				break;
 			// Any other or null Cwbblx takes the A101010/A102010 schedules.
 			default:
-				text = "UPDATE NSPG_A_A100000 A,NSPG_A_A101010 B SET A.D1=B.D1,A.D11=B.D16 " + s;
-				DataBaseCmd.ExecSQL(text);
-				text = "UPDATE NSPG_A_A100000 A,NSPG_A_A102010 B SET A.D2=B.D1,A.D12=B.D16 " + s;
-				DataBaseCmd.ExecSQL(text);
+				sql = "UPDATE NSPG_A_A100000 A,NSPG_A_A101010 B SET A.D1=B.D1,A.D11=B.D16 " + joinWhere;
+				DataBaseCmd.ExecSQL(sql);
+				sql = "UPDATE NSPG_A_A100000 A,NSPG_A_A102010 B SET A.D2=B.D1,A.D12=B.D16 " + joinWhere;
+				DataBaseCmd.ExecSQL(sql);
 				break;
 			}
 			// The recompute runs after the copies so the dependent sheets read the new A100000
@@ -92,9 +92,9 @@ namespace Income
 		}
 		private static void ReleshA100000B()
 		{
-			string text = " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and NIANDU='" + (SessionName.Sbnd ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID;
+			string pidWhere = " where NSRSBH='" + (SessionName.Nsrsbh ?? "").Replace("'", "''") + "' and NIANDU='" + (SessionName.Sbnd ?? "").Replace("'", "''") + "' and PID=" + SessionName.PID;
 			// Filters A000000B by taxpayer and year only, with no PID, unlike the A100000 filter.
-			string text2 = string.Concat(new string[]
+			string yearWhere = string.Concat(new string[]
 			{
 				" where NSRSBH='",
 				(SessionName.Nsrsbh ?? "").Replace("'", "''"),
@@ -102,28 +102,28 @@ namespace Income
 				(SessionName.Sbnd ?? "").Replace("'", "''"),
 				"'"
 			});
-			string text3 = "";
-			string text4 = "";
-			text3 = "select * from NSPG_A_A000000B " + text2;
-			text4 = "select * from NSPG_A_A100000 " + text;
-			if (DataBaseCmd.GetRecordCount(text3) > 0 && DataBaseCmd.GetRecordCount(text4) > 0)
+			string sql = "";
+			string a100000Sql = "";
+			sql = "select * from NSPG_A_A000000B " + yearWhere;
+			a100000Sql = "select * from NSPG_A_A100000 " + pidWhere;
+			if (DataBaseCmd.GetRecordCount(sql) > 0 && DataBaseCmd.GetRecordCount(a100000Sql) > 0)
 			{
 				// Any failure leaves D401 and D402 unchanged and is not reported.
 				try
 				{
 					// Only the first matching row's values are read.
-					string fieldValue = DataBaseCmd.GetFieldValue(text4, "D32");
-					string fieldValue2 = DataBaseCmd.GetFieldValue(text4, "D22");
-					text3 = string.Concat(new string[]
+					string d32 = DataBaseCmd.GetFieldValue(a100000Sql, "D32");
+					string d22 = DataBaseCmd.GetFieldValue(a100000Sql, "D22");
+					sql = string.Concat(new string[]
 					{
 						"UPDATE NSPG_A_A000000 set D401= '",
-						(fieldValue ?? "").Replace("'", "''"),
+						(d32 ?? "").Replace("'", "''"),
 						"',D402='",
-						(fieldValue2 ?? "").Replace("'", "''"),
+						(d22 ?? "").Replace("'", "''"),
 						"'",
-						text
+						pidWhere
 					});
-					DataBaseCmd.ExecSQL(text3);
+					DataBaseCmd.ExecSQL(sql);
 				}
 				catch
 				{
