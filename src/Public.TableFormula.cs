@@ -23,7 +23,6 @@ namespace Income
 				SessionName.PID,
 				" "
 			}));
-			sql = "";
 			// Every UPDATE below must alias the target as A and the source as B, because this
 			// filter names both.
 			string joinWhere = string.Concat(new object[]
@@ -42,8 +41,7 @@ namespace Income
 			{
 				Public.OtherUpdate();
 			}
-			string cwbblx = SessionName.Cwbblx;
-			switch (cwbblx)
+			switch (SessionName.Cwbblx)
 			{
 			case "52":
 			case "53":
@@ -102,10 +100,8 @@ namespace Income
 				(SessionName.Sbnd ?? "").Replace("'", "''"),
 				"'"
 			});
-			string sql = "";
-			string a100000Sql = "";
-			sql = "select * from NSPG_A_A000000B " + yearWhere;
-			a100000Sql = "select * from NSPG_A_A100000 " + pidWhere;
+			string sql = "select * from NSPG_A_A000000B " + yearWhere;
+			string a100000Sql = "select * from NSPG_A_A100000 " + pidWhere;
 			if (DataBaseCmd.GetRecordCount(sql) > 0 && DataBaseCmd.GetRecordCount(a100000Sql) > 0)
 			{
 				// Any failure leaves D401 and D402 unchanged and is not reported.
