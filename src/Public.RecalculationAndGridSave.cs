@@ -701,7 +701,7 @@ namespace Income
                         lstFieldText[j] = 0;
                     }
                     mySQLparam[j] = new System.Data.OleDb.OleDbParameter(("@" + lstFieldName[j].ToString()), System.Data.OleDb.OleDbType.VarChar, 0, lstFieldText[j].ToString());
-                    mySQLparam[j].Value = (object)lstFieldText[j].ToString();
+                    mySQLparam[j].Value = lstFieldText[j].ToString();
                 }
 
                 int iWhereIndex = lstFieldName.Count;

@@ -180,7 +180,7 @@ namespace Income
                 // InitTableList.
                 if (sCwbblx.Length >= 2)
                 {
-                    sCwbblx = (sCwbblx as string).Substring(0, 2);
+                    sCwbblx = sCwbblx.Substring(0, 2);
                 }
                 else
                 {
