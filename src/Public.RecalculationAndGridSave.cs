@@ -117,7 +117,6 @@ namespace Income
             {
                 string where = "", str = "", sqlwhere = "";
                 double dbD13 = 0, cal102 = 0, cal105041 = 0, cal105042 = 0, cal105110 = 0, cal105060 = 0, cal105070 = 0, cal105080 = 0, cal105090 = 0, cal000000_105 = 0, cal107000_097116 = 0;
-                string t;
 
                 where = " where A.NSRSBH='" + SessionName.Nsrsbh + "' AND A.NIANDU='" + SessionName.Sbnd + "' AND A.PID=" + SessionName.PID + " AND A.NSRSBH=B.NSRSBH AND A.NIANDU=B.NIANDU AND A.PID=B.PID";
 
@@ -166,8 +165,7 @@ namespace Income
                     DataBaseCmd.ExecSQL("UPDATE NSPG_A_A107042 SET D27=D26/D25" + sqlwhere);
                 }
 
-                t = DataBaseCmd.GetFieldValue("select * from NSPG_A_A107030 " + sqlwhere, "D9");
-                cal107000_097116 = double.Parse(t);
+                cal107000_097116 = double.Parse(DataBaseCmd.GetFieldValue("select * from NSPG_A_A107030 " + sqlwhere, "D9"));
 
                 cal105041 = double.Parse(DataBaseCmd.GetFieldValue("select * from NSPG_A_A100000 " + sqlwhere, "D19"));
                 cal105042 = double.Parse(DataBaseCmd.GetFieldValue("select * from NSPG_A_A100000 " + sqlwhere, "D20"));
