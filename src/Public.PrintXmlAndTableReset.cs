@@ -29,7 +29,6 @@ namespace Income
             // ORDER BY XH keeps the XML row numbers in the same order as the form's rows.
             string sSql = "SELECT A.*,B.NSRMC,C.SBQQ,C.SBQZ FROM ("+ sTableName + " A LEFT JOIN SYS_USER B ON A.NSRSBH=B.NSRSBH ) LEFT JOIN SYS_PERIOD C ON A.NSRSBH=C.NSRSBH and A.PID=C.PID where A.NSRSBH='" + SqlText(SessionName.Nsrsbh) + "' and A.NIANDU='" + SqlText(SessionName.Sbnd) + "' AND A.PID=" + SqlNumber(SessionName.PID.ToString()) + " ORDER BY A.XH";
             DataSet ds = new DataSet();
-            DataSet dsType = new DataSet();
             DataBaseCmd.OpenSQLds(ds, sSql);
             if (ds != null)
             {
@@ -42,13 +41,12 @@ namespace Income
                         for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                         {
                             r = ds.Tables[0].Rows[i];
-                            int j = i;
-                            string sj = (j + 1).ToString();
+                            string sj = (i + 1).ToString();
                             // Row numbers are padded to two digits, so row 1 writes R01D1 and row
                             // 12 writes R12D1. Rows past 99 get three digits.
-                            if (j + 1 < 10)
+                            if (i + 1 < 10)
                             {
-                                sj = "0" + (j + 1).ToString();
+                                sj = "0" + (i + 1).ToString();
                             }
                             sXML = sXML + "<R" + sj + "D1>" + r["D1"].ToString() + "</R"+sj+"D1><R" + sj + "D2>" + r["D2"].ToString() + "</R"+sj+"D2><R" + sj + "D3>" + r["D3"].ToString() + "</R"+sj+"D3><R" + sj + "D4>" + r["D4"].ToString() + "</R"+sj+"D4>";
                         }
@@ -56,14 +54,12 @@ namespace Income
                     }
                 }
             }
-            dsType.Dispose();
             ds.Dispose();
             sXML = sXML + "</NewDataSet>";
             // The file is named after the table inside the application's Temp folder. Any earlier
             // file with that name is overwritten.
             string fileName = Application.StartupPath + "\\Temp\\" + sTableName + ".xml";
-            StreamWriter sw = null;
-            sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.Default);
+            StreamWriter sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.Default);
             sw.WriteLine(sXML);
             sw.Close();
             sw.Dispose();
@@ -174,8 +170,7 @@ namespace Income
             ds.Dispose();
             sXML = sXML + "</ROOT>";
             string fileName = Application.StartupPath + "\\Temp\\" + sTableName + ".xml";
-            StreamWriter sw = null;
-            sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.Default);
+            StreamWriter sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.Default);
             sw.WriteLine(sXML);
             sw.Close();
             sw.Dispose();
@@ -225,8 +220,7 @@ namespace Income
             ds.Dispose();
             sXML = sXML + "</NewDataSet>";
             string fileName = Application.StartupPath + "\\Temp\\" + sTableName + ".xml";
-            StreamWriter sw = null;
-            sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.Default);
+            StreamWriter sw = new System.IO.StreamWriter(fileName, false, System.Text.Encoding.Default);
             sw.WriteLine(sXML);
             sw.Close();
             sw.Dispose();
