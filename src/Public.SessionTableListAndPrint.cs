@@ -202,8 +202,8 @@ namespace Income
 
                     // The first two characters must be digits. A prefix from 06 to 50 counts as
                     // industrial.
-                    int a = int.Parse(sGYQY.Substring(0, 2));
-                    if (a >= 6 && a <= 50)
+                    int nIndustryPrefix = int.Parse(sGYQY.Substring(0, 2));
+                    if (nIndustryPrefix >= 6 && nIndustryPrefix <= 50)
                         SessionName.Gyqy = "工业企业";
                     else
                         SessionName.Gyqy = "其他企业";
