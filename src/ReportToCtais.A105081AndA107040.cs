@@ -19,7 +19,6 @@ namespace Income
                 EscapeSqlLiteral(SessionName.Nsrsbh), EscapeSqlLiteral(SessionName.Sbnd), SessionName.PID);
             var rtnDataSet = new DataSet();
             DataBaseCmd.OpenSQLds(rtnDataSet, strSQL);
-            var i = 1;
             var strHyzldm = "";
             var strQylx = "";
             foreach (DataRow dr in rtnDataSet.Tables[0].Rows) // 循环行
@@ -109,7 +108,6 @@ namespace Income
                 element2.AppendChild(element21);
   
                 element1.AppendChild(element2);
-                i++;
             }
 
             if (strHyzldm != "")
