@@ -302,8 +302,8 @@ namespace Income
                     catch (Exception e)
                     {
                         System.Windows.Forms.MessageBox.Show(e.Message.ToString() + sSql);
-                        // Only a failed insert returns a message. Every other outcome, including
-                        // an exception caught by the outer handler, returns "".
+                        // A failed insert, or an exception caught by the outer handler, returns a
+                        // message. Every other outcome returns "".
                         return e.Message.ToString() + sSql;
                     }
                 }
@@ -311,8 +311,9 @@ namespace Income
                 // B100002_1 has no row yet for the period.
                 DoOtherInitTable(sNsrsbh, sSbqq, sSbqz, sNiandu, sPID);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                return ex.Message.ToString();
             }
             return "";
         }
