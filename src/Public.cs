@@ -140,9 +140,21 @@ namespace Income
                                 }
                                 dt.Rows[tr][FieldName] = clbvalue;
                             }
-                            else
+                            else if (clb.SelectedValue != null)
                             {
                                 dt.Rows[tr][FieldName] = clb.SelectedValue.ToString();
+                            }
+                            else
+                            {
+                                string clbvalue = "";
+                                for (int i = 0; i < clb.Items.Count; i++)
+                                {
+                                    if (clb.GetItemChecked(i))
+                                    {
+                                        clbvalue = clb.Items[i].ToString();
+                                    }
+                                }
+                                dt.Rows[tr][FieldName] = clbvalue;
                             }
                         }
                         else if (sControlType == "chk")
@@ -252,18 +264,19 @@ namespace Income
                         sqlparams[j - (En) * 100] = new OleDbParameter("@" + sItems[j].ToString(), OleDbType.Numeric, 0, sValues[j].ToString());
                         // Thousands separators are stripped before parsing. The loader formats
                         // "int" fields as "#,##0", so 1234 shows as "1,234". An empty "int" value
-                        // is not defaulted, so int.Parse throws here.
-                        sqlparams[j - (En) * 100].Value = int.Parse(sValues[j].ToString().Replace(",", ""));
+                        // is sent as zero.
+                        sqlparams[j - (En) * 100].Value = sValues[j].ToString().Trim() == "" ? 0 : int.Parse(sValues[j].ToString().Replace(",", ""));
                     }
                     else
                     {
                         sqlparams[j - (En) * 100] = new OleDbParameter("@" + sItems[j].ToString(), OleDbType.VarChar, 0, sValues[j].ToString());
                         sqlparams[j - (En) * 100].Value = sValues[j].ToString();
                     }
-                    // Every batch builds its own statement. With "Add", each batch of 100 is a
-                    // separate INSERT of a subset of the columns. With any other method, each
-                    // batch is an UPDATE of its own subset against the same key.
-                    if (sMethod == "Add")
+                    // Every batch builds its own statement. With "Add", the first batch is an
+                    // INSERT and each later batch is an UPDATE of its own subset against the same
+                    // key. With any other method, each batch is an UPDATE of its own subset
+                    // against the same key.
+                    if (sMethod == "Add" && En == 0)
                     {
                         //给插入sql语句赋参数值
                         if (sItemCommandText == "")
@@ -291,9 +304,17 @@ namespace Income
                     }
                 }
 
+                if (sMethod == "Add" && En == 0 && sItems.IndexOf(KeyField) >= Cn)
+                {
+                    sItemCommandText = sItemCommandText + "," + KeyField;
+                    sFieldCommandText = sFieldCommandText + ",@" + KeyField;
+                    Array.Resize(ref sqlparams, sqlparams.Length + 1);
+                    sqlparams[sqlparams.Length - 1] = new OleDbParameter("@" + KeyField, KeyFieldValue ?? "");
+                }
+
                 //给sql执行语句进行合并，以便一次更新多条数据
                 string sCommandText = "";
-                if (sMethod == "Add")
+                if (sMethod == "Add" && En == 0)
                 {
                     sCommandText = "Insert into " + TableName + " (" + sItemCommandText + ") values (" + sFieldCommandText + ")";
                 }
@@ -609,7 +630,7 @@ namespace Income
                             else
                             {
                                 Label lab = (Label)(control);
-                                if (!string.IsNullOrEmpty(dt.Rows[0][sControlType].ToString()))
+                                if (!string.IsNullOrEmpty(dt.Rows[tr][sControlType].ToString()))
                                 {
                                     lab.Text = string.Format("{0:yyyy-MM-dd}", DateTime.Parse(dt.Rows[tr][sControlType].ToString()));
                                 }
@@ -618,11 +639,24 @@ namespace Income
                         else if (control.Name.Substring(0, 5).ToUpper() == "X_CBX")
                         {
                             ComboBox cbx = (ComboBox)(control);
-                            // The emptiness and existence checks read row 0, while the assignment
-                            // reads row tr.
-                            if (dt.Rows[0][sControlType].ToString().Trim() != "" && cbx.FindString(dt.Rows[0][sControlType].ToString()) >= 0)
+                            // The emptiness and existence checks and the assignment all read row
+                            // tr.
+                            if (dt.Rows[tr][sControlType].ToString().Trim() != "" && cbx.FindString(dt.Rows[tr][sControlType].ToString()) >= 0)
                             {
                                 cbx.SelectedIndex = cbx.FindString(dt.Rows[tr][sControlType].ToString());
+                            }
+                        }
+                        else if (control.Name.Substring(0, 5).ToUpper() == "X_CHK")
+                        {
+                            CheckBox chk = (CheckBox)(control);
+                            string sChk = dt.Rows[tr][sControlType].ToString().Trim();
+                            if (sChk == "1" || sChk.ToUpper() == "TRUE")
+                            {
+                                chk.Checked = true;
+                            }
+                            else if (sChk == "0" || sChk.ToUpper() == "FALSE")
+                            {
+                                chk.Checked = false;
                             }
                         }
                         else if (control.Name.Substring(0, 5).ToUpper() == "X_CLB")
