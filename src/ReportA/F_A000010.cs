@@ -296,9 +296,9 @@ namespace Income.ReportA
                 {
                     gvListInfo.Rows[i].Cells[gvListInfo.Columns["ISFILL"].Index].Value = "已填报";
                 }
-                // Substring(0, 2) assumes every FORDER value has at least two characters, and a
-                // shorter one throws here.
-                string m_strType = gvListInfo.Rows[i].Cells[gvListInfo.Columns["TYPE"].Index].Value.ToString().Substring(0, 2);
+                // The value is padded before Substring(0, 2), so a FORDER value shorter than two
+                // characters, or a missing one, does not throw here.
+                string m_strType = (gvListInfo.Rows[i].Cells[gvListInfo.Columns["TYPE"].Index].Value.ToString() + "  ").Substring(0, 2);
                 if (m_strType == "A9" || m_strType == "B0")
                 {
                     gvListInfo.Rows[i].Cells[gvListInfo.Columns["TYPE"].Index].Value = "";
@@ -380,14 +380,14 @@ namespace Income.ReportA
                     DataGridViewCheckBoxCell chk = (DataGridViewCheckBoxCell)gvListInfo[5, j];
                     if (CheckAll.Checked)
                     {
-                        // The values 1 and 0 are written here, while the click handler writes
-                        // "True" and "False", so the checks that use ToUpper() == "TRUE" do not
-                        // count rows selected through this checkbox.
-                        chk.Value = 1;
+                        // The values "True" and "False" are written here, as in the click handler,
+                        // so the checks that use ToUpper() == "TRUE" count rows selected through
+                        // this checkbox.
+                        chk.Value = "True";
                     }
                     else
                     {
-                        chk.Value = 0;
+                        chk.Value = "False";
                     }
                 }                
             }
