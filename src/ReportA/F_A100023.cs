@@ -90,7 +90,9 @@ namespace Income.ReportA
         private bool CheckData()
         {
             // The checks run in a fixed order and stop at the first failure, which gets focus. Any
-            // blank cell makes double.Parse throw here, and nothing in this method catches it.
+            // blank cell makes double.Parse throw here, which is reported as a failed check.
+            try
+            {
             if (double.Parse(x_edtR18D3.Text) < (double.Parse(x_edtR19D3.Text) + double.Parse(x_edtR20D3.Text) +
                 double.Parse(x_edtR21D3.Text) + double.Parse(x_edtR23D3.Text) + double.Parse(x_edtR24D3.Text)))
             {
@@ -139,6 +141,12 @@ namespace Income.ReportA
             {
                 MessageBox.Show("负债和所有者权益总计必须大于或等于0！", "提示信息");
                 x_edtR34D4.Focus();
+                return false;
+            }
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("数据格式不正确！", "提示信息");
                 return false;
             }
             return true;
