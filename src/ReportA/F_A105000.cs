@@ -82,9 +82,16 @@ namespace Income.ReportA
         {
             // The cap is 60% of the column A amount rounded up to the cent before comparing, e.g.
             // A15 = 100.01 gives 60.006, ceiling to 60.01, so B15 may be up to 60.01. Either box
-            // failing to parse throws here, outside any catch, so the click handler's exception
-            // surfaces to the caller.
-            if (Math.Ceiling(double.Parse(x_edtA15.Text) * 0.6 * 100) / 100 < double.Parse(x_edtB15.Text))
+            // failing to parse stops the save with a message.
+            double dA15, dB15;
+            if (!double.TryParse(x_edtA15.Text, out dA15) || !double.TryParse(x_edtB15.Text, out dB15))
+            {
+                x_edtA15.Focus();
+                MessageBox.Show("请输入有效的数字");
+                return false;
+            }
+
+            if (Math.Ceiling(dA15 * 0.6 * 100) / 100 < dB15)
             {
                 x_edtA15.Focus();
                 MessageBox.Show("税收金额必须小于等于账载金额的60%");
@@ -154,98 +161,6 @@ namespace Income.ReportA
                 x_edtC20.Text = x_edtA20.Text;
                 x_edtC21.Text = x_edtA21.Text;
                 x_edtC27.Text = x_edtA27.Text;
-
-                // Subtotals are computed before the per-row splits further down, so C7, C10, C11,
-                // C18, C22, C26, C29, C32 and C34 feed these sums with the values from the
-                // previous pass, not the current one.
-                x_edtC1.Text = (
-                  double.Parse(x_edtC2.Text)
-                + double.Parse(x_edtC3.Text)
-                + double.Parse(x_edtC4.Text)
-                + double.Parse(x_edtC6.Text)
-                + double.Parse(x_edtC7.Text)
-                + double.Parse(x_edtC8.Text)
-                + double.Parse(x_edtC10.Text)
-                + double.Parse(x_edtC11.Text)).ToString("#,##0.00");
-
-                x_edtD1.Text = (
-                  double.Parse(x_edtD3.Text)
-                + double.Parse(x_edtD4.Text)
-                + double.Parse(x_edtD5.Text)
-                + double.Parse(x_edtD7.Text)
-                + double.Parse(x_edtD8.Text)
-                + double.Parse(x_edtD10.Text)
-                + double.Parse(x_edtD11.Text)).ToString("#,##0.00");
-
-                x_edtC12.Text = (
-                  double.Parse(x_edtC14.Text)
-                + double.Parse(x_edtC15.Text)
-                + double.Parse(x_edtC16.Text)
-                + double.Parse(x_edtC17.Text)
-                + double.Parse(x_edtC18.Text)
-                + double.Parse(x_edtC19.Text)
-                + double.Parse(x_edtC20.Text)
-                + double.Parse(x_edtC21.Text)
-                + double.Parse(x_edtC22.Text)
-                + double.Parse(x_edtC23.Text)
-                + double.Parse(x_edtC24.Text)
-                + double.Parse(x_edtC26.Text)
-                + double.Parse(x_edtC27.Text)
-                + double.Parse(x_edtC28.Text)
-                + double.Parse(x_edtC29.Text)).ToString("#,##0.00");
-
-                x_edtD12.Text = (
-                  double.Parse(x_edtD13.Text)
-                + double.Parse(x_edtD14.Text)
-                + double.Parse(x_edtD16.Text)
-                + double.Parse(x_edtD18.Text)
-                + double.Parse(x_edtD22.Text)
-                + double.Parse(x_edtD26.Text)
-                + double.Parse(x_edtD29.Text)).ToString("#,##0.00");
-
-                x_edtC30.Text = (
-                  double.Parse(x_edtC31.Text)
-                + double.Parse(x_edtC32.Text)
-                + double.Parse(x_edtC33.Text)
-                + double.Parse(x_edtC34.Text)).ToString("#,##0.00");
-
-                x_edtD30.Text = (
-                  double.Parse(x_edtD31.Text)
-                + double.Parse(x_edtD32.Text)
-                + double.Parse(x_edtD33.Text)
-                + double.Parse(x_edtD34.Text)).ToString("#,##0.00");
-
-                x_edtC35.Text = (
-                  double.Parse(x_edtC36.Text)
-                + double.Parse(x_edtC37.Text)
-                + double.Parse(x_edtC38.Text)
-                + double.Parse(x_edtC39.Text)
-                + double.Parse(x_edtC40.Text)).ToString("#,##0.00");
-
-                x_edtD35.Text = (
-                  double.Parse(x_edtD36.Text)
-                + double.Parse(x_edtD37.Text)
-                + double.Parse(x_edtD38.Text)
-                + double.Parse(x_edtD39.Text)
-                + double.Parse(x_edtD40.Text)).ToString("#,##0.00");
-
-                // Grand totals add the section subtotals C1, C12, C30, C35 plus rows 41 and 42, so
-                // the section sums must be computed first.
-                x_edtC43.Text = (
-                  double.Parse(x_edtC1.Text)
-                + double.Parse(x_edtC12.Text)
-                + double.Parse(x_edtC30.Text)
-                + double.Parse(x_edtC35.Text)
-                + double.Parse(x_edtC41.Text)
-                + double.Parse(x_edtC42.Text)).ToString("#,##0.00");
-
-                x_edtD43.Text = (
-                  double.Parse(x_edtD1.Text)
-                + double.Parse(x_edtD12.Text)
-                + double.Parse(x_edtD30.Text)
-                + double.Parse(x_edtD35.Text)
-                + double.Parse(x_edtD41.Text)
-                + double.Parse(x_edtD42.Text)).ToString("#,##0.00");
 
                 // A negative A7 goes to the increase column as its absolute value, a positive one
                 // to the decrease column; exactly one side holds a non-zero amount.
@@ -359,6 +274,98 @@ namespace Income.ReportA
                     x_edtD34.Text = Math.Abs(double.Parse(x_edtA34.Text) - double.Parse(x_edtB34.Text)).ToString("#,##0.00");
                     x_edtC34.Text = "0.00";
                 }
+
+                // Subtotals are computed after the per-row splits above, so C7, C10, C11, C18,
+                // C22, C26, C29, C32 and C34 feed these sums with the values from the current
+                // pass.
+                x_edtC1.Text = (
+                  double.Parse(x_edtC2.Text)
+                + double.Parse(x_edtC3.Text)
+                + double.Parse(x_edtC4.Text)
+                + double.Parse(x_edtC6.Text)
+                + double.Parse(x_edtC7.Text)
+                + double.Parse(x_edtC8.Text)
+                + double.Parse(x_edtC10.Text)
+                + double.Parse(x_edtC11.Text)).ToString("#,##0.00");
+
+                x_edtD1.Text = (
+                  double.Parse(x_edtD3.Text)
+                + double.Parse(x_edtD4.Text)
+                + double.Parse(x_edtD5.Text)
+                + double.Parse(x_edtD7.Text)
+                + double.Parse(x_edtD8.Text)
+                + double.Parse(x_edtD10.Text)
+                + double.Parse(x_edtD11.Text)).ToString("#,##0.00");
+
+                x_edtC12.Text = (
+                  double.Parse(x_edtC14.Text)
+                + double.Parse(x_edtC15.Text)
+                + double.Parse(x_edtC16.Text)
+                + double.Parse(x_edtC17.Text)
+                + double.Parse(x_edtC18.Text)
+                + double.Parse(x_edtC19.Text)
+                + double.Parse(x_edtC20.Text)
+                + double.Parse(x_edtC21.Text)
+                + double.Parse(x_edtC22.Text)
+                + double.Parse(x_edtC23.Text)
+                + double.Parse(x_edtC24.Text)
+                + double.Parse(x_edtC26.Text)
+                + double.Parse(x_edtC27.Text)
+                + double.Parse(x_edtC28.Text)
+                + double.Parse(x_edtC29.Text)).ToString("#,##0.00");
+
+                x_edtD12.Text = (
+                  double.Parse(x_edtD13.Text)
+                + double.Parse(x_edtD14.Text)
+                + double.Parse(x_edtD16.Text)
+                + double.Parse(x_edtD18.Text)
+                + double.Parse(x_edtD22.Text)
+                + double.Parse(x_edtD26.Text)
+                + double.Parse(x_edtD29.Text)).ToString("#,##0.00");
+
+                x_edtC30.Text = (
+                  double.Parse(x_edtC31.Text)
+                + double.Parse(x_edtC32.Text)
+                + double.Parse(x_edtC33.Text)
+                + double.Parse(x_edtC34.Text)).ToString("#,##0.00");
+
+                x_edtD30.Text = (
+                  double.Parse(x_edtD31.Text)
+                + double.Parse(x_edtD32.Text)
+                + double.Parse(x_edtD33.Text)
+                + double.Parse(x_edtD34.Text)).ToString("#,##0.00");
+
+                x_edtC35.Text = (
+                  double.Parse(x_edtC36.Text)
+                + double.Parse(x_edtC37.Text)
+                + double.Parse(x_edtC38.Text)
+                + double.Parse(x_edtC39.Text)
+                + double.Parse(x_edtC40.Text)).ToString("#,##0.00");
+
+                x_edtD35.Text = (
+                  double.Parse(x_edtD36.Text)
+                + double.Parse(x_edtD37.Text)
+                + double.Parse(x_edtD38.Text)
+                + double.Parse(x_edtD39.Text)
+                + double.Parse(x_edtD40.Text)).ToString("#,##0.00");
+
+                // Grand totals add the section subtotals C1, C12, C30, C35 plus rows 41 and 42, so
+                // the section sums must be computed first.
+                x_edtC43.Text = (
+                  double.Parse(x_edtC1.Text)
+                + double.Parse(x_edtC12.Text)
+                + double.Parse(x_edtC30.Text)
+                + double.Parse(x_edtC35.Text)
+                + double.Parse(x_edtC41.Text)
+                + double.Parse(x_edtC42.Text)).ToString("#,##0.00");
+
+                x_edtD43.Text = (
+                  double.Parse(x_edtD1.Text)
+                + double.Parse(x_edtD12.Text)
+                + double.Parse(x_edtD30.Text)
+                + double.Parse(x_edtD35.Text)
+                + double.Parse(x_edtD41.Text)
+                + double.Parse(x_edtD42.Text)).ToString("#,##0.00");
             }
             catch
             {
