@@ -493,6 +493,11 @@ namespace Income.ReportA
                         // to save.
                         bChange = false;
                     }
+                    else
+                    {
+                        f.CloseMsg();
+                        MessageBox.Show("保存失败！");
+                    }
                 }
                 catch (Exception ex)
                 {
