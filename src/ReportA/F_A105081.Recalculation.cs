@@ -10,7 +10,7 @@ namespace Income.ReportA
         /// raised the event. The steps run in this order. First the odd columns of R09, R10, R12
         /// and R13 are copied into their even neighbours. Then each detail row gets D13, the sum of
         /// its odd columns D1..D11, and D16, the sum of its even columns D2..D12. Next come D17 =
-        /// D16 − D14 and D18 = D16 − D15. After that the subtotal rows R01, R04, R07, R08, R11,
+        /// D16 − D14 and D18 = D16 − D15. After that the subtotal rows R01, R04, R08, R11, R07,
         /// R14, R15, R18, R21, R24 and R27 are built, and finally the detail totals are run once
         /// more. Each step reads the text written by earlier steps. A step moved above the one that
         /// produces its input reads whatever that cell held before this pass.
@@ -524,34 +524,6 @@ namespace Income.ReportA
                 x_edtR04D17.Text = (double.Parse(x_edtR06D17.Text)).ToString("#,##0.00");
                 x_edtR04D18.Text = (double.Parse(x_edtR05D18.Text)).ToString("#,##0.00");
                 //===============================================================+
-                // 计算第07行
-                //===============================================================+                                                       
-                x_edtR07D1.Text = (double.Parse(x_edtR08D1.Text) + double.Parse(x_edtR11D1.Text)).ToString("#,##0.00");
-                // R07 is built from R08 and R11, which are subtotals themselves. Every column,
-                // D14, D15, D17 and D18 included, is a plain two-way sum, because R08 and R11 each
-                // already carry only one side: R08D14 is R10D14 and R11D14 is R13D14.
-                x_edtR07D2.Text = (double.Parse(x_edtR08D2.Text) + double.Parse(x_edtR11D2.Text)).ToString("#,##0.00");
-                x_edtR07D3.Text = (double.Parse(x_edtR08D3.Text) + double.Parse(x_edtR11D3.Text)).ToString("#,##0.00");
-                x_edtR07D4.Text = (double.Parse(x_edtR08D4.Text) + double.Parse(x_edtR11D4.Text)).ToString("#,##0.00");
-                x_edtR07D5.Text = (double.Parse(x_edtR08D5.Text) + double.Parse(x_edtR11D5.Text)).ToString("#,##0.00");
-                x_edtR07D6.Text = (double.Parse(x_edtR08D6.Text) + double.Parse(x_edtR11D6.Text)).ToString("#,##0.00");
-                x_edtR07D7.Text = (double.Parse(x_edtR08D7.Text) + double.Parse(x_edtR11D7.Text)).ToString("#,##0.00");
-                x_edtR07D8.Text = (double.Parse(x_edtR08D8.Text) + double.Parse(x_edtR11D8.Text)).ToString("#,##0.00");
-                x_edtR07D9.Text = (double.Parse(x_edtR08D9.Text) + double.Parse(x_edtR11D9.Text)).ToString("#,##0.00");
-                x_edtR07D10.Text = (double.Parse(x_edtR08D10.Text) + double.Parse(x_edtR11D10.Text)).ToString("#,##0.00");
-                x_edtR07D11.Text = (double.Parse(x_edtR08D11.Text) + double.Parse(x_edtR11D11.Text)).ToString("#,##0.00");
-                x_edtR07D12.Text = (double.Parse(x_edtR08D12.Text) + double.Parse(x_edtR11D12.Text)).ToString("#,##0.00");
-                x_edtR07D13.Text = (double.Parse(x_edtR08D13.Text) + double.Parse(x_edtR11D13.Text)).ToString("#,##0.00");
-                // With R10D14 300 and R13D14 120, R08D14 is "300.00", R11D14 is "120.00" and
-                // R07D14 is "420.00".
-                x_edtR07D14.Text = (double.Parse(x_edtR08D14.Text) + double.Parse(x_edtR11D14.Text)).ToString("#,##0.00");
-                x_edtR07D15.Text = (double.Parse(x_edtR08D15.Text) + double.Parse(x_edtR11D15.Text)).ToString("#,##0.00");
-                x_edtR07D16.Text = (double.Parse(x_edtR08D16.Text) + double.Parse(x_edtR11D16.Text)).ToString("#,##0.00");
-                // R07D17 likewise adds R10D17 and R13D17, by way of R08 and R11.
-                x_edtR07D17.Text = (double.Parse(x_edtR08D17.Text) + double.Parse(x_edtR11D17.Text)).ToString("#,##0.00");
-                x_edtR07D18.Text = (double.Parse(x_edtR08D18.Text) + double.Parse(x_edtR11D18.Text)).ToString("#,##0.00");
-
-                //===============================================================+
                 // 计算第08行
                 //===============================================================+                                                       
                 x_edtR08D1.Text = (double.Parse(x_edtR09D1.Text) + double.Parse(x_edtR10D1.Text)).ToString("#,##0.00");
@@ -609,6 +581,33 @@ namespace Income.ReportA
                 // them.
                 x_edtR11D17.Text = (double.Parse(x_edtR13D17.Text)).ToString("#,##0.00");
                 x_edtR11D18.Text = (double.Parse(x_edtR12D18.Text)).ToString("#,##0.00");
+                //===============================================================+
+                // 计算第07行
+                //===============================================================+                                                       
+                x_edtR07D1.Text = (double.Parse(x_edtR08D1.Text) + double.Parse(x_edtR11D1.Text)).ToString("#,##0.00");
+                // R07 is built from R08 and R11, which are subtotals themselves. Every column,
+                // D14, D15, D17 and D18 included, is a plain two-way sum, because R08 and R11 each
+                // already carry only one side: R08D14 is R10D14 and R11D14 is R13D14.
+                x_edtR07D2.Text = (double.Parse(x_edtR08D2.Text) + double.Parse(x_edtR11D2.Text)).ToString("#,##0.00");
+                x_edtR07D3.Text = (double.Parse(x_edtR08D3.Text) + double.Parse(x_edtR11D3.Text)).ToString("#,##0.00");
+                x_edtR07D4.Text = (double.Parse(x_edtR08D4.Text) + double.Parse(x_edtR11D4.Text)).ToString("#,##0.00");
+                x_edtR07D5.Text = (double.Parse(x_edtR08D5.Text) + double.Parse(x_edtR11D5.Text)).ToString("#,##0.00");
+                x_edtR07D6.Text = (double.Parse(x_edtR08D6.Text) + double.Parse(x_edtR11D6.Text)).ToString("#,##0.00");
+                x_edtR07D7.Text = (double.Parse(x_edtR08D7.Text) + double.Parse(x_edtR11D7.Text)).ToString("#,##0.00");
+                x_edtR07D8.Text = (double.Parse(x_edtR08D8.Text) + double.Parse(x_edtR11D8.Text)).ToString("#,##0.00");
+                x_edtR07D9.Text = (double.Parse(x_edtR08D9.Text) + double.Parse(x_edtR11D9.Text)).ToString("#,##0.00");
+                x_edtR07D10.Text = (double.Parse(x_edtR08D10.Text) + double.Parse(x_edtR11D10.Text)).ToString("#,##0.00");
+                x_edtR07D11.Text = (double.Parse(x_edtR08D11.Text) + double.Parse(x_edtR11D11.Text)).ToString("#,##0.00");
+                x_edtR07D12.Text = (double.Parse(x_edtR08D12.Text) + double.Parse(x_edtR11D12.Text)).ToString("#,##0.00");
+                x_edtR07D13.Text = (double.Parse(x_edtR08D13.Text) + double.Parse(x_edtR11D13.Text)).ToString("#,##0.00");
+                // With R10D14 300 and R13D14 120, R08D14 is "300.00", R11D14 is "120.00" and
+                // R07D14 is "420.00".
+                x_edtR07D14.Text = (double.Parse(x_edtR08D14.Text) + double.Parse(x_edtR11D14.Text)).ToString("#,##0.00");
+                x_edtR07D15.Text = (double.Parse(x_edtR08D15.Text) + double.Parse(x_edtR11D15.Text)).ToString("#,##0.00");
+                x_edtR07D16.Text = (double.Parse(x_edtR08D16.Text) + double.Parse(x_edtR11D16.Text)).ToString("#,##0.00");
+                // R07D17 likewise adds R10D17 and R13D17, by way of R08 and R11.
+                x_edtR07D17.Text = (double.Parse(x_edtR08D17.Text) + double.Parse(x_edtR11D17.Text)).ToString("#,##0.00");
+                x_edtR07D18.Text = (double.Parse(x_edtR08D18.Text) + double.Parse(x_edtR11D18.Text)).ToString("#,##0.00");
                 //===============================================================+
                 // 计算第14行
                 //===============================================================+                                                       
