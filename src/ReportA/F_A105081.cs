@@ -101,9 +101,9 @@ namespace Income.ReportA
                 {
                     if (control.Name.Contains("x_edt"))
                     {
-                        // double.Parse throws on an empty or non-numeric cell, which ends the
-                        // check with an exception.
-                        if (double.Parse(control.Text) < 0)
+                        // An empty or non-numeric cell is not treated as negative.
+                        double dValue;
+                        if (double.TryParse(control.Text, out dValue) && dValue < 0)
                         {
                             // Only the last negative cell found is reported. Row and column are
                             // the two characters after the first 'R' and first 'D' in the control
