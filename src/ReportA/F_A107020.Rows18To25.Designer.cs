@@ -533,6 +533,11 @@ namespace Income.ReportA
 			this.x_edtR05D22.Tag = "money";
 			this.x_edtR05D22.Text = "0.00";
 			this.x_edtR05D22.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.x_edtR05D22.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
+			this.x_edtR05D22.Click += new System.EventHandler(this.x_edtA1_Click);
+			this.x_edtR05D22.Leave += new System.EventHandler(this.x_edtA1_Leave);
+			this.x_edtR05D22.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
+			this.x_edtR05D22.Enter += new System.EventHandler(this.x_edtA1_Enter);
 			// 
 			// x_edtR04D22
 			// 
