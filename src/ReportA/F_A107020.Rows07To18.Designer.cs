@@ -769,6 +769,11 @@ namespace Income.ReportA {
       this.x_edtR05D10.Text = "0.00";
       this.x_edtR05D10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.x_edtR05D10.Font = new System.Drawing.Font("宋体", 14.25F);
+      this.x_edtR05D10.TextChanged += new System.EventHandler(this.x_edtA1_TextChanged);
+      this.x_edtR05D10.Click += new System.EventHandler(this.x_edtA1_Click);
+      this.x_edtR05D10.Leave += new System.EventHandler(this.x_edtA1_Leave);
+      this.x_edtR05D10.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.x_edtA1_KeyPress);
+      this.x_edtR05D10.Enter += new System.EventHandler(this.x_edtA1_Enter);
       // 
       // x_edtR04D10
       // 
