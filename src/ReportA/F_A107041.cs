@@ -378,6 +378,7 @@ namespace Income.ReportA
         {
             CheckedListBox ckb = (CheckedListBox)(sender);
             SetSingleSelect(ckb);
+            bChange = true;
         }
         /// <summary>
         /// Makes the yes/no list behave like a radio pair. CheckOnClick has already toggled the
@@ -453,6 +454,7 @@ namespace Income.ReportA
             if (al.Count > 0)
             {
                 x_edtS3.Text = al[0].ToString();
+                bChange = true;
             }
         }
 
