@@ -202,7 +202,7 @@ namespace Income.ReportA
         {
             if (gvListInfo.SelectedRows.Count > 0)
             {
-                ds.Tables[0].Rows.RemoveAt(gvListInfo.SelectedRows[0].Index);
+                ds.Tables[0].Rows.Remove(((System.Data.DataRowView)gvListInfo.SelectedRows[0].DataBoundItem).Row);
             }
 
             gvListInfo.DataSource = ds.Tables[0];
@@ -420,7 +420,18 @@ namespace Income.ReportA
 
         private void button2_Click(object sender, EventArgs e)
         {
-            if (CheckData())
+            bool bCheck;
+            try
+            {
+                bCheck = CheckData();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
+
+            if (bCheck)
             {
                 try
                 {
