@@ -102,7 +102,7 @@ namespace Income.ReportA
                 CreateNode("节点36", "55-航空运输业"),
                 CreateNode("节点37", "56-管道运输业"),
                 CreateNode("节点38", "57-装卸搬运和其他运输服务业"),
-                CreateNode("节点39", "59-仓储业"),
+                CreateNode("节点39", "58-仓储业"),
                 CreateNode("节点40", "59-邮政业"));
 
             TreeNode groupG = CreateGroupNode("节点7", "G", "G 信息传输、计算机服务和软件业",
