@@ -128,7 +128,7 @@ namespace Income.ReportA
             System.Windows.Forms.TreeNode treeNode60 = new System.Windows.Forms.TreeNode("55-航空运输业");
             System.Windows.Forms.TreeNode treeNode61 = new System.Windows.Forms.TreeNode("56-管道运输业");
             System.Windows.Forms.TreeNode treeNode62 = new System.Windows.Forms.TreeNode("57-装卸搬运和其他运输服务业");
-            System.Windows.Forms.TreeNode treeNode63 = new System.Windows.Forms.TreeNode("59-仓储业");
+            System.Windows.Forms.TreeNode treeNode63 = new System.Windows.Forms.TreeNode("58-仓储业");
             System.Windows.Forms.TreeNode treeNode64 = new System.Windows.Forms.TreeNode("59-邮政业");
             System.Windows.Forms.TreeNode treeNode65 = new System.Windows.Forms.TreeNode("F 交通运输、仓储和邮政业", new System.Windows.Forms.TreeNode[] {
             treeNode56,
@@ -366,7 +366,7 @@ namespace Income.ReportA
             treeNode62.Name = "节点38";
             treeNode62.Text = "57-装卸搬运和其他运输服务业";
             treeNode63.Name = "节点39";
-            treeNode63.Text = "59-仓储业";
+            treeNode63.Text = "58-仓储业";
             treeNode64.Name = "节点40";
             treeNode64.Text = "59-邮政业";
             treeNode65.Name = "节点6";
