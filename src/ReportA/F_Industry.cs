@@ -37,7 +37,7 @@ namespace Income.ReportA
         {
             // A category with no detail rows has no children, so it is returned like a
             // subcategory.
-            if (treeView1.SelectedNode.Nodes.Count>0)
+            if (treeView1.SelectedNode == null || treeView1.SelectedNode.Nodes.Count>0)
             {
                 return;
             }
