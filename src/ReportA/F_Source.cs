@@ -120,7 +120,7 @@ namespace Income.ReportA
                 {
                     TreeNode tn = new TreeNode(NameRow["Product"].ToString());
 
-                    string sqlname = "select ID,Product,Source from Source where Product='" + SqlText(NameRow["Product"]) + "' order by ID ";
+                    string sqlname = "select ID,Product,Source from Source where Type='" + SqlText(Type_row["Type"]) + "' and Product='" + SqlText(NameRow["Product"]) + "' order by ID ";
                     DataTable dtname = new DataTable();
                     dtname = DataBaseCmd.OpenSQLdt(sqlname);
                     foreach (DataRow NamesRow in dtname.Rows)
@@ -147,15 +147,15 @@ namespace Income.ReportA
         /// </summary>
         private void btnSelect_Click(object sender, EventArgs e)
         {
-            // Only checked second-level (product) nodes are counted, so checking two products is
-            // rejected. Sources checked one by one are not counted here.
+            // A second-level (product) node is counted when it or any of its sources is checked,
+            // so choosing from two products is rejected.
             int i = 0;
             for (int j = 0; j < treeView1.Nodes.Count; j++)
             {
 
                 for (int s = 0; s < treeView1.Nodes[j].Nodes.Count; s++)
                 {
-                    if (treeView1.Nodes[j].Nodes[s].Checked == true)
+                    if (treeView1.Nodes[j].Nodes[s].Checked == true || treeView1.Nodes[j].Nodes[s].Nodes.Cast<TreeNode>().Any(n => n.Checked))
                     {
                         i++;
                     }
