@@ -344,7 +344,7 @@ namespace Income.ReportA
             {
                 MessageBox.Show("您尚未将基本信息包并导入到本系统中！可能会造成申报不成功！您可以从专管员或网报系统中获取基本信息包，并导入到本系统中！");
             }
-            else
+            else if (newA000000.Tables[0].Rows.Count > 0)
             {
                 DataBaseCmd.ExecSQL("delete from NSPG_A_A000000C where NSRSBH='" + SessionName.Nsrsbh + "' and NIANDU='" + SessionName.Sbnd + "' and PID=" + SessionName.PID + "  ");
                 for (int i = 0; i < newA000000.Tables[0].Columns.Count; i++)
@@ -453,7 +453,8 @@ namespace Income.ReportA
             {
                 if (!string.IsNullOrEmpty(CheckGLGXBFull()))
                 {
-                    MessageBox.Show(CheckGLGXBFull(), "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    if (MessageBox.Show(CheckGLGXBFull(), "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                        return;
                 }
                 else if (!string.IsNullOrEmpty(CheckGLGXB2()))
                     MessageBox.Show(CheckGLGXB2(), "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -615,7 +616,7 @@ namespace Income.ReportA
                     }
                     //1
                     int iCount = 0;
-                    iCount = DataBaseCmd.GetRecordCount("select * from NSPG_A_A105000  " + sSQLWhere + " AND C8<C9 or D8<D9");
+                    iCount = DataBaseCmd.GetRecordCount("select * from NSPG_A_A105000  " + sSQLWhere + " AND (C8<C9 or D8<D9)");
                     if (iCount > 0)
                     {
                         AddRtbErr("提示信息", "A105000表中第8行数据有小于第9行数据");
@@ -722,7 +723,7 @@ namespace Income.ReportA
             }
             catch
             {
-                bTrue = true;
+                bTrue = false;
             }
             return bTrue;
         }
@@ -741,7 +742,7 @@ namespace Income.ReportA
             {
                 case "20":
                     temp = DataBaseCmd.GetFieldValue("select * from  NSPG_B_B100022 " + sWhere + " and xh=30", "d1");
-                    if (Double.Parse(temp) <= 0)
+                    if (string.IsNullOrEmpty(temp) || Double.Parse(temp) <= 0)
                         AddRtbMsg("错误信息", "财务表期末数不能为0");
                     break;
                 case "41":
@@ -754,32 +755,32 @@ namespace Income.ReportA
                 case "70":
                 case "80":
                     temp = DataBaseCmd.GetFieldValue("select e21 from  NSPG_B_B100031 " + sWhere, "e21");
-                    if (Double.Parse(temp) <= 0)
+                    if (string.IsNullOrEmpty(temp) || Double.Parse(temp) <= 0)
                         AddRtbMsg("错误信息", "财务表期末数不能为0");
                     break;
                 case "52":
                     temp = DataBaseCmd.GetFieldValue("select d1 from  NSPG_B_B100023 " + sWhere + " and xh=27", "d1");
-                    if (Double.Parse(temp) <= 0)
+                    if (string.IsNullOrEmpty(temp) || Double.Parse(temp) <= 0)
                         AddRtbMsg("错误信息", "财务表期末数不能为0");
                     break;
                 case "53":
                     temp = DataBaseCmd.GetFieldValue("select d1 from  NSPG_B_B100024 " + sWhere + " and xh=27", "d1");
-                    if (Double.Parse(temp) <= 0)
+                    if (string.IsNullOrEmpty(temp) || Double.Parse(temp) <= 0)
                         AddRtbMsg("错误信息", "财务表期末数不能为0");
                     break;
                 case "54":
                     temp = DataBaseCmd.GetFieldValue("select d1 from  NSPG_B_B100025 " + sWhere + " and xh=34", "d1");
-                    if (Double.Parse(temp) <= 0)
+                    if (string.IsNullOrEmpty(temp) || Double.Parse(temp) <= 0)
                         AddRtbMsg("错误信息", "财务表期末数不能为0");
                     break;
                 case "55":
                     temp = DataBaseCmd.GetFieldValue("select d1 from  NSPG_B_B100026 " + sWhere + " and xh=45", "d1");
-                    if (Double.Parse(temp) <= 0)
+                    if (string.IsNullOrEmpty(temp) || Double.Parse(temp) <= 0)
                         AddRtbMsg("错误信息", "财务表期末数不能为0");
                     break;
                 default:
                     temp = DataBaseCmd.GetFieldValue("select e33 from  NSPG_B_B100021 " + sWhere, "e33");
-                    if (Double.Parse(temp) <= 0)
+                    if (string.IsNullOrEmpty(temp) || Double.Parse(temp) <= 0)
                         AddRtbMsg("错误信息", "财务表期末数不能为0");
                     break;
 
