@@ -222,6 +222,7 @@ namespace Income.ReportA
             }
             catch (Exception ex)
             {
+                this.IsReady = true;
                 MessageBox.Show(ex.Message);
                 this.Close();
             }
