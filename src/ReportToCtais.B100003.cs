@@ -53,13 +53,13 @@ namespace Income
             head.AppendChild(publicHead);
 
             XmlElement nsrsbh = xmlDoc.CreateElement("nsrsbh");
-            // InnerXml parses its text as markup. A session value containing < or & is treated as
-            // XML rather than literal text, and can throw.
-            nsrsbh.InnerXml = String.Format("{0}", SessionName.Nsrsbh);
+            // InnerText stores the session value as literal text, so < or & are escaped when the
+            // document is written.
+            nsrsbh.InnerText = String.Format("{0}", SessionName.Nsrsbh);
             publicHead.AppendChild(nsrsbh);
 
             XmlElement nsrmc = xmlDoc.CreateElement("nsrmc");
-            nsrmc.InnerXml = String.Format("{0}", SessionName.Nsrmc);
+            nsrmc.InnerText = String.Format("{0}", SessionName.Nsrmc);
             publicHead.AppendChild(nsrmc);
 
             XmlElement tbrq = xmlDoc.CreateElement("tbrq");
@@ -381,7 +381,7 @@ namespace Income
             zjgNsrsbh.InnerXml = ds.Tables[0].Rows[0]["s1"].ToString();
             zjgxx.AppendChild(zjgNsrsbh);
             var zjgMc = xmlDoc.CreateElement("zjgMc");
-            zjgMc.InnerXml = ds.Tables[0].Rows[0]["s2"].ToString();
+            zjgMc.InnerText = ds.Tables[0].Rows[0]["s2"].ToString();
             zjgxx.AppendChild(zjgMc);
             var zjgYnsdse = xmlDoc.CreateElement("zjgYnsdse");
             zjgYnsdse.InnerXml = ds.Tables[0].Rows[0]["d1"].ToString();
@@ -404,12 +404,11 @@ namespace Income
             {
                 var fzjgxx = xmlDoc.CreateElement("fzjgxx");
                 var fzjgNsrsbh = xmlDoc.CreateElement("fzjgNsrsbh");
-                // The branch id and name are copied as stored text, through the same InnerXml
-                // parsing as the header.
-                fzjgNsrsbh.InnerXml = dataRow["s1"].ToString();
+                // The branch id and name are copied as stored text.
+                fzjgNsrsbh.InnerText = dataRow["s1"].ToString();
                 fzjgxx.AppendChild(fzjgNsrsbh);
                 var fzjgMc = xmlDoc.CreateElement("fzjgMc");
-                fzjgMc.InnerXml = dataRow["s2"].ToString();
+                fzjgMc.InnerText = dataRow["s2"].ToString();
                 fzjgxx.AppendChild(fzjgMc);
                 var sxysSrze = xmlDoc.CreateElement("sxysSrze");
                 sxysSrze.InnerXml = dataRow["d1"].ToString();
