@@ -48,7 +48,7 @@ namespace Income
                 xmlEmPublicHead.AppendChild(xmlNsrsbh);
 
                 XmlElement xmlNsrmc = XmlFile.CreateElement("nsrmc");
-                xmlNsrmc.InnerXml = string.Format("{0}", SessionName.Nsrmc);
+                xmlNsrmc.InnerText = string.Format("{0}", SessionName.Nsrmc);
                 xmlEmPublicHead.AppendChild(xmlNsrmc);
 
                 XmlElement xmlTbrq = XmlFile.CreateElement("tbrq");
@@ -155,7 +155,7 @@ namespace Income
                 xmlEmFm.AppendChild(xmlFmSsnd);
 
                 XmlElement xmlFmNsrmc = XmlFile.CreateElement("nsrmc");
-                xmlFmNsrmc.InnerXml = SessionName.Nsrmc;
+                xmlFmNsrmc.InnerText = SessionName.Nsrmc;
                 xmlEmFm.AppendChild(xmlFmNsrmc);
 
                 XmlElement xmlFmNsrsbh = XmlFile.CreateElement("nsrsbh");
@@ -225,9 +225,9 @@ namespace Income
                         XmlElement xmlEmFb1Mxxx = XmlFile.CreateElement("fb1Mxxx");
 
                         XmlElement Glfmc = XmlFile.CreateElement("glfmc");
-                        // InnerXml parses the value as XML markup, so text containing '<' or '&'
-                        // is read as markup or throws XmlException.
-                        Glfmc.InnerXml = dr["glfmc"].ToString();
+                        // InnerText stores the value as plain text, so '<' or '&' is escaped when
+                        // the document is written.
+                        Glfmc.InnerText = dr["glfmc"].ToString();
                         xmlEmFb1Mxxx.AppendChild(Glfmc);
 
                         XmlElement Nsrsbh = XmlFile.CreateElement("nsrsbh");
@@ -246,11 +246,11 @@ namespace Income
                         xmlEmFb1Mxxx.AppendChild(GjdqDm);
 
                         XmlElement Dz = XmlFile.CreateElement("dz");
-                        Dz.InnerXml = dr["dz"].ToString();
+                        Dz.InnerText = dr["dz"].ToString();
                         xmlEmFb1Mxxx.AppendChild(Dz);
 
                         XmlElement Fddbr = XmlFile.CreateElement("fddbr");
-                        Fddbr.InnerXml = dr["fddbr"].ToString();
+                        Fddbr.InnerText = dr["fddbr"].ToString();
                         xmlEmFb1Mxxx.AppendChild(Fddbr);
 
                         // A bool column prints as "True" or "False", so the comparison is
@@ -611,7 +611,7 @@ namespace Income
                         xmlEmFb3jwjkzf.AppendChild(FB3JKZFJwglxx);
 
                         XmlElement FB3JKZFJwglfmc = XmlFile.CreateElement("jwglfmc");
-                        FB3JKZFJwglfmc.InnerXml = myRow["glfmc"].ToString();
+                        FB3JKZFJwglfmc.InnerText = myRow["glfmc"].ToString();
                         FB3JKZFJwglxx.AppendChild(FB3JKZFJwglfmc);
 
                         XmlElement GjdqDm = XmlFile.CreateElement("gjdqDm");
@@ -633,7 +633,7 @@ namespace Income
                         FB3JKZFJwglxx.AppendChild(Djff);
 
                         XmlElement Beizhu = XmlFile.CreateElement("beizhu");
-                        Beizhu.InnerXml = myRow["beizhu"].ToString();
+                        Beizhu.InnerText = myRow["beizhu"].ToString();
                         FB3JKZFJwglxx.AppendChild(Beizhu);
                     }
 
@@ -645,7 +645,7 @@ namespace Income
                         xmlEmFb3jwjkzf.AppendChild(FB3JKZFFJwglxx);
 
                         XmlElement FB3JKZFFJwglfmc = XmlFile.CreateElement("jwglfmc");
-                        FB3JKZFFJwglfmc.InnerXml = myRow["glfmc"].ToString();
+                        FB3JKZFFJwglfmc.InnerText = myRow["glfmc"].ToString();
                         FB3JKZFFJwglxx.AppendChild(FB3JKZFFJwglfmc);
 
                         XmlElement GjdqDm = XmlFile.CreateElement("gjdqDm");
@@ -667,7 +667,7 @@ namespace Income
                         FB3JKZFFJwglxx.AppendChild(Djff);
 
                         XmlElement Beizhu = XmlFile.CreateElement("beizhu");
-                        Beizhu.InnerXml = myRow["beizhu"].ToString();
+                        Beizhu.InnerText = myRow["beizhu"].ToString();
                         FB3JKZFFJwglxx.AppendChild(Beizhu);
                     }
 
@@ -683,7 +683,7 @@ namespace Income
                         xmlEmFb3cgzf.AppendChild(FB3JKZFJwglxx);
 
                         XmlElement FB3JKZFJwglfmc = XmlFile.CreateElement("jwglfmc");
-                        FB3JKZFJwglfmc.InnerXml = myRow["glfmc"].ToString();
+                        FB3JKZFJwglfmc.InnerText = myRow["glfmc"].ToString();
                         FB3JKZFJwglxx.AppendChild(FB3JKZFJwglfmc);
 
                         XmlElement GjdqDm = XmlFile.CreateElement("gjdqDm");
@@ -703,7 +703,7 @@ namespace Income
                         FB3JKZFJwglxx.AppendChild(Djff);
 
                         XmlElement Beizhu = XmlFile.CreateElement("beizhu");
-                        Beizhu.InnerXml = myRow["beizhu"].ToString();
+                        Beizhu.InnerText = myRow["beizhu"].ToString();
                         FB3JKZFJwglxx.AppendChild(Beizhu);
                     }
 
@@ -715,7 +715,7 @@ namespace Income
                         xmlEmFb3cgzf.AppendChild(FB3JKZFFJwglxx);
 
                         XmlElement FB3JKZFFJwglfmc = XmlFile.CreateElement("jwglfmc");
-                        FB3JKZFFJwglfmc.InnerXml = myRow["glfmc"].ToString();
+                        FB3JKZFFJwglfmc.InnerText = myRow["glfmc"].ToString();
                         FB3JKZFFJwglxx.AppendChild(FB3JKZFFJwglfmc);
 
                         XmlElement GjdqDm = XmlFile.CreateElement("gjdqDm");
@@ -735,7 +735,7 @@ namespace Income
                         FB3JKZFFJwglxx.AppendChild(Djff);
 
                         XmlElement Beizhu = XmlFile.CreateElement("beizhu");
-                        Beizhu.InnerXml = myRow["beizhu"].ToString();
+                        Beizhu.InnerText = myRow["beizhu"].ToString();
                         FB3JKZFFJwglxx.AppendChild(Beizhu);
                     }
                     #endregion
@@ -832,7 +832,7 @@ namespace Income
                         xmlEmFb4jwlwsrJydxjjy.AppendChild(FB3JKZFJwglxx);
 
                         XmlElement FB3JKZFJwglfmc = XmlFile.CreateElement("jwglfmc");
-                        FB3JKZFJwglfmc.InnerXml = myRow["glfmc"].ToString();
+                        FB3JKZFJwglfmc.InnerText = myRow["glfmc"].ToString();
                         FB3JKZFJwglxx.AppendChild(FB3JKZFJwglfmc);
 
                         XmlElement GjdqDm = XmlFile.CreateElement("gjdqDm");
@@ -852,7 +852,7 @@ namespace Income
                         FB3JKZFJwglxx.AppendChild(Djff);
 
                         XmlElement Beizhu = XmlFile.CreateElement("beizhu");
-                        Beizhu.InnerXml = myRow["beizhu"].ToString();
+                        Beizhu.InnerText = myRow["beizhu"].ToString();
                         FB3JKZFJwglxx.AppendChild(Beizhu);
                     }
 
@@ -864,7 +864,7 @@ namespace Income
                         xmlEmFb4jwlwsrJydxjjy.AppendChild(FB3JKZFFJwglxx);
 
                         XmlElement FB3JKZFFJwglfmc = XmlFile.CreateElement("jwglfmc");
-                        FB3JKZFFJwglfmc.InnerXml = myRow["glfmc"].ToString();
+                        FB3JKZFFJwglfmc.InnerText = myRow["glfmc"].ToString();
                         FB3JKZFFJwglxx.AppendChild(FB3JKZFFJwglfmc);
 
                         XmlElement GjdqDm = XmlFile.CreateElement("gjdqDm");
@@ -884,7 +884,7 @@ namespace Income
                         FB3JKZFFJwglxx.AppendChild(Djff);
 
                         XmlElement Beizhu = XmlFile.CreateElement("beizhu");
-                        Beizhu.InnerXml = myRow["beizhu"].ToString();
+                        Beizhu.InnerText = myRow["beizhu"].ToString();
                         FB3JKZFFJwglxx.AppendChild(Beizhu);
                     }
 
@@ -899,7 +899,7 @@ namespace Income
                         xmlEmFb4jwlwzcJydxjjy.AppendChild(FB3JKZFJwglxx);
 
                         XmlElement FB3JKZFJwglfmc = XmlFile.CreateElement("jwglfmc");
-                        FB3JKZFJwglfmc.InnerXml = myRow["glfmc"].ToString();
+                        FB3JKZFJwglfmc.InnerText = myRow["glfmc"].ToString();
                         FB3JKZFJwglxx.AppendChild(FB3JKZFJwglfmc);
 
                         XmlElement GjdqDm = XmlFile.CreateElement("gjdqDm");
@@ -919,7 +919,7 @@ namespace Income
                         FB3JKZFJwglxx.AppendChild(Djff);
 
                         XmlElement Beizhu = XmlFile.CreateElement("beizhu");
-                        Beizhu.InnerXml = myRow["beizhu"].ToString();
+                        Beizhu.InnerText = myRow["beizhu"].ToString();
                         FB3JKZFJwglxx.AppendChild(Beizhu);
                     }
 
@@ -931,7 +931,7 @@ namespace Income
                         xmlEmFb4jwlwzcJydxjjy.AppendChild(FB3JKZFFJwglxx);
 
                         XmlElement FB3JKZFFJwglfmc = XmlFile.CreateElement("jwglfmc");
-                        FB3JKZFFJwglfmc.InnerXml = myRow["glfmc"].ToString();
+                        FB3JKZFFJwglfmc.InnerText = myRow["glfmc"].ToString();
                         FB3JKZFFJwglxx.AppendChild(FB3JKZFFJwglfmc);
 
                         XmlElement GjdqDm = XmlFile.CreateElement("gjdqDm");
@@ -951,7 +951,7 @@ namespace Income
                         FB3JKZFFJwglxx.AppendChild(Djff);
 
                         XmlElement Beizhu = XmlFile.CreateElement("beizhu");
-                        Beizhu.InnerXml = myRow["beizhu"].ToString();
+                        Beizhu.InnerText = myRow["beizhu"].ToString();
                         FB3JKZFFJwglxx.AppendChild(Beizhu);
                     }
                     #endregion
@@ -991,7 +991,7 @@ namespace Income
                             // figures.
                             case 6: XmlElement qzqtxm = XmlFile.CreateElement("qzqtxm");
                                 XmlElement xmmc = XmlFile.CreateElement("xmmc");
-                                xmmc.InnerXml = myds.Tables[0].Rows[0]["QZ1"].ToString();
+                                xmmc.InnerText = myds.Tables[0].Rows[0]["QZ1"].ToString();
                                 qzqtxm.AppendChild(xmmc);
                                 keyname = "o";
                                 xmlEmFb5tdsyq.AppendChild(qzqtxm); break;
@@ -1061,7 +1061,7 @@ namespace Income
                             case 6:
                                 XmlElement qzqtxm = XmlFile.CreateElement("qzqtxm");
                                 XmlElement xmmc = XmlFile.CreateElement("xmmc");
-                                xmmc.InnerXml = myds.Tables[0].Rows[0]["QZ2"].ToString();
+                                xmmc.InnerText = myds.Tables[0].Rows[0]["QZ2"].ToString();
                                 qzqtxm.AppendChild(xmmc);
                                 keyname = "p";
                                 xmlEmFb5suoyq.AppendChild(qzqtxm); break;
@@ -1403,7 +1403,7 @@ namespace Income
                                 xmlfb7jwglf.AppendChild(dqrz);
 
                                 XmlElement glfmc = XmlFile.CreateElement("glfmc");
-                                glfmc.InnerXml = dr["glfmc"].ToString();
+                                glfmc.InnerText = dr["glfmc"].ToString();
                                 dqrz.AppendChild(glfmc);
 
                                 XmlElement gjdqDm = XmlFile.CreateElement("gjdqDm");
@@ -1553,7 +1553,7 @@ namespace Income
                                 xmlfb7jnlf.AppendChild(dqrz);
 
                                 XmlElement glfmc = XmlFile.CreateElement("glfmc");
-                                glfmc.InnerXml = dr["glfmc"].ToString();
+                                glfmc.InnerText = dr["glfmc"].ToString();
                                 dqrz.AppendChild(glfmc);
 
                                 XmlElement gjdqDm = XmlFile.CreateElement("gjdqDm");
