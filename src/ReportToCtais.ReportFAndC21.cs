@@ -210,12 +210,12 @@ namespace Income
             XmlElement publicHead = xmlDoc.CreateElement("publicHead");
             head.AppendChild(publicHead);
             XmlElement nsrsbh = xmlDoc.CreateElement("nsrsbh");
-            // InnerXml parses the value as markup, so a taxpayer name containing '&' or '<' throws
-            // here instead of being escaped as InnerText would.
-            nsrsbh.InnerXml = string.Format("{0}", SessionName.Nsrsbh);
+            // InnerText escapes the value, so a taxpayer name containing '&' or '<' is written
+            // as plain text.
+            nsrsbh.InnerText = string.Format("{0}", SessionName.Nsrsbh);
             publicHead.AppendChild(nsrsbh);
             XmlElement nsrmc = xmlDoc.CreateElement("nsrmc");
-            nsrmc.InnerXml = string.Format("{0}", SessionName.Nsrmc);
+            nsrmc.InnerText = string.Format("{0}", SessionName.Nsrmc);
             publicHead.AppendChild(nsrmc);
             XmlElement tbrq = xmlDoc.CreateElement("tbrq");
             tbrq.InnerXml = DateTime.Now.ToString("yyyyMMdd");
