@@ -899,10 +899,10 @@ namespace Income
             XmlElement element = doc.CreateElement(name);
             if (innerXml != null)
             {
-                // The value is parsed as markup, not stored as text. A value containing '<' or '&'
-                // is read as XML and can throw or produce child elements. A null value leaves the
-                // element with no content.
-                element.InnerXml = innerXml;
+                // The value is stored as text, not parsed as markup. Characters such as '<' or '&'
+                // are escaped when the document is written. A null value leaves the element with no
+                // content.
+                element.InnerText = innerXml;
             }
             parent.AppendChild(element);
             return element;
