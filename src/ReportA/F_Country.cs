@@ -37,8 +37,9 @@ namespace Income.ReportA
 
 		private void treeView1_DoubleClick(object sender, System.EventArgs e)
 		{
-			// Nodes with children act as group headers and cannot be picked.
-			if (treeView1.SelectedNode.Nodes.Count>0)
+			// Nodes with children act as group headers and cannot be picked, and a double-click
+			// with no node selected picks nothing.
+			if (treeView1.SelectedNode == null || treeView1.SelectedNode.Nodes.Count>0)
 			{
 				return;
 			}
