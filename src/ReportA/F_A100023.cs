@@ -58,8 +58,8 @@ namespace Income.ReportA
             {
                 ShowWatiMsg dd = new ShowWatiMsg();
                 dd.ShowMsg(this);
-                // Nothing is saved when the load gave no table. The wait message is still left
-                // open in that case.
+                // Nothing is saved when the load gave no table. The wait message is then closed
+                // and the failure shown.
                 if (dt != null)
                 {
                     try
@@ -83,6 +83,11 @@ namespace Income.ReportA
                         dd.CloseMsg();
                         MessageBox.Show(ex.Message);
                     }
+                }
+                else
+                {
+                    dd.CloseMsg();
+                    MessageBox.Show("保存失败！");
                 }
             }
         }

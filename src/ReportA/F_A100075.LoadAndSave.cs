@@ -98,6 +98,11 @@ namespace Income.ReportA
                         // it stays set, so closing still prompts.
                         bChange = false;
                     }
+                    else
+                    {
+                        s.CloseMsg();
+                        MessageBox.Show("保存失败！");
+                    }
                 }
                 catch (Exception ex)
                 {

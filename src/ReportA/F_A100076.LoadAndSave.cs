@@ -57,7 +57,7 @@ namespace Income.ReportA
                 sMsg.ShowMsg(this);
                 try
                 {
-                    // If loading produced no table, Save does nothing and shows no message.
+                    // If loading produced no table, Save writes nothing and reports the failure.
                     if (dt != null)
                     {
                         // A failed write returns null: dt is kept and the failure is reported.
@@ -70,6 +70,11 @@ namespace Income.ReportA
                         // The flag is cleared only after a successful save, so a failed save still
                         // prompts on close.
                         bChange = false;
+                    }
+                    else
+                    {
+                        sMsg.CloseMsg();
+                        MessageBox.Show("保存失败！");
                     }
                 }
                 catch (Exception ex)

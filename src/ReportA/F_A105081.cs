@@ -80,6 +80,11 @@ namespace Income.ReportA
                         // still prompts on close.
                         bChange = false;
                     }
+                    else
+                    {
+                        show.CloseMsg();
+                        MessageBox.Show("保存失败！");
+                    }
                 }
                 catch (Exception ex)
                 {

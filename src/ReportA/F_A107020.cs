@@ -601,6 +601,11 @@ namespace Income.ReportA
                         // finished without an exception.
                         bChange = false;
                     }
+                    else
+                    {
+                        sw.CloseMsg();
+                        MessageBox.Show("保存失败！");
+                    }
                 }
                 catch (Exception ex)
                 {
