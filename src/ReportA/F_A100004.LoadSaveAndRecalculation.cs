@@ -77,8 +77,16 @@ namespace Income.ReportA
         {
             // The limit rounds 60% of A15 up to whole cents before comparing. For example, A15 =
             // 1000.01 gives 600.006, which becomes 600.01, so B15 may be at most 600.01. A B15
-            // equal to the rounded limit passes.
-            if (Math.Ceiling(double.Parse(x_edtA15.Text)*0.6*100)/100 < double.Parse(x_edtB15.Text))
+            // equal to the rounded limit passes. Either box failing to parse stops the save with a
+            // message.
+            double dA15, dB15;
+            if (!double.TryParse(x_edtA15.Text, out dA15) || !double.TryParse(x_edtB15.Text, out dB15))
+            {
+                x_edtA15.Focus();
+                MessageBox.Show("请输入有效的数字");
+                return false;
+            }
+            if (Math.Ceiling(dA15*0.6*100)/100 < dB15)
             {
                 x_edtA15.Focus();
                 MessageBox.Show("税收金额必须小于等于账载金额的60%");

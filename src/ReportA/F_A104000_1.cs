@@ -496,6 +496,8 @@ namespace Income.ReportA
 		/// </summary>
 		public bool CheckData()
 		{
+			try
+			{
 			for(int i=1;i<26;i++)
 			{
 				string strZLControl="x_edtB"+i.ToString();
@@ -553,6 +555,12 @@ namespace Income.ReportA
 						}
 					}
 				}
+			}
+			}
+			catch (FormatException)
+			{
+				MessageBox.Show("数据格式不正确！", "提示信息");
+				return false;
 			}
 			return true;
 		}

@@ -250,6 +250,8 @@ namespace Income.ReportA
         /// </summary>
         private bool CheckData()
         {
+            try
+            {
             //控件为空 有焦点
             if (!(x_clbS4.CheckedItems.Count > 0))
             {
@@ -289,6 +291,12 @@ namespace Income.ReportA
                 MessageBox.Show("第11行必须小于等于第12行");
                 return false;
             }     
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("数据格式不正确！", "提示信息");
+                return false;
+            }
             return true;
         }
         private void x_edtD1_KeyPress(object sender, KeyPressEventArgs e)

@@ -420,6 +420,8 @@ namespace Income.ReportA
         /// </summary>
         private bool CheckData()
         {
+            try
+            {
             if (double.Parse(x_edtA11.Text) > double.Parse(x_edtA4.Text) - double.Parse(x_edtA10.Text))
             {
                 MessageBox.Show("第1行第11列应该小于等于第1行4列-第1行10列");
@@ -456,6 +458,12 @@ namespace Income.ReportA
                 return false;
             }
            
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("数据格式不正确！", "提示信息");
+                return false;
+            }
             return true;
         }
 

@@ -70,6 +70,8 @@ namespace Income.ReportA
         /// </summary>
         private bool CheckData()
         {
+            try
+            {
             //7其中不能全部为0，其中对应项小等于6其他对应项
             if (!string.IsNullOrEmpty(this.x_edtQZ1.Text.Trim()))
             {
@@ -122,6 +124,12 @@ namespace Income.ReportA
                     MessageBox.Show("14其中对应项不能大于13其他对应项！");
                     return false;
                 }
+            }
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("数据格式不正确！", "提示信息");
+                return false;
             }
             return true;
         }
