@@ -160,89 +160,6 @@ namespace Income.ReportA
                 x_edtC21.Text = x_edtA21.Text;
                 x_edtC27.Text = x_edtA27.Text;
 
-                //第1行=第2+3+4+5+6+7+8+10+11行
-                x_edtC1.Text = (double.Parse(x_edtC2.Text)
-                    + double.Parse(x_edtC3.Text)
-                    + double.Parse(x_edtC4.Text)
-                    + double.Parse(x_edtC6.Text)
-                    + double.Parse(x_edtC7.Text)
-                    + double.Parse(x_edtC8.Text)
-                    + double.Parse(x_edtC10.Text)
-                    + double.Parse(x_edtC11.Text)).ToString("#,##0.00");
-
-                // D1 adds only the rows listed here, so other D cells in this section never feed
-                // the total.
-                x_edtD1.Text = (double.Parse(x_edtD3.Text)
-                    + double.Parse(x_edtD4.Text)
-                    + double.Parse(x_edtD5.Text)
-                    + double.Parse(x_edtD7.Text)
-                    + double.Parse(x_edtD8.Text)
-                    + double.Parse(x_edtD10.Text)
-                    + double.Parse(x_edtD11.Text)).ToString("#,##0.00");
-                //第12行=第13至29行
-                x_edtC12.Text = (double.Parse(x_edtC14.Text)
-                    + double.Parse(x_edtC15.Text)
-                    + double.Parse(x_edtC16.Text)
-                    + double.Parse(x_edtC17.Text)
-                    + double.Parse(x_edtC18.Text)
-                    + double.Parse(x_edtC19.Text)
-                    + double.Parse(x_edtC20.Text)
-                    + double.Parse(x_edtC21.Text)
-                    + double.Parse(x_edtC22.Text)
-                    + double.Parse(x_edtC23.Text)
-                    + double.Parse(x_edtC24.Text)                    
-                    + double.Parse(x_edtC26.Text)
-                    + double.Parse(x_edtC27.Text)
-                    + double.Parse(x_edtC28.Text)
-                    + double.Parse(x_edtC29.Text)).ToString("#,##0.00");
-
-                // D12 draws only from rows whose D cell is filled by this handler or entered
-                // directly.
-                x_edtD12.Text = (double.Parse(x_edtD13.Text)
-                    + double.Parse(x_edtD14.Text)
-                    + double.Parse(x_edtD16.Text)
-                    + double.Parse(x_edtD18.Text)
-                    + double.Parse(x_edtD22.Text)
-                    + double.Parse(x_edtD26.Text)
-                    + double.Parse(x_edtD29.Text)).ToString("#,##0.00");
-
-                //第30行=第31+32+33+34行
-                x_edtC30.Text = (double.Parse(x_edtC31.Text)
-                    + double.Parse(x_edtC32.Text)
-                    + double.Parse(x_edtC33.Text)
-                    + double.Parse(x_edtC34.Text)).ToString("#,##0.00");
-
-                x_edtD30.Text = (double.Parse(x_edtD31.Text)
-                    + double.Parse(x_edtD32.Text)
-                    + double.Parse(x_edtD33.Text)
-                    + double.Parse(x_edtD34.Text)).ToString("#,##0.00");
-                //第35行=第36+37+38+39+40行
-                x_edtC35.Text = (double.Parse(x_edtC36.Text)
-                    + double.Parse(x_edtC37.Text)
-                    + double.Parse(x_edtC38.Text)
-                    + double.Parse(x_edtC39.Text)
-                    + double.Parse(x_edtC40.Text)).ToString("#,##0.00");
-
-                x_edtD35.Text = (double.Parse(x_edtD36.Text)
-                    + double.Parse(x_edtD37.Text)
-                    + double.Parse(x_edtD38.Text)
-                    + double.Parse(x_edtD39.Text)
-                    + double.Parse(x_edtD40.Text)).ToString("#,##0.00");
-                //第43行=第1+12+30+35+41+42行
-                x_edtC43.Text = (double.Parse(x_edtC1.Text)
-                    + double.Parse(x_edtC12.Text)
-                    + double.Parse(x_edtC30.Text)
-                    + double.Parse(x_edtC35.Text)
-                    + double.Parse(x_edtC41.Text)
-                    + double.Parse(x_edtC42.Text)).ToString("#,##0.00");
-
-                x_edtD43.Text = (double.Parse(x_edtD1.Text)
-                    + double.Parse(x_edtD12.Text)
-                    + double.Parse(x_edtD30.Text)
-                    + double.Parse(x_edtD35.Text)
-                    + double.Parse(x_edtD41.Text)
-                    + double.Parse(x_edtD42.Text)).ToString("#,##0.00");
-
                 //第7行
                 if (double.Parse(x_edtA7.Text) < 0)
                 {
@@ -344,6 +261,89 @@ namespace Income.ReportA
                     x_edtD34.Text = Math.Abs(double.Parse(x_edtA34.Text) - double.Parse(x_edtB34.Text)).ToString("#,##0.00");
                     x_edtC34.Text = "0.00";
                 }
+
+                //第1行=第2+3+4+5+6+7+8+10+11行
+                x_edtC1.Text = (double.Parse(x_edtC2.Text)
+                    + double.Parse(x_edtC3.Text)
+                    + double.Parse(x_edtC4.Text)
+                    + double.Parse(x_edtC6.Text)
+                    + double.Parse(x_edtC7.Text)
+                    + double.Parse(x_edtC8.Text)
+                    + double.Parse(x_edtC10.Text)
+                    + double.Parse(x_edtC11.Text)).ToString("#,##0.00");
+
+                // D1 adds only the rows listed here, so other D cells in this section never feed
+                // the total.
+                x_edtD1.Text = (double.Parse(x_edtD3.Text)
+                    + double.Parse(x_edtD4.Text)
+                    + double.Parse(x_edtD5.Text)
+                    + double.Parse(x_edtD7.Text)
+                    + double.Parse(x_edtD8.Text)
+                    + double.Parse(x_edtD10.Text)
+                    + double.Parse(x_edtD11.Text)).ToString("#,##0.00");
+                //第12行=第13至29行
+                x_edtC12.Text = (double.Parse(x_edtC14.Text)
+                    + double.Parse(x_edtC15.Text)
+                    + double.Parse(x_edtC16.Text)
+                    + double.Parse(x_edtC17.Text)
+                    + double.Parse(x_edtC18.Text)
+                    + double.Parse(x_edtC19.Text)
+                    + double.Parse(x_edtC20.Text)
+                    + double.Parse(x_edtC21.Text)
+                    + double.Parse(x_edtC22.Text)
+                    + double.Parse(x_edtC23.Text)
+                    + double.Parse(x_edtC24.Text)                    
+                    + double.Parse(x_edtC26.Text)
+                    + double.Parse(x_edtC27.Text)
+                    + double.Parse(x_edtC28.Text)
+                    + double.Parse(x_edtC29.Text)).ToString("#,##0.00");
+
+                // D12 draws only from rows whose D cell is filled by this handler or entered
+                // directly.
+                x_edtD12.Text = (double.Parse(x_edtD13.Text)
+                    + double.Parse(x_edtD14.Text)
+                    + double.Parse(x_edtD16.Text)
+                    + double.Parse(x_edtD18.Text)
+                    + double.Parse(x_edtD22.Text)
+                    + double.Parse(x_edtD26.Text)
+                    + double.Parse(x_edtD29.Text)).ToString("#,##0.00");
+
+                //第30行=第31+32+33+34行
+                x_edtC30.Text = (double.Parse(x_edtC31.Text)
+                    + double.Parse(x_edtC32.Text)
+                    + double.Parse(x_edtC33.Text)
+                    + double.Parse(x_edtC34.Text)).ToString("#,##0.00");
+
+                x_edtD30.Text = (double.Parse(x_edtD31.Text)
+                    + double.Parse(x_edtD32.Text)
+                    + double.Parse(x_edtD33.Text)
+                    + double.Parse(x_edtD34.Text)).ToString("#,##0.00");
+                //第35行=第36+37+38+39+40行
+                x_edtC35.Text = (double.Parse(x_edtC36.Text)
+                    + double.Parse(x_edtC37.Text)
+                    + double.Parse(x_edtC38.Text)
+                    + double.Parse(x_edtC39.Text)
+                    + double.Parse(x_edtC40.Text)).ToString("#,##0.00");
+
+                x_edtD35.Text = (double.Parse(x_edtD36.Text)
+                    + double.Parse(x_edtD37.Text)
+                    + double.Parse(x_edtD38.Text)
+                    + double.Parse(x_edtD39.Text)
+                    + double.Parse(x_edtD40.Text)).ToString("#,##0.00");
+                //第43行=第1+12+30+35+41+42行
+                x_edtC43.Text = (double.Parse(x_edtC1.Text)
+                    + double.Parse(x_edtC12.Text)
+                    + double.Parse(x_edtC30.Text)
+                    + double.Parse(x_edtC35.Text)
+                    + double.Parse(x_edtC41.Text)
+                    + double.Parse(x_edtC42.Text)).ToString("#,##0.00");
+
+                x_edtD43.Text = (double.Parse(x_edtD1.Text)
+                    + double.Parse(x_edtD12.Text)
+                    + double.Parse(x_edtD30.Text)
+                    + double.Parse(x_edtD35.Text)
+                    + double.Parse(x_edtD41.Text)
+                    + double.Parse(x_edtD42.Text)).ToString("#,##0.00");
             }
             catch
             {
