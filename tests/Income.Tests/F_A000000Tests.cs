@@ -188,6 +188,9 @@ namespace Income.Tests
             Assert.Equal("1", NeedFill(nsrsbh, "A100073"));
 
             DataBaseCmd.ExecSQL("insert into NSPG_A_A000000B(NSRSBH,NIANDU,D102) values('" + nsrsbh + "','" + Year + "',123)");
+            // another taxpayer's A105000 with row 8 below row 9 is none of this audit's business
+            DataBaseCmd.ExecSQL("delete from NSPG_A_A105000 where NSRSBH='F48OTHER01'");
+            DataBaseCmd.ExecSQL("insert into NSPG_A_A105000(NSRSBH,NIANDU,PID,D8,D9) values('F48OTHER01','" + Year + "',1,0,5)");
 
             var f = new F_Z100000();
             f.Show();
@@ -197,6 +200,7 @@ namespace Income.Tests
             Assert.Equal("123.00", DataBaseCmd.GetFieldValue("select * from NSPG_A_A000000C where NSRSBH='" + nsrsbh + "' and FIELD='D102'", "OLDVALUES"));
             f.Close();
             Assert.Contains("权益表为必填", err);
+            Assert.DoesNotContain("A105000表中第8行数据有小于第9行数据", err);
             Assert.Contains("权益表为必填", DataBaseCmd.GetFieldValue("select * from SYS_PERIOD where NSRSBH='" + nsrsbh + "'", "S1"));
             Assert.Equal("False", DataBaseCmd.GetFieldValue("select * from SYS_PERIOD where NSRSBH='" + nsrsbh + "'", "AUDITFLAG"));
         }
@@ -282,6 +286,17 @@ namespace Income.Tests
             Assert.Equal(1, gv.Rows.Count);
             Assert.Equal(30m, Convert.ToDecimal(gv.Rows[0].Cells[0].Value));
             Assert.Equal("2015-01-01", DataBaseCmd.GetFieldValue("select * from NSPG_B_B000091 where NSRSBH='" + nsrsbh + "'", "SBQQ"));
+
+            // after sorting by a column, the row deleted is the one selected
+            TestSupport.Find<Button>(f, "btnAddRow").PerformClick();
+            gv.Rows[1].Cells[0].Value = 50m;
+            gv.Sort(gv.Columns[0], System.ComponentModel.ListSortDirection.Descending);
+            gv.ClearSelection();
+            gv.Rows[0].Selected = true;
+            Assert.Equal(50m, Convert.ToDecimal(gv.SelectedRows[0].Cells[0].Value));
+            TestSupport.Find<Button>(f, "btnDelRow").PerformClick();
+            Assert.Equal(1, gv.Rows.Count);
+            Assert.Equal(30m, Convert.ToDecimal(gv.Rows[0].Cells[0].Value));
             f.Close();
         }
     }

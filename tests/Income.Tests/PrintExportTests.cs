@@ -132,8 +132,11 @@ namespace Income.Tests
             string dir = Export("A");
             string a = File.ReadAllText(Path.Combine(dir, "taxML_QYSDS2014ND_20150101_20151231_PE910004_V10.xml"));
             Assert.Contains("<d1>5000.00</d1>", a);
+            SessionName.Nsrmc = "Alpha & Beta <HK> Ltd";
             dir = Export("B");
-            Assert.Contains("<nsrsbh>PE910004</nsrsbh>", File.ReadAllText(Path.Combine(dir, "taxML_QYSDSGLQYND_20150101_20151231_PE910004_V10.xml")));
+            string b = File.ReadAllText(Path.Combine(dir, "taxML_QYSDSGLQYND_20150101_20151231_PE910004_V10.xml"));
+            Assert.Contains("<nsrsbh>PE910004</nsrsbh>", b);
+            Assert.Contains("<nsrmc>Alpha &amp; Beta &lt;HK&gt; Ltd</nsrmc>", b);
         }
 
         [Fact]
