@@ -98,56 +98,56 @@ namespace Income.ReportA
             // blank cell makes double.Parse throw here, which is reported as a failed check.
             try
             {
-            if (double.Parse(x_edtR18D3.Text) < (double.Parse(x_edtR19D3.Text) + double.Parse(x_edtR20D3.Text) +
-                double.Parse(x_edtR21D3.Text) + double.Parse(x_edtR23D3.Text) + double.Parse(x_edtR24D3.Text)))
-            {
-                MessageBox.Show("第45行数据不能小于第46、47、48、50、51行数据之和！", "提示信息");
-                x_edtR18D3.Focus();
-                return false;
-            }
-            else if (double.Parse(x_edtR18D4.Text) < (double.Parse(x_edtR19D4.Text) + double.Parse(x_edtR20D4.Text) +
-                double.Parse(x_edtR21D4.Text) + double.Parse(x_edtR23D4.Text) + double.Parse(x_edtR24D4.Text)))
-            {
-                MessageBox.Show("第45行数据不能小于第46、47、48、50、51行数据之和！", "提示信息");
-                x_edtR18D4.Focus();
-                return false;
-            }
-            else if (double.Parse(x_edtR27D1.Text) != double.Parse(x_edtR34D3.Text))
-            {
-                MessageBox.Show("资产总计必须等于负债和所有者权益总计！", "提示信息");
-                x_edtR27D1.Focus();
-                return false;
-            }
-            else if (double.Parse(x_edtR27D2.Text) != double.Parse(x_edtR34D4.Text))
-            {
-                MessageBox.Show("资产总计必须等于负债和所有者权益总计！", "提示信息");
-                x_edtR27D2.Focus();
-                return false;
-            }
-            else if (double.Parse(x_edtR27D1.Text) < 0)
-            {
-                MessageBox.Show("资产总计必须大于或等于0！", "提示信息");
-                x_edtR27D1.Focus();
-                return false;
-            }
-            else if (double.Parse(x_edtR27D2.Text) < 0)
-            {
-                MessageBox.Show("资产总计必须大于或等于0！", "提示信息");
-                x_edtR27D2.Focus();
-                return false;
-            }
-            else if (double.Parse(x_edtR34D3.Text) < 0)
-            {
-                MessageBox.Show("负债和所有者权益总计必须大于或等于0！", "提示信息");
-                x_edtR34D3.Focus();
-                return false;
-            }
-            else if (double.Parse(x_edtR34D4.Text) < 0)
-            {
-                MessageBox.Show("负债和所有者权益总计必须大于或等于0！", "提示信息");
-                x_edtR34D4.Focus();
-                return false;
-            }
+                if (double.Parse(x_edtR18D3.Text) < (double.Parse(x_edtR19D3.Text) + double.Parse(x_edtR20D3.Text) +
+                    double.Parse(x_edtR21D3.Text) + double.Parse(x_edtR23D3.Text) + double.Parse(x_edtR24D3.Text)))
+                {
+                    MessageBox.Show("第45行数据不能小于第46、47、48、50、51行数据之和！", "提示信息");
+                    x_edtR18D3.Focus();
+                    return false;
+                }
+                else if (double.Parse(x_edtR18D4.Text) < (double.Parse(x_edtR19D4.Text) + double.Parse(x_edtR20D4.Text) +
+                    double.Parse(x_edtR21D4.Text) + double.Parse(x_edtR23D4.Text) + double.Parse(x_edtR24D4.Text)))
+                {
+                    MessageBox.Show("第45行数据不能小于第46、47、48、50、51行数据之和！", "提示信息");
+                    x_edtR18D4.Focus();
+                    return false;
+                }
+                else if (double.Parse(x_edtR27D1.Text) != double.Parse(x_edtR34D3.Text))
+                {
+                    MessageBox.Show("资产总计必须等于负债和所有者权益总计！", "提示信息");
+                    x_edtR27D1.Focus();
+                    return false;
+                }
+                else if (double.Parse(x_edtR27D2.Text) != double.Parse(x_edtR34D4.Text))
+                {
+                    MessageBox.Show("资产总计必须等于负债和所有者权益总计！", "提示信息");
+                    x_edtR27D2.Focus();
+                    return false;
+                }
+                else if (double.Parse(x_edtR27D1.Text) < 0)
+                {
+                    MessageBox.Show("资产总计必须大于或等于0！", "提示信息");
+                    x_edtR27D1.Focus();
+                    return false;
+                }
+                else if (double.Parse(x_edtR27D2.Text) < 0)
+                {
+                    MessageBox.Show("资产总计必须大于或等于0！", "提示信息");
+                    x_edtR27D2.Focus();
+                    return false;
+                }
+                else if (double.Parse(x_edtR34D3.Text) < 0)
+                {
+                    MessageBox.Show("负债和所有者权益总计必须大于或等于0！", "提示信息");
+                    x_edtR34D3.Focus();
+                    return false;
+                }
+                else if (double.Parse(x_edtR34D4.Text) < 0)
+                {
+                    MessageBox.Show("负债和所有者权益总计必须大于或等于0！", "提示信息");
+                    x_edtR34D4.Focus();
+                    return false;
+                }
             }
             catch (FormatException)
             {

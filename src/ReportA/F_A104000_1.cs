@@ -498,64 +498,64 @@ namespace Income.ReportA
 		{
 			try
 			{
-			for(int i=1;i<26;i++)
-			{
-				string strZLControl="x_edtB"+i.ToString();
-				string strSFControl="x_edtA"+i.ToString();
-				// The B and A boxes are looked up by name among PanelCenter's direct children. A
-				// row with either box missing, or placed in another container, is skipped without
-				// a check.
-				foreach(Control c in PanelCenter.Controls)
+				for(int i=1;i<26;i++)
 				{
-					if(c.Name==strZLControl)
+					string strZLControl="x_edtB"+i.ToString();
+					string strSFControl="x_edtA"+i.ToString();
+					// The B and A boxes are looked up by name among PanelCenter's direct children. A
+					// row with either box missing, or placed in another container, is skipped without
+					// a check.
+					foreach(Control c in PanelCenter.Controls)
 					{
-						foreach(Control c1 in PanelCenter.Controls)
+						if(c.Name==strZLControl)
 						{
-							if(c1.Name==strSFControl)
+							foreach(Control c1 in PanelCenter.Controls)
 							{
-                                // The check only runs when the base amount is zero or more. With
-                                // A3 = 100 and B3 = 150, row 3 fails. With A3 = -5, row 3 passes
-                                // whatever B3 holds.
-                                if (double.Parse(c1.Text.ToString()) >= 0)
-                                {
-                                    if (double.Parse(c1.Text.ToString()) < double.Parse(c.Text.ToString()))
-                                    {
-                                        // Focus moves to the offending B box before the message,
-                                        // so the user lands on the value to correct.
-                                        c.Focus();
-                                        MessageBox.Show(string.Format("第{0}行第2列的数据不能大于第{0}行第1列的数据", i.ToString()));
-                                        return false;
-                                    }
-                                }
+								if(c1.Name==strSFControl)
+								{
+	                                // The check only runs when the base amount is zero or more. With
+	                                // A3 = 100 and B3 = 150, row 3 fails. With A3 = -5, row 3 passes
+	                                // whatever B3 holds.
+	                                if (double.Parse(c1.Text.ToString()) >= 0)
+	                                {
+	                                    if (double.Parse(c1.Text.ToString()) < double.Parse(c.Text.ToString()))
+	                                    {
+	                                        // Focus moves to the offending B box before the message,
+	                                        // so the user lands on the value to correct.
+	                                        c.Focus();
+	                                        MessageBox.Show(string.Format("第{0}行第2列的数据不能大于第{0}行第1列的数据", i.ToString()));
+	                                        return false;
+	                                    }
+	                                }
+								}
 							}
 						}
 					}
-				}
-				// Same rule for the second pair: D must not exceed C on the same row.
-				string strZLControl1="x_edtD"+i.ToString();
-				string strSFControl1="x_edtC"+i.ToString();
-				foreach(Control c in PanelCenter.Controls)
-				{
-					if(c.Name==strZLControl1)
+					// Same rule for the second pair: D must not exceed C on the same row.
+					string strZLControl1="x_edtD"+i.ToString();
+					string strSFControl1="x_edtC"+i.ToString();
+					foreach(Control c in PanelCenter.Controls)
 					{
-						foreach(Control c1 in PanelCenter.Controls)
+						if(c.Name==strZLControl1)
 						{
-							if(c1.Name==strSFControl1)
+							foreach(Control c1 in PanelCenter.Controls)
 							{
-								if(double.Parse(c1.Text.ToString())>=0)
+								if(c1.Name==strSFControl1)
 								{
-									if(double.Parse(c1.Text.ToString())< double.Parse(c.Text.ToString()))
+									if(double.Parse(c1.Text.ToString())>=0)
 									{
-										c.Focus();
-										MessageBox.Show(string.Format("第{0}行第4列的数据不能大于第{0}行第3列的数据", i.ToString()));
-                                        return false;
+										if(double.Parse(c1.Text.ToString())< double.Parse(c.Text.ToString()))
+										{
+											c.Focus();
+											MessageBox.Show(string.Format("第{0}行第4列的数据不能大于第{0}行第3列的数据", i.ToString()));
+	                                        return false;
+										}
 									}
 								}
 							}
 						}
 					}
 				}
-			}
 			}
 			catch (FormatException)
 			{

@@ -252,45 +252,45 @@ namespace Income.ReportA
         {
             try
             {
-            //控件为空 有焦点
-            if (!(x_clbS4.CheckedItems.Count > 0))
-            {
-                MessageBox.Show("请选择是否发生重大安全、质量事故");
-                x_clbS4.Focus();
-                return false;
-            }
-            if (!(x_clbS5.CheckedItems.Count > 0))
-            {
-                MessageBox.Show("请选择是否有环境等违法、违规行为，受到有关部门处罚的\t");
-                x_clbS5.Focus();
-                return false;
-            }
-            if (!(x_clbS6.CheckedItems.Count > 0))
-            {
-                MessageBox.Show("请选择是否发生偷骗税行为");
-                x_clbS6.Focus();
-                return false;
-            }
-            // Focus goes to x_clbS6, not to the empty x_edtS3 box.
-            if (x_edtS3.Text == "")
-            {
-                MessageBox.Show("请填写产品（服务）属于《国家重点支持的高新技术领域》规定的范围（填写具体范围名称）\t");
-                x_clbS6.Focus();
-                return false;
-            }
-            //二者大小关系
-            if (double.Parse(x_edtD1.Text)
-                > double.Parse(x_edtD4.Text))
-            {
-                MessageBox.Show("第5行必须小于等于第8行");
-                return false;
-            }
-            if (double.Parse(x_edtD7.Text)
-                > double.Parse(x_edtD8.Text))
-            {
-                MessageBox.Show("第11行必须小于等于第12行");
-                return false;
-            }     
+                //控件为空 有焦点
+                if (!(x_clbS4.CheckedItems.Count > 0))
+                {
+                    MessageBox.Show("请选择是否发生重大安全、质量事故");
+                    x_clbS4.Focus();
+                    return false;
+                }
+                if (!(x_clbS5.CheckedItems.Count > 0))
+                {
+                    MessageBox.Show("请选择是否有环境等违法、违规行为，受到有关部门处罚的\t");
+                    x_clbS5.Focus();
+                    return false;
+                }
+                if (!(x_clbS6.CheckedItems.Count > 0))
+                {
+                    MessageBox.Show("请选择是否发生偷骗税行为");
+                    x_clbS6.Focus();
+                    return false;
+                }
+                // Focus goes to x_clbS6, not to the empty x_edtS3 box.
+                if (x_edtS3.Text == "")
+                {
+                    MessageBox.Show("请填写产品（服务）属于《国家重点支持的高新技术领域》规定的范围（填写具体范围名称）\t");
+                    x_clbS6.Focus();
+                    return false;
+                }
+                //二者大小关系
+                if (double.Parse(x_edtD1.Text)
+                    > double.Parse(x_edtD4.Text))
+                {
+                    MessageBox.Show("第5行必须小于等于第8行");
+                    return false;
+                }
+                if (double.Parse(x_edtD7.Text)
+                    > double.Parse(x_edtD8.Text))
+                {
+                    MessageBox.Show("第11行必须小于等于第12行");
+                    return false;
+                }     
             }
             catch (FormatException)
             {

@@ -422,41 +422,41 @@ namespace Income.ReportA
         {
             try
             {
-            if (double.Parse(x_edtA11.Text) > double.Parse(x_edtA4.Text) - double.Parse(x_edtA10.Text))
-            {
-                MessageBox.Show("第1行第11列应该小于等于第1行4列-第1行10列");
-                return false;
-            }
-            if (double.Parse(x_edtB11.Text) > double.Parse(x_edtB4.Text) - double.Parse(x_edtB10.Text))
-            {
-                MessageBox.Show("第2行第11列应该小于等于第2行4列-第2行10列");
-                return false;
-            }
-            if (double.Parse(x_edtC11.Text) > double.Parse(x_edtC4.Text) - double.Parse(x_edtC10.Text))
-            {
-                MessageBox.Show("第3行第11列应该小于等于第3行4列-第3行10列");
-                return false;
-            }
-            if (double.Parse(x_edtD11.Text) > double.Parse(x_edtD4.Text) - double.Parse(x_edtD10.Text))
-            {
-                MessageBox.Show("第4行第11列应该小于等于第4行4列-第4行10列");
-                return false;
-            }
-            if (double.Parse(x_edtE11.Text) > double.Parse((double.Parse(x_edtE4.Text) - double.Parse(x_edtE10.Text)).ToString("#.##0.00")))
-            {
-                MessageBox.Show("第5行第11列应该小于等于第5行4列-第5行10列");
-                return false;
-            }
-            if (double.Parse(x_edtF11.Text) > double.Parse(x_edtF4.Text))
-            {
-                MessageBox.Show("第6行第11列应该小于等于第6行4列");
-                return false;
-            }
-            if (Math.Round(double.Parse(x_edtF3.Text), 2) != Math.Round(double.Parse(x_edtG3.Text) + double.Parse(x_edtG4.Text) + double.Parse(x_edtG5.Text), 2))
-            {
-                MessageBox.Show("第6行3列应该等于第9行+10行+11行");
-                return false;
-            }
+                if (double.Parse(x_edtA11.Text) > double.Parse(x_edtA4.Text) - double.Parse(x_edtA10.Text))
+                {
+                    MessageBox.Show("第1行第11列应该小于等于第1行4列-第1行10列");
+                    return false;
+                }
+                if (double.Parse(x_edtB11.Text) > double.Parse(x_edtB4.Text) - double.Parse(x_edtB10.Text))
+                {
+                    MessageBox.Show("第2行第11列应该小于等于第2行4列-第2行10列");
+                    return false;
+                }
+                if (double.Parse(x_edtC11.Text) > double.Parse(x_edtC4.Text) - double.Parse(x_edtC10.Text))
+                {
+                    MessageBox.Show("第3行第11列应该小于等于第3行4列-第3行10列");
+                    return false;
+                }
+                if (double.Parse(x_edtD11.Text) > double.Parse(x_edtD4.Text) - double.Parse(x_edtD10.Text))
+                {
+                    MessageBox.Show("第4行第11列应该小于等于第4行4列-第4行10列");
+                    return false;
+                }
+                if (double.Parse(x_edtE11.Text) > double.Parse((double.Parse(x_edtE4.Text) - double.Parse(x_edtE10.Text)).ToString("#.##0.00")))
+                {
+                    MessageBox.Show("第5行第11列应该小于等于第5行4列-第5行10列");
+                    return false;
+                }
+                if (double.Parse(x_edtF11.Text) > double.Parse(x_edtF4.Text))
+                {
+                    MessageBox.Show("第6行第11列应该小于等于第6行4列");
+                    return false;
+                }
+                if (Math.Round(double.Parse(x_edtF3.Text), 2) != Math.Round(double.Parse(x_edtG3.Text) + double.Parse(x_edtG4.Text) + double.Parse(x_edtG5.Text), 2))
+                {
+                    MessageBox.Show("第6行3列应该等于第9行+10行+11行");
+                    return false;
+                }
            
             }
             catch (FormatException)

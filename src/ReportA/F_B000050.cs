@@ -72,59 +72,59 @@ namespace Income.ReportA
         {
             try
             {
-            //7其中不能全部为0，其中对应项小等于6其他对应项
-            if (!string.IsNullOrEmpty(this.x_edtQZ1.Text.Trim()))
-            {
-                // This check runs only when QZ1 has text. O1 and O6 are left out because they are
-                // derived totals. One nonzero item among rows 2–5 and 7–10 is enough to pass.
-                if (double.Parse(this.x_edtO2.Text).Equals(0) && double.Parse(this.x_edtO3.Text).Equals(0) && double.Parse(this.x_edtO4.Text).Equals(0) && double.Parse(this.x_edtO5.Text).Equals(0) && double.Parse(this.x_edtO7.Text).Equals(0) && double.Parse(this.x_edtO8.Text).Equals(0) && double.Parse(this.x_edtO9.Text).Equals(0) && double.Parse(this.x_edtO10.Text).Equals(0))
+                //7其中不能全部为0，其中对应项小等于6其他对应项
+                if (!string.IsNullOrEmpty(this.x_edtQZ1.Text.Trim()))
                 {
-                    MessageBox.Show("7其中不能全部为0！");
-                    return false;
+                    // This check runs only when QZ1 has text. O1 and O6 are left out because they are
+                    // derived totals. One nonzero item among rows 2–5 and 7–10 is enough to pass.
+                    if (double.Parse(this.x_edtO2.Text).Equals(0) && double.Parse(this.x_edtO3.Text).Equals(0) && double.Parse(this.x_edtO4.Text).Equals(0) && double.Parse(this.x_edtO5.Text).Equals(0) && double.Parse(this.x_edtO7.Text).Equals(0) && double.Parse(this.x_edtO8.Text).Equals(0) && double.Parse(this.x_edtO9.Text).Equals(0) && double.Parse(this.x_edtO10.Text).Equals(0))
+                    {
+                        MessageBox.Show("7其中不能全部为0！");
+                        return false;
+                    }
+
+                    // Each O item is compared with the F item in the same row, and equal values are
+                    // allowed. Example: O3 = 80 against F3 = 100 passes, while O3 = 120 fails.
+                    if (double.Parse(this.x_edtO2.Text) > double.Parse(this.x_edtF2.Text)
+                        || double.Parse(this.x_edtO3.Text) > double.Parse(this.x_edtF3.Text)
+                        || double.Parse(this.x_edtO4.Text) > double.Parse(this.x_edtF4.Text)
+                        || double.Parse(this.x_edtO5.Text) > double.Parse(this.x_edtF5.Text)
+                        || double.Parse(this.x_edtO7.Text) > double.Parse(this.x_edtF7.Text)
+                        || double.Parse(this.x_edtO8.Text) > double.Parse(this.x_edtF8.Text)
+                        || double.Parse(this.x_edtO9.Text) > double.Parse(this.x_edtF9.Text)
+                        || double.Parse(this.x_edtO10.Text) > double.Parse(this.x_edtF10.Text))
+                    {
+                        MessageBox.Show("7其中对应项不能大于6其他对应项！");
+                        return false;
+                    }
                 }
 
-                // Each O item is compared with the F item in the same row, and equal values are
-                // allowed. Example: O3 = 80 against F3 = 100 passes, while O3 = 120 fails.
-                if (double.Parse(this.x_edtO2.Text) > double.Parse(this.x_edtF2.Text)
-                    || double.Parse(this.x_edtO3.Text) > double.Parse(this.x_edtF3.Text)
-                    || double.Parse(this.x_edtO4.Text) > double.Parse(this.x_edtF4.Text)
-                    || double.Parse(this.x_edtO5.Text) > double.Parse(this.x_edtF5.Text)
-                    || double.Parse(this.x_edtO7.Text) > double.Parse(this.x_edtF7.Text)
-                    || double.Parse(this.x_edtO8.Text) > double.Parse(this.x_edtF8.Text)
-                    || double.Parse(this.x_edtO9.Text) > double.Parse(this.x_edtF9.Text)
-                    || double.Parse(this.x_edtO10.Text) > double.Parse(this.x_edtF10.Text))
+                // The P section is validated only when QZ2 has text. With QZ2 blank, the P items are
+                // held at zero by x_edtQZ2_TextChanged.
+                if (!string.IsNullOrEmpty(this.x_edtQZ2.Text.Trim()))
                 {
-                    MessageBox.Show("7其中对应项不能大于6其他对应项！");
-                    return false;
-                }
-            }
+                    //14其中不能全部为0，其中对应项小等于13其他对应项
+                    if (double.Parse(this.x_edtP2.Text).Equals(0) && double.Parse(this.x_edtP3.Text).Equals(0) && double.Parse(this.x_edtP4.Text).Equals(0) && double.Parse(this.x_edtP5.Text).Equals(0) && double.Parse(this.x_edtP7.Text).Equals(0) && double.Parse(this.x_edtP8.Text).Equals(0) && double.Parse(this.x_edtP9.Text).Equals(0) && double.Parse(this.x_edtP10.Text).Equals(0))
+                    {
+                        MessageBox.Show("14其中不能全部为0！");
+                        return false;
+                    }
 
-            // The P section is validated only when QZ2 has text. With QZ2 blank, the P items are
-            // held at zero by x_edtQZ2_TextChanged.
-            if (!string.IsNullOrEmpty(this.x_edtQZ2.Text.Trim()))
-            {
-                //14其中不能全部为0，其中对应项小等于13其他对应项
-                if (double.Parse(this.x_edtP2.Text).Equals(0) && double.Parse(this.x_edtP3.Text).Equals(0) && double.Parse(this.x_edtP4.Text).Equals(0) && double.Parse(this.x_edtP5.Text).Equals(0) && double.Parse(this.x_edtP7.Text).Equals(0) && double.Parse(this.x_edtP8.Text).Equals(0) && double.Parse(this.x_edtP9.Text).Equals(0) && double.Parse(this.x_edtP10.Text).Equals(0))
-                {
-                    MessageBox.Show("14其中不能全部为0！");
-                    return false;
+                    // Each P item is compared with the L item in the same row, and equal values pass.
+                    // Example: P4 = 50 against L4 = 50 passes, while P4 = 50.01 fails.
+                    if (double.Parse(this.x_edtP2.Text) > double.Parse(this.x_edtL2.Text)
+                        || double.Parse(this.x_edtP3.Text) > double.Parse(this.x_edtL3.Text)
+                        || double.Parse(this.x_edtP4.Text) > double.Parse(this.x_edtL4.Text)
+                        || double.Parse(this.x_edtP5.Text) > double.Parse(this.x_edtL5.Text)
+                        || double.Parse(this.x_edtP7.Text) > double.Parse(this.x_edtL7.Text)
+                        || double.Parse(this.x_edtP8.Text) > double.Parse(this.x_edtL8.Text)
+                        || double.Parse(this.x_edtP9.Text) > double.Parse(this.x_edtL9.Text)
+                        || double.Parse(this.x_edtP10.Text) > double.Parse(this.x_edtL10.Text))
+                    {
+                        MessageBox.Show("14其中对应项不能大于13其他对应项！");
+                        return false;
+                    }
                 }
-
-                // Each P item is compared with the L item in the same row, and equal values pass.
-                // Example: P4 = 50 against L4 = 50 passes, while P4 = 50.01 fails.
-                if (double.Parse(this.x_edtP2.Text) > double.Parse(this.x_edtL2.Text)
-                    || double.Parse(this.x_edtP3.Text) > double.Parse(this.x_edtL3.Text)
-                    || double.Parse(this.x_edtP4.Text) > double.Parse(this.x_edtL4.Text)
-                    || double.Parse(this.x_edtP5.Text) > double.Parse(this.x_edtL5.Text)
-                    || double.Parse(this.x_edtP7.Text) > double.Parse(this.x_edtL7.Text)
-                    || double.Parse(this.x_edtP8.Text) > double.Parse(this.x_edtL8.Text)
-                    || double.Parse(this.x_edtP9.Text) > double.Parse(this.x_edtL9.Text)
-                    || double.Parse(this.x_edtP10.Text) > double.Parse(this.x_edtL10.Text))
-                {
-                    MessageBox.Show("14其中对应项不能大于13其他对应项！");
-                    return false;
-                }
-            }
             }
             catch (FormatException)
             {
