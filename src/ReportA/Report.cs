@@ -91,17 +91,17 @@ namespace Income.ReportA
                         this.progressBar.Value = ReportToCtais.FileTableCount;
                         // NeedTableCount is at least 1, so the division is defined. Example: 3 of
                         // 5 gives 60%.
-                        int num = ReportToCtais.FileTableCount * 100 / this.NeedTableCount;
+                        int percent = ReportToCtais.FileTableCount * 100 / this.NeedTableCount;
                         // 100% is held back as 99% until IsReady is set, so the label only reads
                         // 100% after generation has returned.
-                        this.lbStatus.Text = string.Format("当前进度：{0}%", num.Equals(100) ? 99 : num);
+                        this.lbStatus.Text = string.Format("当前进度：{0}%", percent.Equals(100) ? 99 : percent);
                     }
                     Thread.Sleep(50);
                 }
                 // Runs once ReportData sets IsReady, so the bar always ends full even if the
                 // counter never reached the maximum.
                 this.progressBar.Value = this.progressBar.Maximum;
-                this.lbStatus.Text = string.Format("当前进度：100%", new object[0]);
+                this.lbStatus.Text = "当前进度：100%";
             }
             catch (Exception ex)
             {
@@ -113,15 +113,15 @@ namespace Income.ReportA
         {
             try
             {
-                string text = string.Format("select a.tablename from ", new object[0]);
-                text += string.Format("(select * from sys_table) a ", new object[0]);
-                text += string.Format("left join ", new object[0]);
-                text += string.Format("(select * from sys_menu) b on a.code = b.code ", new object[0]);
+                string sql = "select a.tablename from ";
+                sql += "(select * from sys_table) a ";
+                sql += "left join ";
+                sql += "(select * from sys_menu) b on a.code = b.code ";
                 // Single quotes in the taxpayer number are doubled so the value stays inside its
                 // SQL string literal.
-                text += string.Format("where a.needfill <> '2' and nsrsbh = '{0}' and PID = {1} and choicefill = true", (SessionName.Nsrsbh ?? string.Empty).Replace("'", "''"), SessionName.PID);
+                sql += string.Format("where a.needfill <> '2' and nsrsbh = '{0}' and PID = {1} and choicefill = true", (SessionName.Nsrsbh ?? string.Empty).Replace("'", "''"), SessionName.PID);
                 DataSet dataSet = new DataSet();
-                DataBaseCmd.OpenSQLds(dataSet, text);
+                DataBaseCmd.OpenSQLds(dataSet, sql);
                 // One more than the number of selected tables. For example, 4 rows give a maximum
                 // of 5, and 0 rows still give 1.
                 this.NeedTableCount = dataSet.Tables[0].Rows.Count + 1;
@@ -134,90 +134,80 @@ namespace Income.ReportA
                 // table count.
                 this.threadCount = new Thread(new ThreadStart(this.CountData));
                 this.threadCount.Start();
-                string text2 = string.Empty;
-                string path = string.Empty;
-                string path2 = string.Empty;
-                string path3 = string.Empty;
-                string path4 = string.Empty;
-                string path5 = string.Empty;
-                string text3 = string.Empty;
-                string fileType = this.FileType;
+                string message = string.Empty;
+                string fileName = string.Empty;
+                string assessedFileName = string.Empty;
+                string assetTransferFileName = string.Empty;
+                string restructuringFileName = string.Empty;
+                string investmentFileName = string.Empty;
+                string financialFileName = string.Empty;
                 // Any other file type, or null, builds nothing and shows an empty message.
-                if (fileType != null)
+                if (this.FileType != null)
                 {
-                    bool flag;
-                    if (fileType == "A")
+                    if (this.FileType == "A")
                     {
                         // File names join the period start and end dates, with dashes removed, and
                         // the taxpayer number.
-                        path = string.Format("taxML_QYSDS2014ND_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
-                        path2 = string.Format("taxML_QYSDS2015ND_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
-                        path3 = string.Format("taxML_SBBQYZCGQHZ_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
-                        path4 = string.Format("taxML_QYCZCLBGB_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
-                        path5 = string.Format("taxML_QYSDSFHBTZNSTZ_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
+                        fileName = string.Format("taxML_QYSDS2014ND_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
+                        assessedFileName = string.Format("taxML_QYSDS2015ND_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
+                        assetTransferFileName = string.Format("taxML_SBBQYZCGQHZ_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
+                        restructuringFileName = string.Format("taxML_QYCZCLBGB_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
+                        investmentFileName = string.Format("taxML_QYSDSFHBTZNSTZ_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
                         // Assessed collection writes its return under the 2015 name that the message gives.
-                        text2 = ReportToCtais.ReportA(FilePath + "\\" + (SessionName.Czfs.Equals("核定征收") ? path2 : path) + ".xml");
-                        text2 += "\n" + ReportToCtais.ReportC(FilePath, out text3);
-                        // flag is false only for a non-branch taxpayer ("否") under audit-based
-                        // collection ("查账征收"). Only that case adds the special-treatment reports.
+                        message = ReportToCtais.ReportA(FilePath + "\\" + (SessionName.Czfs.Equals("核定征收") ? assessedFileName : fileName) + ".xml");
+                        message += "\n" + ReportToCtais.ReportC(FilePath, out financialFileName);
+                        // Only a non-branch taxpayer ("否") under audit-based collection ("查账征收")
+                        // adds the special-treatment reports.
                         if (SessionName.Fzjg.Equals("否") && SessionName.Czfs.Equals("查账征收"))
                         {
-                            flag = false;
-                        }
-                        else
-                        {
-                            flag = true;
-                        }
-                        if (!flag)
-                        {
-                            text2 += string.Format("\n年度申报表数据包：{0}.xml\n财务报表数据包：{1}", path, text3);
+                            message += string.Format("\n年度申报表数据包：{0}.xml\n财务报表数据包：{1}", fileName, financialFileName);
                             // Each selected table whose name contains c100008, c100001 or c100007
                             // adds its matching special-treatment XML and a line in the summary.
                             foreach (DataRow dataRow in dataSet.Tables[0].Rows)
                             {
                                 if (dataRow["tablename"].ToString().ToLower().Contains("c100008"))
                                 {
-                                    ReportToCtais.ReportD(FilePath + "\\" + path3 + ".xml");
-                                    text2 += string.Format("\n居民企业资产（股权）划转特殊性税务处理申报:{0}", path3);
+                                    ReportToCtais.ReportD(FilePath + "\\" + assetTransferFileName + ".xml");
+                                    message += string.Format("\n居民企业资产（股权）划转特殊性税务处理申报:{0}", assetTransferFileName);
                                 }
                                 if (dataRow["tablename"].ToString().ToLower().Contains("c100001"))
                                 {
-                                    ReportToCtais.ReportE(FilePath + "\\" + path4 + ".xml");
-                                    text2 += string.Format("\n企业重组所得税特殊性税务处理报告表:{0}", path4);
+                                    ReportToCtais.ReportE(FilePath + "\\" + restructuringFileName + ".xml");
+                                    message += string.Format("\n企业重组所得税特殊性税务处理报告表:{0}", restructuringFileName);
                                 }
                                 if (dataRow["tablename"].ToString().ToLower().Contains("c100007"))
                                 {
-                                    ReportToCtais.ReportF(FilePath + "\\" + path5 + ".xml");
-                                    text2 += string.Format("\n非货币性资产投资递延纳税调整明细表:{0}", path5);
+                                    ReportToCtais.ReportF(FilePath + "\\" + investmentFileName + ".xml");
+                                    message += string.Format("\n非货币性资产投资递延纳税调整明细表:{0}", investmentFileName);
                                 }
                             }
                         }
                         else if (SessionName.Czfs.Equals("核定征收"))
                         {
-                            text2 += string.Format("\n年度申报表数据包：{0}.xml\n财务报表数据包：{1}", path2, text3);
+                            message += string.Format("\n年度申报表数据包：{0}.xml\n财务报表数据包：{1}", assessedFileName, financialFileName);
                         }
                         else
                         {
-                            text2 += string.Format("\n年度申报表数据包：{0}.xml\n财务报表数据包：{1}", path, text3);
+                            message += string.Format("\n年度申报表数据包：{0}.xml\n财务报表数据包：{1}", fileName, financialFileName);
                         }
                     }
-                    else if (fileType == "B")
+                    else if (this.FileType == "B")
                     {
-                        path = string.Format("taxML_QYSDSGLQYND_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
-                        text2 = ReportToCtais.ReportB(FilePath + "\\" + path + ".xml");
-                        text2 += string.Format("\n关联关系表数据包：{0}.xml", path);
+                        fileName = string.Format("taxML_QYSDSGLQYND_{0}_{1}_{2}_V10", SessionName.Sbqq.Replace("-", ""), SessionName.Sbqz.Replace("-", ""), SessionName.Nsrsbh);
+                        message = ReportToCtais.ReportB(FilePath + "\\" + fileName + ".xml");
+                        message += string.Format("\n关联关系表数据包：{0}.xml", fileName);
                     }
-                    else if (fileType == "C")
+                    else if (this.FileType == "C")
                     {
-                        text2 = ReportToCtais.ReportC(FilePath, out text3);
-                        text2 += string.Format("\n财务报表数据包：{0}", text3);
+                        message = ReportToCtais.ReportC(FilePath, out financialFileName);
+                        message += string.Format("\n财务报表数据包：{0}", financialFileName);
                     }
                 }
                 this.IsReady = true;
                 // Gives CountData time to see IsReady and show 100% before the blocking message
                 // box appears.
                 Thread.Sleep(1000);
-                MessageBox.Show(text2);
+                MessageBox.Show(message);
                 this.Close();
             }
             catch (Exception ex)
