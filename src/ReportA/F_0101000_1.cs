@@ -54,14 +54,9 @@ namespace Income.ReportA
                 MessageBox.Show("两次输入的纳税人识别号不一致，请核对后重新输入！", "提示信息");
                 return false;
             }
-            bool flag = false;
             // The ID is accepted only at 15 or 18 characters, which are also the MaxLength of both
             // ID boxes.
-            if ((this.x_edtNSRSBH.Text.Length != 15) && (this.x_edtNSRSBH.Text.Length != 0x12))
-            {
-                flag = true;
-            }
-            if (flag)
+            if ((this.x_edtNSRSBH.Text.Length != 15) && (this.x_edtNSRSBH.Text.Length != 18))
             {
                 MessageBox.Show("纳税人识别号长度必须为15或18位！", "提示信息");
                 return false;
