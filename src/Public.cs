@@ -146,15 +146,7 @@ namespace Income
                             }
                             else
                             {
-                                string clbvalue = "";
-                                for (int i = 0; i < clb.Items.Count; i++)
-                                {
-                                    if (clb.GetItemChecked(i))
-                                    {
-                                        clbvalue = clb.Items[i].ToString();
-                                    }
-                                }
-                                dt.Rows[tr][FieldName] = clbvalue;
+                                dt.Rows[tr][FieldName] = clb.CheckedItems.Count > 0 ? clb.CheckedItems[clb.CheckedItems.Count - 1].ToString() : "";
                             }
                         }
                         else if (sControlType == "chk")
