@@ -64,8 +64,8 @@ namespace Income.ReportA
         private void ShowCTAISInfo()
         {
             DataSet ds = new DataSet();
-            // Only the first row returned is used.
-            DataBaseCmd.OpenSQLds(ds, "select * from NSPG_A_A000000B where NSRSBH='" + SqlText(SessionName.Nsrsbh) + "'");
+            // Only the first row returned for the return's year is used.
+            DataBaseCmd.OpenSQLds(ds, "select * from NSPG_A_A000000B where NSRSBH='" + SqlText(SessionName.Nsrsbh) + "' and NIANDU='" + SqlText(SessionName.Sbnd) + "'");
 
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {

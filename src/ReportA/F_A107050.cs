@@ -231,9 +231,9 @@ namespace Income.ReportA
         private void ShowCTAISInfo()
         {
             DataSet ds = new DataSet();
-            // Only the first row returned is used. Each column is shown in the read-only box named
-            // "CTAIS_" plus the column name, if such a box exists.
-            DataBaseCmd.OpenSQLds(ds, "select * from NSPG_A_A000000B where NSRSBH='" + (SessionName.Nsrsbh + "").Replace("'", "''") + "'");
+            // Only the first row returned for the return's year is used. Each column is shown in the
+            // read-only box named "CTAIS_" plus the column name, if such a box exists.
+            DataBaseCmd.OpenSQLds(ds, "select * from NSPG_A_A000000B where NSRSBH='" + (SessionName.Nsrsbh + "").Replace("'", "''") + "' and NIANDU='" + (SessionName.Sbnd + "").Replace("'", "''") + "'");
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 for (int i = 0; i < ds.Tables[0].Columns.Count; i++)

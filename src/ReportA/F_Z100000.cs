@@ -797,7 +797,7 @@ namespace Income.ReportA
             iCount = DataBaseCmd.GetRecordCount("select * from NSPG_A_A000000 A, NSPG_A_A000000B B where A.NSRSBH=B.NSRSBH AND A.D103=B.D103 and  a.NSRSBH='" + SessionName.Nsrsbh + "'");
             if (!(iCount > 0))
                 AddRtbMsg("提示信息", "A100000 103所属行业明细与CTAIS信息不一致可能导致申报不成功，请核对数据或在主管税务机关办理相应变更！");
-            string A4 = DataBaseCmd.GetFieldValue("select * from NSPG_A_A000000B where NSRSBH='" + SessionName.Nsrsbh + "'", "D201");
+            string A4 = DataBaseCmd.GetFieldValue("select * from NSPG_A_A000000B where NSRSBH='" + SessionName.Nsrsbh + "' and NIANDU='" + SessionName.Sbnd + "'", "D201");
             string C4 = DataBaseCmd.GetFieldValue("select * from NSPG_A_A000000 where NSRSBH='" + SessionName.Nsrsbh + "'", "D201");
             if (A4 == "50" && C4.Substring(0, 1) != "5")
             {

@@ -187,7 +187,9 @@ namespace Income.Tests
             Public.InitTableList();
             Assert.Equal("1", NeedFill(nsrsbh, "A100073"));
 
-            DataBaseCmd.ExecSQL("insert into NSPG_A_A000000B(NSRSBH,NIANDU,D102) values('" + nsrsbh + "','" + Year + "',123)");
+            // another year's imported standard (50) is not this year's (20)
+            DataBaseCmd.ExecSQL("insert into NSPG_A_A000000B(NSRSBH,NIANDU,D201) values('" + nsrsbh + "','2014','50')");
+            DataBaseCmd.ExecSQL("insert into NSPG_A_A000000B(NSRSBH,NIANDU,D102,D201) values('" + nsrsbh + "','" + Year + "',123,'20')");
             // another taxpayer's A105000 with row 8 below row 9 is none of this audit's business
             DataBaseCmd.ExecSQL("delete from NSPG_A_A105000 where NSRSBH='F48OTHER01'");
             DataBaseCmd.ExecSQL("insert into NSPG_A_A105000(NSRSBH,NIANDU,PID,D8,D9) values('F48OTHER01','" + Year + "',1,0,5)");
@@ -196,6 +198,7 @@ namespace Income.Tests
             f.Show();
             Call(f, "btnAudit_Click", null, EventArgs.Empty); // the button sits on a tab page not shown
             string err = TestSupport.Find<RichTextBox>(f, "rtbErr").Text;
+            Assert.Contains("201适用的会计准则或会计制度与CTAIS信息不一致", TestSupport.Find<RichTextBox>(f, "rtbMsg").Text);
             Call(f, "tabPage6_Enter", null, EventArgs.Empty);
             Assert.Equal("123.00", DataBaseCmd.GetFieldValue("select * from NSPG_A_A000000C where NSRSBH='" + nsrsbh + "' and FIELD='D102'", "OLDVALUES"));
             f.Close();

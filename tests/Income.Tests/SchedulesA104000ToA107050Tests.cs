@@ -165,9 +165,9 @@ namespace Income.Tests
             Assert.Equal("50.00", Get(f, "x_edtB12"));
             Assert.Equal("50.00", Get(f, "x_edtG2"));
             SaveAndReopen(f, "NSPG_A_A107050", 7107, "x_edtB12", 50m, "50.00");
-            // Declared investment (d53x of A000000B) is shown at its 10% credit.
+            // Declared investment (d53x of this year's A000000B, not 2014's) is shown at its 10% credit.
             DataBaseCmd.ExecSQL("delete from NSPG_A_A000000B where NSRSBH='" + Nsrsbh + "'");
-            DataBaseCmd.ExecSQL("insert into NSPG_A_A000000B (NSRSBH,NIANDU,D531,D521) values ('" + Nsrsbh + "','2015',50000,700)");
+            DataBaseCmd.ExecSQL("insert into NSPG_A_A000000B (NSRSBH,NIANDU,D531,D521) values ('" + Nsrsbh + "','2014',90000,900),('" + Nsrsbh + "','2015',50000,700)");
             var g = Reopen<F_A107050>();
             Assert.Equal("5000", Get(g, "CTAIS_D531"));
             Assert.Equal("700.00", Get(g, "CTAIS_D521"));
