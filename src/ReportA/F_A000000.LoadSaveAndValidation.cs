@@ -244,7 +244,7 @@ namespace Income.ReportA
                     return false;
                 }
 
-                if (double.Parse(x_edtD105.Text) <= 0)
+                if (double.Parse(x_edtD105.Text) < 0)
                 {
                     MessageBox.Show("105资产总额不得小于0！", "提示信息");
                     x_edtD105.Focus();

@@ -129,6 +129,16 @@ namespace Income.Tests
             Assert.True(f.Enabled);
             Assert.DoesNotContain(TestSupport.Messages, m => m.Contains("保存成功"));
             f.Close();
+
+            // total assets of 0 are asked about, not refused; the standard is checked against this year's imported basic info
+            DataBaseCmd.ExecSQL("insert into NSPG_A_A000000B(NSRSBH,NIANDU,D201) values('" + nsrsbh + "','2014','20'),('" + nsrsbh + "','" + Year + "','52')");
+            f = OpenFilledA000000("1:总机构", "11010519491231002X");
+            TestSupport.Find<TextBox>(f, "x_edtD105").Text = "0.00";
+            TestSupport.Messages.Clear();
+            TestSupport.Find<Button>(f, "btnSave").PerformClick();
+            f.Close();
+            Said("105资产总额等于0");
+            Said("保存成功！");
         }
 
         [Fact]
